@@ -1,0 +1,10 @@
+namespace Common.Core
+{
+    public class Resource : _Microsoft.Android.Resource.Designer.Resource
+    {
+        
+        public Resource()
+        {
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using Prirotra;
+
+#nullable enable
+
+namespace Components.Core.Features.Wallet.PropsObjects;
+
+/// <summary>
+/// WalletLinkingProps
+/// </summary>
+public record WalletWarningProps : WalletLinkingProps.Wallet {
+	public enum WarningType {
+		Wallet,
+		Warning
+	}
+
+	/// <summary>
+	/// Both text arguments go through NotNull; type is a value and needs no check.
+	/// </summary>
+	public WalletWarningProps(string? message, string narrationPhrase, WarningType type) {
+		NarrationPhrase = narrationPhrase.NotNull(nameof(narrationPhrase));
+		Message         = message.NotNull(nameof(message)); // do not default to empty string
+		Type            = type;
+	}
+
+	public string? Message         { get; } // do not default to empty string
+	public string  NarrationPhrase { get; }
+	public WarningType Type { get; }
+}

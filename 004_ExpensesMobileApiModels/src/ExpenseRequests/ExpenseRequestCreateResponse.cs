@@ -1,0 +1,7 @@
+namespace Expenses.Mobile.Api.Models.ExpenseRequests
+{
+    public class ExpenseRequestCreateResponse
+    {
+        public string ExpenseRequestId { get; set; }
+    }
+}

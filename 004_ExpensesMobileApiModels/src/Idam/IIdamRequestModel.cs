@@ -1,0 +1,6 @@
+namespace Expenses.Mobile.Api.Models.Idam;
+
+public interface IIdamRequestModel
+{
+    string ClientId { get; }
+}

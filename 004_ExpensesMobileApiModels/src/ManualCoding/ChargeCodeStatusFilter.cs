@@ -1,0 +1,7 @@
+namespace Expenses.Mobile.Api.Models.ManualCoding;
+
+public enum ChargeCodeStatusFilter
+{
+    Invalid = 0,
+    Valid = 1
+}

@@ -1,0 +1,6 @@
+namespace Expenses.Mobile.Api.Models.NameScreening;
+
+public enum RequirementType
+{
+    DateOfBirth = 0
+}

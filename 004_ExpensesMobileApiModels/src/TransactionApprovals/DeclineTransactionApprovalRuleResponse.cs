@@ -1,0 +1,7 @@
+namespace Expenses.Mobile.Api.Models.TransactionApprovals
+{
+    public class DeclineTransactionApprovalRuleResponse
+    {
+        public QueuedJobModel JobModel { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace Expenses.Mobile.Api.Models.Wallet.Phase1.Enums;
+
+[JsonConverter(typeof(StringEnumConverter))]
+public enum CardType
+{
+    Physical = 1,
+    Virtual
+}

@@ -1,0 +1,13 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace Expenses.Mobile.Api.Models.Wallet.Phase1.Enums;
+
+[JsonConverter(typeof(StringEnumConverter))]
+public enum VTSStatus
+{
+    ACTIVE = 0,
+    INACTIVE,
+    SUSPENDED,
+    DEACTIVATED
+}

@@ -1,0 +1,12 @@
+namespace Prirotra.MobileDesignSystem.Android;
+
+/// <summary>
+/// Explicit values let colours be given as numbers; keep them stable.
+/// </summary>
+public enum MdsLabelColor
+{
+	Charcoal = 0,
+	Error = 1,
+	Gray = 2,
+	White = 3,
+}

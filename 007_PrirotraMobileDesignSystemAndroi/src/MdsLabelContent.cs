@@ -1,0 +1,10 @@
+namespace Prirotra.MobileDesignSystem.Android;
+
+/// <summary>
+/// Explicit values let the content mode be given as a number; keep it stable.
+/// </summary>
+public enum MdsLabelContent
+{
+	Singleline = 0,
+	Multiline = 1,
+}
