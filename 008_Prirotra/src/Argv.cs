@@ -12,12 +12,12 @@ namespace Prirotra
     internal static class Argv
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static double IsFinite(double value, [NotNull] [InvokerParameterName] string paramName)
+        public static double IsFinite(this double arg, [InvokerParameterName] [CallerArgumentExpression("arg")] string? name = null)
         {
-            if (!IsFiniteImpl(value))
-                ThrowValueIsNotFinite(paramName);
+            if (!IsFiniteImpl(arg))
+                ThrowValueIsNotFinite(name);
 
-            return value;
+            return arg;
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -35,62 +35,62 @@ namespace Prirotra
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ContractAnnotation("=> halt")]
-        private static void ThrowValueIsNotFinite([NotNull] string paramName)
+        private static void ThrowValueIsNotFinite(string? paramName)
         {
             throw new ArgumentException("Value must be finite.", paramName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static TEnum IsDefined<TEnum>(TEnum value, [NotNull] [InvokerParameterName] string paramName)
+        public static TEnum IsDefined<TEnum>(this TEnum arg, [InvokerParameterName] [CallerArgumentExpression("arg")] string? name = null)
             where TEnum : struct, Enum
         {
             // Membership is tested against the declared values only; flags enums are rejected when
             // the cache is first built.
-            if (!EnumHelpers.IsDefined(value))
-                ThrowEnumIsNotDefined(paramName, typeof(TEnum));
+            if (!EnumHelpers.IsDefined(arg))
+                ThrowEnumIsNotDefined(name, typeof(TEnum));
 
-            return value;
+            return arg;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ContractAnnotation("=> halt")]
-        private static void ThrowEnumIsNotDefined([NotNull] string paramName, [NotNull] Type enumType)
+        private static void ThrowEnumIsNotDefined(string? paramName, [NotNull] Type enumType)
         {
             throw new ArgumentOutOfRangeException(paramName, $"Value is not a member of ‘{enumType.FullName}’.");
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static ImmutableArray<T> IsInitialized<T>(ImmutableArray<T> value, [NotNull] [InvokerParameterName] string paramName)
+        public static ImmutableArray<T> IsInitialized<T>(this ImmutableArray<T> arg, [InvokerParameterName] [CallerArgumentExpression("arg")] string? name = null)
         {
             // A default ImmutableArray has no backing array, unlike an empty one, which passes
             // this check.
-            if (value.IsDefault)
-                ThrowCollectionIsNotInitialized(paramName);
+            if (arg.IsDefault)
+                ThrowCollectionIsNotInitialized(name);
 
-            return value;
+            return arg;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ContractAnnotation("=> halt")]
-        private static void ThrowCollectionIsNotInitialized([NotNull] string paramName)
+        private static void ThrowCollectionIsNotInitialized(string? paramName)
         {
             throw new ArgumentException("Collection cannot be uninitialized.", paramName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        [ContractAnnotation("value:null => halt")]
+        [ContractAnnotation("arg:null => halt")]
         [NotNull]
-        public static T NotNull<T>(T value, [NotNull] [InvokerParameterName] string paramName) where T : class
+        public static T NotNull<T>(this T arg, [InvokerParameterName] [CallerArgumentExpression("arg")] string? name = null) where T : class
         {
-            if (value == null)
-                ThrowObjectIsNull(paramName);
+            if (arg == null)
+                ThrowObjectIsNull(name);
 
-            return value;
+            return arg;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ContractAnnotation("=> halt")]
-        private static void ThrowObjectIsNull([NotNull] string paramName)
+        private static void ThrowObjectIsNull(string? paramName)
         {
             throw new ArgumentNullException(paramName);
         }
@@ -104,21 +104,21 @@ namespace Prirotra
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        [ContractAnnotation("value:null => halt")]
+        [ContractAnnotation("arg:null => halt")]
         [NotNull]
-        public static string NotNullOrEmpty(string value, [NotNull] [InvokerParameterName] string paramName)
+        public static string NotNullOrEmpty(this string arg, [InvokerParameterName] [CallerArgumentExpression("arg")] string? name = null)
         {
             // An empty string fails here as well as null, with an ArgumentException rather than
             // ArgumentNullException.
-            if (string.IsNullOrEmpty(value))
-                ThrowStringIsNull(paramName);
+            if (string.IsNullOrEmpty(arg))
+                ThrowStringIsNull(name);
 
-            return value;
+            return arg;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ContractAnnotation("=> halt")]
-        private static void ThrowStringIsNull([NotNull] string paramName)
+        private static void ThrowStringIsNull(string? paramName)
         {
             throw new ArgumentException("String cannot be null or empty.", paramName);
         }

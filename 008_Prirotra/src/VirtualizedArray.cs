@@ -5,7 +5,7 @@ using JetBrains.Annotations;
 
 namespace Prirotra
 {
-    public static class VirtualizedArray
+    public static partial class VirtualizedArray
     {
         [NotNull, MustUseReturnValue]
         public static IVirtualizedArray<TItem> Create<TSource, TItem>(
