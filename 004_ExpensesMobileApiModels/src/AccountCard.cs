@@ -2,7 +2,7 @@ namespace Expenses.Mobile.Api.Models
 {
     using System;
     using System.Collections.Generic;
-    using Expenses.Mobile.Api.Models.User;
+    using global::Expenses.Mobile.Api.Models.User;
 
     /// <summary>
     /// Kept for older clients; the Obsolete flag is false, so uses compile with a warning rather

@@ -1,7 +1,7 @@
 namespace Expenses.Mobile.Api.Models
 {
     using System.Collections.Generic;
-    using Expenses.Mobile.Api.Models.Mileage;
+    using global::Expenses.Mobile.Api.Models.Mileage;
     using System.ComponentModel.DataAnnotations;
 
     using ValidationResult = System.ComponentModel.DataAnnotations.ValidationResult;

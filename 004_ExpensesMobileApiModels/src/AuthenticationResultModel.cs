@@ -1,7 +1,7 @@
 namespace Expenses.Mobile.Api.Models
 {
     using System.Collections.Generic;
-    using Expenses.Mobile.Api.Models.User;
+    using global::Expenses.Mobile.Api.Models.User;
 
     /// <summary>
     /// Login result carrying the session token, settings, per-role lists and label overrides.

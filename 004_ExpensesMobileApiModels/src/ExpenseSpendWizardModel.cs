@@ -1,6 +1,6 @@
 namespace Expenses.Mobile.Api.Models
 {
-    using Expenses.Mobile.Api.Models.User;
+    using global::Expenses.Mobile.Api.Models.User;
 
     /// <summary>
     /// Spend wizard linked to a transaction, with its prompt text and optional amounts.

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Expenses.Mobile.Api.Models.SpendWizard;
 
 namespace Expenses.Mobile.Api.Models.TransactionApprovals
 {

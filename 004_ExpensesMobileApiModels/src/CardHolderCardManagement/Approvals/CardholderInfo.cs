@@ -1,5 +1,4 @@
 using JetBrains.Annotations;
-using System.Diagnostics.CodeAnalysis;
 
 namespace Expenses.Mobile.Api.Models.CardHolderCardManagement.Approvals
 {

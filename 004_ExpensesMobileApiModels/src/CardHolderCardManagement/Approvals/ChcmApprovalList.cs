@@ -1,6 +1,5 @@
 using JetBrains.Annotations;
 using System.Collections.Generic;
-using System.Diagnostics.CodeAnalysis;
 
 namespace Expenses.Mobile.Api.Models.CardHolderCardManagement.Approvals
 {

@@ -2,7 +2,6 @@ using JetBrains.Annotations;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System;
-using System.Diagnostics.CodeAnalysis;
 
 namespace Expenses.Mobile.Api.Models.CardHolderCardManagement.Approvals
 {
