@@ -89,9 +89,9 @@ namespace Expenses.Mobile.Api.Models
         [MustUseReturnValue]
         public static Date Parse(string encoded)
         {
-            // ParseExact with a null provider uses the current culture, but this fixed numeric
-            // pattern keeps that from mattering; any other format, or null, throws.
-            return new Date(DateTime.ParseExact(encoded, "yyyy-MM-dd", provider: null));
+            // The invariant culture keeps the Gregorian calendar whatever the device's culture
+            // (th-TH would read 2024 as a Buddhist year); any other format, or null, throws.
+            return new Date(DateTime.ParseExact(encoded, "yyyy-MM-dd", CultureInfo.InvariantCulture));
         }
 
         [MustUseReturnValue]
@@ -117,7 +117,7 @@ namespace Expenses.Mobile.Api.Models
         /// This format must match Parse so that values round-trip.
         /// </summary>
         [MustUseReturnValue]
-        public override string ToString() => _value.ToString("yyyy-MM-dd");
+        public override string ToString() => _value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
 
         private sealed class DateJsonConverter : JsonConverter<Date>
         {

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Globalization;
 using Expenses.Mobile.Api.Models;
 using Expenses.Mobile.Api.Models.Idam;
 using Expenses.Mobile.Api.Models.VirtualCards;
@@ -88,6 +89,26 @@ namespace Expenses.Tests.Api
             Assert.False(default(Date).IsInitialized);
             Assert.Equal(DateTimeKind.Unspecified, Date.FromDateComponentOf(DateTime.Now).ToDateTime().Kind);
             Assert.Throws<ArgumentNullException>(() => Date.Parse(null!));
+        }
+
+        [Theory]
+        [InlineData("th-TH")]
+        [InlineData("ar-SA")]
+        public void DateTextIsGregorianWhateverTheCulture(string culture)
+        {
+            var saved = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo(culture);
+            try
+            {
+                var card = JsonConvert.DeserializeObject<CardDetails>(CardJson)!;
+
+                Assert.Equal((2024, 3, 7), (card.CreationDate.Year, card.CreationDate.Month, card.CreationDate.Day));
+                Assert.Contains("\"CreationDate\":\"2024-03-07\"", JsonConvert.SerializeObject(card));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = saved;
+            }
         }
     }
 }
