@@ -76,6 +76,7 @@ namespace Components.Droid.Features.Accounts
             (typeof(AccountListItemProps.Error), (Context ctx) => new AccountItemErrorViewHolder(ctx)),
             (typeof(AccountListItemProps.NotLoaded), (Context ctx) => new AccountItemNotLoadedViewHolder(ctx)),
             (typeof(AccountListItemProps.Loading), (Context ctx) => new AccountItemLoadingViewHolder(ctx)),
+            (typeof(AccountListItemProps.LoadedWithWalletInfo), (Context ctx) => new AccountItemWalletInfoViewHolder(ctx)),
         };
         
         private static bool IsNextPage(ImmutableArray<AccountDelegatedEmployeeProps> newProps, ImmutableArray<AccountDelegatedEmployeeProps> oldProps)
@@ -158,5 +159,14 @@ namespace Components.Droid.Features.Accounts
             }
             public void SetProps(AccountListItemProps.Loading props) { props.NotNull(nameof(props)); ((AccountListItem) ItemView).SetProps(props); }
         }        
+
+        sealed class AccountItemWalletInfoViewHolder : RecyclerView.ViewHolder, ISetProps<AccountListItemProps.LoadedWithWalletInfo>
+        {
+            public AccountItemWalletInfoViewHolder(Context context) : base(new AccountListItem(context))
+            {
+                ItemView.LayoutParameters = new RecyclerView.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
+            }
+            public void SetProps(AccountListItemProps.LoadedWithWalletInfo props) { props.NotNull(nameof(props)); ((AccountListItem) ItemView).SetProps(props); }
+        }
     }
 }
