@@ -11,6 +11,7 @@ namespace Com.Caldeza.Meplocale {
 		[Register ("getLocale", "()Ljava/util/Locale;", "GetGetLocaleHandler:Com.Caldeza.Meplocale.IMepLocaleManagerInvoker, PushProvAndroidBindingLib")]
 		Java.Util.Locale? Locale {
 			get;
+			[Register ("setLocale", "(Ljava/util/Locale;)V", "GetSetLocale_Ljava_util_Locale_Handler:Com.Caldeza.Meplocale.IMepLocaleManagerInvoker, PushProvAndroidBindingLib")]
 			set;
 		}
 
@@ -18,6 +19,7 @@ namespace Com.Caldeza.Meplocale {
 		[Register ("getSupportedLocales", "()Ljava/util/List;", "GetGetSupportedLocalesHandler:Com.Caldeza.Meplocale.IMepLocaleManagerInvoker, PushProvAndroidBindingLib")]
 		System.Collections.Generic.IList<Com.Caldeza.Meplocale.Model.SupportedLocale>? SupportedLocales {
 			get;
+			[Register ("setSupportedLocales", "(Ljava/util/List;)V", "GetSetSupportedLocales_Ljava_util_List_Handler:Com.Caldeza.Meplocale.IMepLocaleManagerInvoker, PushProvAndroidBindingLib")]
 			set;
 		}
 

@@ -4,48 +4,6 @@ using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Com.Caldeza.Meplocale {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.caldeza.meplocale']/interface[@name='MepLocaleManager']"
-	[Register ("com/caldeza/meplocale/MepLocaleManager", "", "Com.Caldeza.Meplocale.IMepLocaleManagerInvoker")]
-	public interface IMepLocaleManager : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
-		// Metadata.xml XPath property reference: path="/api/package[@name='com.caldeza.meplocale']/interface[@name='MepLocaleManager']/property[@name='locale']"
-		// Java method descriptor: "()Ljava/util/Locale;"
-		global::Java.Util.Locale? Locale {
-			// In the Register attribute, the first argument is the Java method name and the second
-			// is its JNI signature. The third is the connector "handler:invoker type, assembly",
-			// which the runtime uses when Java calls a managed implementation. Renaming the
-			// invoker type or the assembly breaks that lookup.
-			[Register ("getLocale", "()Ljava/util/Locale;", "GetGetLocaleHandler:Com.Caldeza.Meplocale.IMepLocaleManagerInvoker, PushProvAndroidBindingLib")]
-				get;
-			// The setter is registered separately, with signature (Ljava/util/Locale;)V, because
-			// Kotlin exposes a var property as a getLocale/setLocale pair.
-			[Register ("setLocale", "(Ljava/util/Locale;)V", "GetSetLocale_Ljava_util_Locale_Handler:Com.Caldeza.Meplocale.IMepLocaleManagerInvoker, PushProvAndroidBindingLib")]
-				set;
-		}
-
-		// Metadata.xml XPath property reference: path="/api/package[@name='com.caldeza.meplocale']/interface[@name='MepLocaleManager']/property[@name='supportedLocales']"
-		// Java method descriptor: "()Ljava/util/List<Lcom/caldeza/meplocale/model/SupportedLocale;>;"
-		global::System.Collections.Generic.IList<global::Com.Caldeza.Meplocale.Model.SupportedLocale> SupportedLocales {
-			// The JNI signature is the erased ()Ljava/util/List;. The SupportedLocale element type
-			// exists only on the managed side, so elements are converted when accessed.
-			[Register ("getSupportedLocales", "()Ljava/util/List;", "GetGetSupportedLocalesHandler:Com.Caldeza.Meplocale.IMepLocaleManagerInvoker, PushProvAndroidBindingLib")]
-				get;
-			// The setter also takes the erased List, so any IList passed in has to be marshalled
-			// to a java.util.List before the call.
-			[Register ("setSupportedLocales", "(Ljava/util/List;)V", "GetSetSupportedLocales_Ljava_util_List_Handler:Com.Caldeza.Meplocale.IMepLocaleManagerInvoker, PushProvAndroidBindingLib")]
-				set;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.caldeza.meplocale']/interface[@name='MepLocaleManager']/method[@name='getLocaleForSdk' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("getLocaleForSdk", "(Ljava/lang/String;)Ljava/util/Locale;", "GetGetLocaleForSdk_Ljava_lang_String_Handler:Com.Caldeza.Meplocale.IMepLocaleManagerInvoker, PushProvAndroidBindingLib")]
-		unsafe global::Java.Util.Locale? GetLocaleForSdk (string? sdkName);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.caldeza.meplocale']/interface[@name='MepLocaleManager']/method[@name='setLocaleForSdk' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.Locale']]"
-		[Register ("setLocaleForSdk", "(Ljava/lang/String;Ljava/util/Locale;)V", "GetSetLocaleForSdk_Ljava_lang_String_Ljava_util_Locale_Handler:Com.Caldeza.Meplocale.IMepLocaleManagerInvoker, PushProvAndroidBindingLib")]
-		unsafe void SetLocaleForSdk (string? sdkName, global::Java.Util.Locale? locale);
-	}
-}
-
-namespace Com.Caldeza.Meplocale {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.caldeza.meplocale']/interface[@name='MepLocaleProvider']"
 	[Register ("com/caldeza/meplocale/MepLocaleProvider", "", "Com.Caldeza.Meplocale.IMepLocaleProviderInvoker")]
 	public interface IMepLocaleProvider : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {

@@ -56,7 +56,7 @@ namespace Com.Caldeza.MobileEnablement.TlcmFeature
         /// Builds a Java-side peer so the SDK can hold this object and call back into it. The
         /// sender is passed as the source of every event raised here.
         /// </summary>
-        public IVTLInitialisationListenerImplementor(object sender)
+        public unsafe IVTLInitialisationListenerImplementor(object sender)
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips construction when a Java handle already exists, so a second Java instance is

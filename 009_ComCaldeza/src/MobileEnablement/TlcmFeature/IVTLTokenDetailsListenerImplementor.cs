@@ -56,7 +56,7 @@ namespace Com.Caldeza.MobileEnablement.TlcmFeature
         /// Creates the Java-side peer that the SDK calls with token-list results. The sender is
         /// passed as the source of every event raised here.
         /// </summary>
-        public IVTLTokenDetailsListenerImplementor(object sender)
+        public unsafe IVTLTokenDetailsListenerImplementor(object sender)
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // An object that already has a handle is left as it is, so no second Java instance is

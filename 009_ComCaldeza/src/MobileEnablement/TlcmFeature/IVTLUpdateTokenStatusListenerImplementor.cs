@@ -17,7 +17,7 @@ namespace Com.Caldeza.MobileEnablement.TlcmFeature
 		/// Passes a zero handle to the base so the Java peer is created here; if a handle is
 		/// already set, the peer exists and creation is skipped.
 		/// </summary>
-		public IVTLUpdateTokenStatusListenerImplementor (object sender)
+		public unsafe IVTLUpdateTokenStatusListenerImplementor (object sender)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != global::System.IntPtr.Zero)
