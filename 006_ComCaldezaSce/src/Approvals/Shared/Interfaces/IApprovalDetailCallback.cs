@@ -7,7 +7,7 @@ namespace Com.Caldeza.Sce.Approvals.Shared.Interfaces {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.caldeza.sce.approvals.shared.interfaces']/interface[@name='ApprovalDetailCallback']"
 	[Register ("com/caldeza/sce/approvals/shared/interfaces/ApprovalDetailCallback", "", "Com.Caldeza.Sce.Approvals.Shared.Interfaces.IApprovalDetailCallbackInvoker")]
-	public interface IApprovalDetailCallback : IJavaObject, IJavaPeerable {
+	public partial interface IApprovalDetailCallback : IJavaObject, IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.caldeza.sce.approvals.shared.interfaces']/interface[@name='ApprovalDetailCallback']/method[@name='launchInAppReview' and count(parameter)=0]"
 		[Register ("launchInAppReview", "()V", "GetLaunchInAppReviewHandler:Com.Caldeza.Sce.Approvals.Shared.Interfaces.IApprovalDetailCallbackInvoker, AndroidNativeBindingLibrary")]

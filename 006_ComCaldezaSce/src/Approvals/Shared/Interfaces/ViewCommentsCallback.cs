@@ -7,33 +7,8 @@ using static Com.Caldeza.Sce.Approvals.Shared.Interfaces.IApprovalDetailCallback
 
 namespace Com.Caldeza.Sce.Approvals.Shared.Interfaces
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.caldeza.sce.approvals.shared.interfaces']/interface[@name='ApprovalDetailCallback']"
-	[Register ("com/caldeza/sce/approvals/shared/interfaces/ApprovalDetailCallback", "", "Com.Caldeza.Sce.Approvals.Shared.Interfaces.IApprovalDetailCallbackInvoker")]
+	// The members and the Register attribute of ApprovalDetailCallback are declared in IApprovalDetailCallback.cs.
 	public partial interface IApprovalDetailCallback : IJavaObject, IDisposable, IJavaPeerable {
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.caldeza.sce.approvals.shared.interfaces']/interface[@name='ApprovalDetailCallback']/method[@name='launchInAppReview' and count(parameter)=0]"
-		[Register ("launchInAppReview", "()V", "GetLaunchInAppReviewHandler:Com.Caldeza.Sce.Approvals.Shared.Interfaces.IApprovalDetailCallbackInvoker, AndroidNativeBindingLibrary")]
-		void LaunchInAppReview ();
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.caldeza.sce.approvals.shared.interfaces']/interface[@name='ApprovalDetailCallback']/method[@name='manageTransactionStatusChange' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean']]"
-		[Register ("manageTransactionStatusChange", "(Ljava/lang/String;Z)V", "GetManageTransactionStatusChange_Ljava_lang_String_ZHandler:Com.Caldeza.Sce.Approvals.Shared.Interfaces.IApprovalDetailCallbackInvoker, AndroidNativeBindingLibrary")]
-		void ManageTransactionStatusChange (string? message, bool shouldTriggerPagePop);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.caldeza.sce.approvals.shared.interfaces']/interface[@name='ApprovalDetailCallback']/method[@name='onAttachmentClick' and count(parameter)=2 and parameter[1][@type='java.util.List&lt;java.lang.Integer&gt;'] and parameter[2][@type='int']]"
-		[Register ("onAttachmentClick", "(Ljava/util/List;I)V", "GetOnAttachmentClick_Ljava_util_List_IHandler:Com.Caldeza.Sce.Approvals.Shared.Interfaces.IApprovalDetailCallbackInvoker, AndroidNativeBindingLibrary")]
-		void OnAttachmentClick (IList<Java.Lang.Integer>? images, int selectedImageIndex);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.caldeza.sce.approvals.shared.interfaces']/interface[@name='ApprovalDetailCallback']/method[@name='onTransactionDeclined' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
-		[Register ("onTransactionDeclined", "(Ljava/lang/String;II)V", "GetOnTransactionDeclined_Ljava_lang_String_IIHandler:Com.Caldeza.Sce.Approvals.Shared.Interfaces.IApprovalDetailCallbackInvoker, AndroidNativeBindingLibrary")]
-		void OnTransactionDeclined (string? transactionRef, int workflowRule, int approvalId);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.caldeza.sce.approvals.shared.interfaces']/interface[@name='ApprovalDetailCallback']/method[@name='onViewSpendWizardClick' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.caldeza.sce.approvals.shared.model.LinkedSpendWizard'] and parameter[4][@type='java.lang.Runnable']]"
-		[Register ("onViewSpendWizardClick", "(Ljava/lang/String;Ljava/lang/String;Lcom/caldeza/sce/approvals/shared/model/LinkedSpendWizard;Ljava/lang/Runnable;)V", "GetOnViewSpendWizardClick_Ljava_lang_String_Ljava_lang_String_Lcom_caldeza_sce_approvals_shared_model_LinkedSpendWizard_Ljava_lang_Runnable_Handler:Com.Caldeza.Sce.Approvals.Shared.Interfaces.IApprovalDetailCallbackInvoker, AndroidNativeBindingLibrary")]
-		void OnViewSpendWizardClick (string transactionRef, string accountNum, Com.Caldeza.Sce.Approvals.Shared.Model.LinkedSpendWizard spendWizard, Java.Lang.IRunnable onFinishedLoading);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.caldeza.sce.approvals.shared.interfaces']/interface[@name='ApprovalDetailCallback']/method[@name='viewCommentsPage' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.Integer'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.Integer'] and parameter[6][@type='boolean']]"
-		[Register ("viewCommentsPage", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Integer;Ljava/lang/String;Ljava/lang/Integer;Z)V", "GetViewCommentsPage_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Integer_Ljava_lang_String_Ljava_lang_Integer_ZHandler:Com.Caldeza.Sce.Approvals.Shared.Interfaces.IApprovalDetailCallbackInvoker, AndroidNativeBindingLibrary")]
-		void ViewCommentsPage (string title, string messages, Java.Lang.Integer p2, string transactionRef, Java.Lang.Integer p4, bool readOnly);
 		
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.caldeza.sce.approvals.shared.interfaces']/interface[@name='ApprovalDetailCallback$DefaultImpls']"
 		[global::Android.Runtime.Register ("com/caldeza/sce/approvals/shared/interfaces/ApprovalDetailCallback$DefaultImpls", DoNotGenerateAcw=true)]

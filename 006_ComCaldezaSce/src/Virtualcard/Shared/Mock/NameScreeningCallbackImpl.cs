@@ -50,7 +50,7 @@ namespace Com.Caldeza.Sce.Virtualcard.Shared.Mock {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.caldeza.sce.virtualcard.shared.mock']/class[@name='NameScreeningCallbackImpl']/constructor[@name='NameScreeningCallbackImpl' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NameScreeningCallbackImpl () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NameScreeningCallbackImpl () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A peer may already be attached during base construction; in that case no second Java
 			// object is created.
