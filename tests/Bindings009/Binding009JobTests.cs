@@ -1,5 +1,6 @@
 using Android.Runtime;
 using Com.Caldeza.MobileEnablement.Dms.Model;
+using Com.Caldeza.MobileEnablement.Service;
 using Com.Caldeza.MobileEnablement.TlcmFeature;
 using Com.Caldeza.MobileEnablement.TlcmFeature.Model;
 using Java.Lang;
@@ -84,6 +85,14 @@ namespace Expenses.Tests.Bindings009
             {
                 "com/caldeza/mobileEnablement/dms/model/AMClaimSet$Builder.setSub(Ljava/lang/String;)Lcom/caldeza/mobileEnablement/dms/model/AMClaimSet$Builder;",
                 () => FromJava<AMClaimSet.Builder>("com/caldeza/mobileEnablement/dms/model/AMClaimSet$Builder").SetSub("device-7")
+            },
+            {
+                "com/caldeza/mobileEnablement/service/environments.INSTANCE:Lcom/caldeza/mobileEnablement/service/environments;",
+                () => _ = Environments.Instance
+            },
+            {
+                "com/caldeza/mobileEnablement/service/EnvironmentConfigurationKt.generateDfpSessionId()Ljava/lang/String;",
+                () => EnvironmentConfigurationKt.GenerateDfpSessionId()
             },
         };
 
