@@ -72,7 +72,7 @@ namespace Android.Runtime
             if (jobject == IntPtr.Zero)
                 throw new ArgumentException("JNI call on a null jobject", nameof(jobject));
             var method = InProcessJvm.Member(jmethod);
-            return InProcessJvm.CallVirtual(method.Class, jobject, method.Name, method.Signature, InProcessJvm.ReadArguments(method.Signature, parms));
+            return InProcessJvm.CallVirtual(jobject, method.Name, method.Signature, InProcessJvm.ReadArguments(method.Signature, parms));
         }
 
         public static unsafe IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => (IntPtr)CallMethod(jobject, jmethod, null)!;

@@ -380,16 +380,20 @@ namespace Java.Interop
             throw NotHere(type, "<init>" + signature);
         }
 
-        /// <summary>A virtual call: the most derived C# override of a Java callable wrapper runs; else it is Java code.</summary>
-        public static object? CallVirtual(JvmClass named, IntPtr self, string name, string signature, long[] args)
+        /// <summary>
+        /// A virtual call: the most derived C# override of a Java callable wrapper runs; else the Java code of the
+        /// object's nearest Java class would run, which is not here.
+        /// </summary>
+        public static object? CallVirtual(IntPtr self, string name, string signature, long[] args)
         {
-            for (var type = ClassOf(self); type != null && type.IsManagedSubclass; type = type.Super)
+            var type = ClassOf(self);
+            for (; type.IsManagedSubclass && type.Super != null; type = type.Super)
             {
                 var target = type.FindOverride(name, signature);
                 if (target != null)
                     return CallConnector(target.Value.Connector, target.Value.Declarer, self, args);
             }
-            throw NotHere(named, name + signature);
+            throw NotHere(type, name + signature);
         }
 
         public static object? CallNonvirtual(JvmClass type, IntPtr self, string name, string signature, long[] args)

@@ -156,12 +156,22 @@ namespace Java.Interop
                 return InProcessJvm.CallNonvirtual(_members.JniPeerType.Class, target, name, signature, InProcessJvm.ReadArguments(signature, parameters));
             }
 
-            private object? Virtual(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+            /// <summary>An abstract (interface) method: dispatched on the object's runtime class.</summary>
+            private object? Abstract(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
             {
                 var (name, signature) = Split(encodedMember);
                 var target = HandleOf(self);
-                return InProcessJvm.CallVirtual(_members.JniPeerType.Class, target, name, signature, InProcessJvm.ReadArguments(signature, parameters));
+                return InProcessJvm.CallVirtual(target, name, signature, InProcessJvm.ReadArguments(signature, parameters));
             }
+
+            /// <summary>
+            /// A virtual method: dispatched on the runtime class for an instance of the bound type itself; from a
+            /// managed subclass (its override already ran in C#, or calls base) the declaring class's Java code runs.
+            /// </summary>
+            private object? Virtual(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+                => self.GetType() == _members.ManagedPeerType
+                    ? Abstract(encodedMember, self, parameters)
+                    : Nonvirtual(encodedMember, self, parameters);
 
             public JniObjectReference InvokeNonvirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
                 => new((IntPtr)Nonvirtual(encodedMember, self, parameters)!, JniObjectReferenceType.Local);
@@ -185,16 +195,16 @@ namespace Java.Interop
                 => (double)Nonvirtual(encodedMember, self, parameters)!;
 
             public JniObjectReference InvokeAbstractObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-                => new((IntPtr)Virtual(encodedMember, self, parameters)!, JniObjectReferenceType.Local);
+                => new((IntPtr)Abstract(encodedMember, self, parameters)!, JniObjectReferenceType.Local);
 
             public void InvokeAbstractVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-                => Virtual(encodedMember, self, parameters);
+                => Abstract(encodedMember, self, parameters);
 
             public bool InvokeAbstractBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-                => (bool)Virtual(encodedMember, self, parameters)!;
+                => (bool)Abstract(encodedMember, self, parameters)!;
 
             public double InvokeAbstractDoubleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-                => (double)Virtual(encodedMember, self, parameters)!;
+                => (double)Abstract(encodedMember, self, parameters)!;
 
             public void InvokeVirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
                 => Virtual(encodedMember, self, parameters);
