@@ -1,5 +1,5 @@
 using System;
-using Components.Core.Features.Shared.ButtonProps;
+using static Components.Core.Features.Shared.ButtonProps;
 using Prirotra;
 
 namespace Components.Core.Features.SplitLines;

@@ -1,5 +1,5 @@
 using System.Collections.Immutable;
-using Components.Core.Features.Shared.BottomActionBar.BottomActionBarProps;
+using static Components.Core.Features.Shared.BottomActionBar.BottomActionBarProps;
 using Prirotra;
 
 namespace Components.Core.Features.SplitLines;

@@ -74,25 +74,25 @@ namespace Components.Droid.Features
             {
                 // Card and conversion text is set only for the types that show it, and the
                 // constraint set decides which labels are laid out.
-                case TransactionDetailsTypeHelper.TransactionDetailsType.CardWithConversion:
+                case TransactionDetailsTypeHelper.TransactionDetailsType.CardWithSourceCurrency:
                     _cardInfo!.Text = newProps.CardDescription;
                     _cardInfo.ContentDescription = newProps.CardNarrationPhrase;
                     _sourceExchange!.Text = newProps.SourceCurrencyDescription;
                     constraintSet.Load(Context, Resource.Xml.transaction_details_card_exchange_rate);
                     break;
-                case TransactionDetailsTypeHelper.TransactionDetailsType.Card:
+                case TransactionDetailsTypeHelper.TransactionDetailsType.CardWithoutSourceCurrency:
                     _cardInfo!.Text = newProps.CardDescription;
                     _cardInfo.ContentDescription = newProps.CardNarrationPhrase;
                     constraintSet.Load(Context, Resource.Xml.transaction_details_card);
                     break;
-                case TransactionDetailsTypeHelper.TransactionDetailsType.CashWithConversion:
+                case TransactionDetailsTypeHelper.TransactionDetailsType.CashWithSourceCurrency:
                     _sourceExchange!.Text = newProps.SourceCurrencyDescription;
                     // Cash types emphasise the date. Nothing here resets Content when a later
                     // update sets a card type.
                     _date.Content = MdsLabelContent.Emphasized;
                     constraintSet.Load(Context, Resource.Xml.transaction_details_cash_exchange_rate);
                     break;
-                case TransactionDetailsTypeHelper.TransactionDetailsType.Cash:
+                case TransactionDetailsTypeHelper.TransactionDetailsType.CashWithoutSourceCurrency:
                     _date.Content = MdsLabelContent.Emphasized;
                     constraintSet.Load(Context, Resource.Xml.transaction_details_cash);
                     break;

@@ -120,8 +120,8 @@ public class AccountListItemProps : AccountItemProps
         /// </summary>
         public enum WalletInfoType
         {
-            Wallet,
-            Warning
+            GooglePayEnrolled,
+            GooglePayWarning
         }
     }
 

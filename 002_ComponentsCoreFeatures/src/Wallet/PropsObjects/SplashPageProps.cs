@@ -1,4 +1,4 @@
-using Components.Core.Features.Shared.ButtonProps;
+using static Components.Core.Features.Shared.ButtonProps;
 using Prirotra;
 
 #nullable enable

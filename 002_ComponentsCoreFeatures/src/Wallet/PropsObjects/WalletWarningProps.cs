@@ -9,8 +9,8 @@ namespace Components.Core.Features.Wallet.PropsObjects;
 /// </summary>
 public record WalletWarningProps : WalletLinkingProps.Wallet {
 	public enum WarningType {
-		Wallet,
-		Warning
+		DefaultCardNotSet,
+		CardNotAvailable
 	}
 
 	/// <summary>
