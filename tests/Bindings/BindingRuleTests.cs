@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Com.Caldeza.Sce.Approvals.Shared.Interfaces;
 using Com.Caldeza.Sce.Approvals.Shared.Model;
+using Com.Caldeza.Sce.Common.Interfaces;
 using Com.Caldeza.Sce.Mileage.Viewmodel;
 using Com.Caldeza.Sce.Virtualcard.Shared.Interfaces;
 using Java.Lang;
@@ -43,6 +44,18 @@ namespace Expenses.Tests.Bindings
         }
 
         [Fact]
+        public void TranslationServiceConnectorHandsOverJavasMapAndReturnsTheText()
+        {
+            var service = new GreetingTranslations();
+            var args = JavaDictionary<string, string>.ToLocalJniHandle(new Dictionary<string, string> { ["name"] = "Ada" });
+            var translate = JNIEnv.GetMethodID(JNIEnv.GetObjectClass(service.Handle), "Translate", "(Ljava/lang/String;Ljava/util/Map;Ljava/lang/String;)Ljava/lang/String;");
+
+            var text = JNIEnv.CallObjectMethod(service.Handle, translate, new JValue(JNIEnv.NewString("greeting")), new JValue(args), new JValue(IntPtr.Zero));
+
+            Assert.Equal("greeting: Hello Ada", JNIEnv.GetString(text, JniHandleOwnership.TransferLocalRef));
+        }
+
+        [Fact]
         public void JavaReachesACSharpOverrideOfABoundViewModelAndOnlyThat()
         {
             // Java creates the C# subclass (its Java callable wrapper); the runtime activates its C# peer.
@@ -69,6 +82,12 @@ namespace Expenses.Tests.Bindings
             public int Fetches { get; private set; }
 
             public override void FetchRouteInfo(IFunction0? onComplete) => Fetches++;
+        }
+
+        private sealed class GreetingTranslations : JObject, ITranslationService
+        {
+            public string Translate(string key, IDictionary<string, string>? args, string? testValue)
+                => $"{key}: {testValue ?? "Hello"} {args!["name"]}";
         }
 
         private sealed class RecordingDetailCallback : JObject, IApprovalDetailCallback
