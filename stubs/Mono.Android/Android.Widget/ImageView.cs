@@ -1,0 +1,180 @@
+// Stand-in for Mono.Android's Android.Widget ImageView, ImageButton, ProgressBar and Space: the drawable shown,
+// its colour filter and tint; progress values; an invisible spacer.
+using System;
+using Android.Content;
+using Android.Content.Res;
+using Android.Graphics;
+using Android.Graphics.Drawables;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+using AttrR = Android.Resource.Attribute;
+
+namespace Android.Widget
+{
+    public partial class ImageView : View
+    {
+        private Drawable? _drawable;
+
+        protected ImageView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public ImageView(Context context) : this(context, null)
+        {
+        }
+
+        public ImageView(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
+        {
+        }
+
+        public ImageView(Context context, IAttributeSet? attrs, int defStyleAttr) : this(context, attrs, defStyleAttr, 0)
+        {
+        }
+
+        public ImageView(Context context, IAttributeSet? attrs, int defStyleAttr, int defStyleRes)
+            : base(context, attrs, defStyleAttr, defStyleRes)
+        {
+            using var a = context.ObtainStyledAttributes(attrs, new[] { AttrR.Src, AttrR.Tint }, defStyleAttr, defStyleRes);
+            if (a.HasValue(0))
+                _drawable = a.GetDrawable(0);
+            if (a.HasValue(1))
+                ImageTintList = a.GetColorStateList(1);
+            a.Recycle();
+        }
+
+        public virtual Drawable? Drawable => _drawable;
+
+        public virtual void SetImageResource(int resId) => SetImageDrawable(resId == 0 ? null : Context.GetDrawable(resId));
+
+        public virtual void SetImageDrawable(Drawable? drawable)
+        {
+            _drawable = drawable;
+            if (drawable != null && ImageTintList != null)
+                drawable.SetTintList(ImageTintList);
+            RequestLayout();
+        }
+
+        public ColorFilter? ColorFilter { get; private set; }
+
+        public void SetColorFilter(Color color) => ColorFilter = new PorterDuffColorFilter(color, PorterDuff.Mode.SrcAtop);
+
+        public void SetColorFilter(Color color, PorterDuff.Mode mode) => ColorFilter = new PorterDuffColorFilter(color, mode);
+
+        public virtual void SetColorFilter(ColorFilter? cf) => ColorFilter = cf;
+
+        public void ClearColorFilter() => ColorFilter = null;
+
+        public virtual ColorStateList? ImageTintList { get; set; }
+
+        public virtual bool AdjustViewBounds { get; set; }
+
+        public virtual ScaleType? GetScaleType() => _scaleType;
+
+        public virtual void SetScaleType(ScaleType? scaleType) => _scaleType = scaleType;
+
+        private ScaleType? _scaleType = ScaleType.FitCenter;
+
+        public sealed partial class ScaleType : Java.Lang.Object
+        {
+            private readonly string _name;
+
+            private ScaleType(string name)
+            {
+                _name = name;
+            }
+
+            public static ScaleType Center { get; } = new("CENTER");
+            public static ScaleType CenterCrop { get; } = new("CENTER_CROP");
+            public static ScaleType CenterInside { get; } = new("CENTER_INSIDE");
+            public static ScaleType FitCenter { get; } = new("FIT_CENTER");
+            public static ScaleType FitXy { get; } = new("FIT_XY");
+
+            public override string ToString() => _name;
+        }
+    }
+
+    public partial class ImageButton : ImageView
+    {
+        protected ImageButton(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public ImageButton(Context context) : this(context, null)
+        {
+        }
+
+        public ImageButton(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
+        {
+        }
+
+        public ImageButton(Context context, IAttributeSet? attrs, int defStyleAttr) : this(context, attrs, defStyleAttr, 0)
+        {
+        }
+
+        public ImageButton(Context context, IAttributeSet? attrs, int defStyleAttr, int defStyleRes)
+            : base(context, attrs, defStyleAttr, defStyleRes)
+        {
+        }
+
+        internal override bool DefaultFocusable => true;
+
+        internal override bool DefaultClickable => true;
+    }
+
+    public partial class ProgressBar : View
+    {
+        private int _progress;
+        private int _max = 100;
+
+        public ProgressBar(Context context) : this(context, null)
+        {
+        }
+
+        public ProgressBar(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
+        {
+        }
+
+        public ProgressBar(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
+        {
+        }
+
+        public virtual bool Indeterminate { get; set; } = true;
+
+        public virtual int Max
+        {
+            get => _max;
+            set
+            {
+                _max = Math.Max(0, value);
+                _progress = Math.Min(_progress, _max);
+            }
+        }
+
+        public virtual int Progress
+        {
+            get => Indeterminate ? 0 : _progress;
+            set => _progress = Math.Clamp(value, 0, _max);
+        }
+
+        public virtual void SetProgress(int progress, bool animate) => Progress = progress;
+
+        public virtual ColorStateList? IndeterminateTintList { get; set; }
+
+        public virtual ColorStateList? ProgressTintList { get; set; }
+    }
+
+    /// <summary>An empty spacer; as on Android it is invisible unless made otherwise.</summary>
+    public sealed partial class Space : View
+    {
+        public Space(Context context) : this(context, null)
+        {
+        }
+
+        public Space(Context context, IAttributeSet? attrs) : base(context, attrs)
+        {
+            if (Visibility == ViewStates.Visible)
+                Visibility = ViewStates.Invisible;
+        }
+    }
+}

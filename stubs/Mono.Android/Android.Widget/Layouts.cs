@@ -1,0 +1,400 @@
+// Stand-in for Mono.Android's Android.Widget layouts: FrameLayout (children stacked at their margins),
+// LinearLayout (children one after another, vertically or horizontally), RelativeLayout (rules recorded, laid out
+// as a frame), ScrollView/HorizontalScrollView (a frame with a scroll offset); each with its own LayoutParams.
+using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+using AttrR = Android.Resource.Attribute;
+
+namespace Android.Widget
+{
+    public enum Orientation
+    {
+        Horizontal = 0,
+        Vertical = 1,
+    }
+
+    public partial class FrameLayout : ViewGroup
+    {
+        protected FrameLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public FrameLayout(Context context) : this(context, null)
+        {
+        }
+
+        public FrameLayout(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
+        {
+        }
+
+        public FrameLayout(Context context, IAttributeSet? attrs, int defStyleAttr) : this(context, attrs, defStyleAttr, 0)
+        {
+        }
+
+        public FrameLayout(Context context, IAttributeSet? attrs, int defStyleAttr, int defStyleRes)
+            : base(context, attrs, defStyleAttr, defStyleRes)
+        {
+        }
+
+        protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec) => MeasureAsFrame(widthMeasureSpec, heightMeasureSpec);
+
+        protected override void OnLayout(bool changed, int left, int top, int right, int bottom) => LayoutAsFrame();
+
+        protected override ViewGroup.LayoutParams GenerateDefaultLayoutParams() => new LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
+
+        public override ViewGroup.LayoutParams GenerateLayoutParams(IAttributeSet? attrs) => new LayoutParams(Context, attrs);
+
+        protected override ViewGroup.LayoutParams GenerateLayoutParams(ViewGroup.LayoutParams? p) =>
+            p is MarginLayoutParams m ? new LayoutParams(m) : new LayoutParams(p!);
+
+        protected override bool CheckLayoutParams(ViewGroup.LayoutParams? p) => p is LayoutParams;
+
+        public new partial class LayoutParams : MarginLayoutParams
+        {
+            public LayoutParams(int width, int height) : base(width, height)
+            {
+            }
+
+            public LayoutParams(int width, int height, GravityFlags gravity) : base(width, height)
+            {
+                Gravity = gravity;
+            }
+
+            public LayoutParams(ViewGroup.LayoutParams source) : base(source)
+            {
+                if (source is LayoutParams f)
+                    Gravity = f.Gravity;
+            }
+
+            public LayoutParams(MarginLayoutParams source) : base(source)
+            {
+                if (source is LayoutParams f)
+                    Gravity = f.Gravity;
+            }
+
+            public LayoutParams(Context c, IAttributeSet? attrs) : base(c, attrs)
+            {
+                using var a = c.ObtainStyledAttributes(attrs, new[] { AttrR.LayoutGravity });
+                Gravity = (GravityFlags)a.GetInt(0, -1);
+                a.Recycle();
+            }
+
+            public GravityFlags Gravity { get; set; } = (GravityFlags)(-1);
+        }
+    }
+
+    public partial class LinearLayout : ViewGroup
+    {
+        private Orientation _orientation;
+
+        protected LinearLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public LinearLayout(Context context) : this(context, null)
+        {
+        }
+
+        public LinearLayout(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
+        {
+        }
+
+        public LinearLayout(Context context, IAttributeSet? attrs, int defStyleAttr) : this(context, attrs, defStyleAttr, 0)
+        {
+        }
+
+        public LinearLayout(Context context, IAttributeSet? attrs, int defStyleAttr, int defStyleRes)
+            : base(context, attrs, defStyleAttr, defStyleRes)
+        {
+            using var a = context.ObtainStyledAttributes(attrs, new[] { AttrR.Orientation, AttrR.Gravity }, defStyleAttr, defStyleRes);
+            _orientation = (Orientation)a.GetInt(0, 0);
+            if (a.HasValue(1))
+                Gravity = (GravityFlags)a.GetInt(1, 0);
+            a.Recycle();
+        }
+
+        public virtual Orientation Orientation
+        {
+            get => _orientation;
+            set
+            {
+                _orientation = value;
+                RequestLayout();
+            }
+        }
+
+        public virtual GravityFlags Gravity { get; set; } = GravityFlags.Start | GravityFlags.Top;
+
+        public virtual void SetGravity(GravityFlags gravity) => Gravity = gravity;
+
+        public virtual float WeightSum { get; set; } = -1f;
+
+        public bool BaselineAligned { get; set; } = true;
+
+        protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)
+        {
+            var vertical = _orientation == Orientation.Vertical;
+            int used = 0, cross = 0;
+            for (var i = 0; i < ChildCount; i++)
+            {
+                var child = GetChildAt(i)!;
+                if (child.Visibility == ViewStates.Gone)
+                    continue;
+                if (vertical)
+                    MeasureChildWithMargins(child, widthMeasureSpec, 0, heightMeasureSpec, used);
+                else
+                    MeasureChildWithMargins(child, widthMeasureSpec, used, heightMeasureSpec, 0);
+                var m = child.LayoutParameters as MarginLayoutParams;
+                int mainMargins = vertical ? (m?.TopMargin ?? 0) + (m?.BottomMargin ?? 0) : (m?.LeftMargin ?? 0) + (m?.RightMargin ?? 0);
+                int crossMargins = vertical ? (m?.LeftMargin ?? 0) + (m?.RightMargin ?? 0) : (m?.TopMargin ?? 0) + (m?.BottomMargin ?? 0);
+                used += (vertical ? child.MeasuredHeight : child.MeasuredWidth) + mainMargins;
+                cross = Math.Max(cross, (vertical ? child.MeasuredWidth : child.MeasuredHeight) + crossMargins);
+            }
+
+            int w = vertical ? cross : used, h = vertical ? used : cross;
+            w = Math.Max(w + PaddingLeft + PaddingRight, SuggestedMinimumWidth);
+            h = Math.Max(h + PaddingTop + PaddingBottom, SuggestedMinimumHeight);
+            SetMeasuredDimension(ResolveSize(w, widthMeasureSpec), ResolveSize(h, heightMeasureSpec));
+        }
+
+        protected override void OnLayout(bool changed, int l, int t, int r, int b)
+        {
+            var vertical = _orientation == Orientation.Vertical;
+            var offset = vertical ? PaddingTop : PaddingLeft;
+            for (var i = 0; i < ChildCount; i++)
+            {
+                var child = GetChildAt(i)!;
+                if (child.Visibility == ViewStates.Gone)
+                    continue;
+                var m = child.LayoutParameters as MarginLayoutParams;
+                if (vertical)
+                {
+                    offset += m?.TopMargin ?? 0;
+                    var left = PaddingLeft + (m?.LeftMargin ?? 0);
+                    child.Layout(left, offset, left + child.MeasuredWidth, offset + child.MeasuredHeight);
+                    offset += child.MeasuredHeight + (m?.BottomMargin ?? 0);
+                }
+                else
+                {
+                    offset += m?.LeftMargin ?? 0;
+                    var top = PaddingTop + (m?.TopMargin ?? 0);
+                    child.Layout(offset, top, offset + child.MeasuredWidth, top + child.MeasuredHeight);
+                    offset += child.MeasuredWidth + (m?.RightMargin ?? 0);
+                }
+            }
+        }
+
+        protected override ViewGroup.LayoutParams GenerateDefaultLayoutParams() =>
+            _orientation == Orientation.Vertical
+                ? new LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent)
+                : new LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
+
+        public override ViewGroup.LayoutParams GenerateLayoutParams(IAttributeSet? attrs) => new LayoutParams(Context, attrs);
+
+        protected override ViewGroup.LayoutParams GenerateLayoutParams(ViewGroup.LayoutParams? p) =>
+            p is MarginLayoutParams m ? new LayoutParams(m) : new LayoutParams(p!);
+
+        protected override bool CheckLayoutParams(ViewGroup.LayoutParams? p) => p is LayoutParams;
+
+        public new partial class LayoutParams : MarginLayoutParams
+        {
+            public LayoutParams(int width, int height) : base(width, height)
+            {
+            }
+
+            public LayoutParams(int width, int height, float weight) : base(width, height)
+            {
+                Weight = weight;
+            }
+
+            public LayoutParams(ViewGroup.LayoutParams source) : base(source)
+            {
+                if (source is LayoutParams l)
+                {
+                    Weight = l.Weight;
+                    Gravity = l.Gravity;
+                }
+            }
+
+            public LayoutParams(MarginLayoutParams source) : base(source)
+            {
+                if (source is LayoutParams l)
+                {
+                    Weight = l.Weight;
+                    Gravity = l.Gravity;
+                }
+            }
+
+            public LayoutParams(Context c, IAttributeSet? attrs) : base(c, attrs)
+            {
+                using var a = c.ObtainStyledAttributes(attrs, new[] { AttrR.LayoutWeight, AttrR.LayoutGravity });
+                Weight = a.GetFloat(0, 0f);
+                Gravity = (GravityFlags)a.GetInt(1, -1);
+                a.Recycle();
+            }
+
+            public float Weight { get; set; }
+
+            public GravityFlags Gravity { get; set; } = (GravityFlags)(-1);
+        }
+    }
+
+    public enum LayoutRules
+    {
+        LeftOf = 0,
+        RightOf = 1,
+        Above = 2,
+        Below = 3,
+        AlignBaseline = 4,
+        AlignLeft = 5,
+        AlignTop = 6,
+        AlignRight = 7,
+        AlignBottom = 8,
+        AlignParentLeft = 9,
+        AlignParentTop = 10,
+        AlignParentRight = 11,
+        AlignParentBottom = 12,
+        CenterInParent = 13,
+        CenterHorizontal = 14,
+        CenterVertical = 15,
+        StartOf = 16,
+        EndOf = 17,
+        AlignStart = 18,
+        AlignEnd = 19,
+        AlignParentStart = 20,
+        AlignParentEnd = 21,
+    }
+
+    public partial class RelativeLayout : ViewGroup
+    {
+        public const int True = -1;
+
+        protected RelativeLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public RelativeLayout(Context context) : this(context, null)
+        {
+        }
+
+        public RelativeLayout(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
+        {
+        }
+
+        public RelativeLayout(Context context, IAttributeSet? attrs, int defStyleAttr) : this(context, attrs, defStyleAttr, 0)
+        {
+        }
+
+        public RelativeLayout(Context context, IAttributeSet? attrs, int defStyleAttr, int defStyleRes)
+            : base(context, attrs, defStyleAttr, defStyleRes)
+        {
+        }
+
+        protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec) => MeasureAsFrame(widthMeasureSpec, heightMeasureSpec);
+
+        protected override void OnLayout(bool changed, int l, int t, int r, int b) => LayoutAsFrame();
+
+        public override ViewGroup.LayoutParams GenerateLayoutParams(IAttributeSet? attrs) => new LayoutParams(Context, attrs);
+
+        protected override ViewGroup.LayoutParams GenerateDefaultLayoutParams() =>
+            new LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
+
+        protected override ViewGroup.LayoutParams GenerateLayoutParams(ViewGroup.LayoutParams? p) =>
+            p is MarginLayoutParams m ? new LayoutParams(m) : new LayoutParams(p!);
+
+        protected override bool CheckLayoutParams(ViewGroup.LayoutParams? p) => p is LayoutParams;
+
+        public new partial class LayoutParams : MarginLayoutParams
+        {
+            private readonly Dictionary<LayoutRules, int> _rules = new();
+
+            public LayoutParams(int width, int height) : base(width, height)
+            {
+            }
+
+            public LayoutParams(ViewGroup.LayoutParams source) : base(source)
+            {
+            }
+
+            public LayoutParams(MarginLayoutParams source) : base(source)
+            {
+            }
+
+            public LayoutParams(Context c, IAttributeSet? attrs) : base(c, attrs)
+            {
+            }
+
+            public void AddRule(LayoutRules verb) => _rules[verb] = True;
+
+            public void AddRule(LayoutRules verb, int subject) => _rules[verb] = subject;
+
+            public void RemoveRule(LayoutRules verb) => _rules.Remove(verb);
+
+            public int GetRule(LayoutRules verb) => _rules.TryGetValue(verb, out var v) ? v : 0;
+        }
+    }
+
+    public partial class ScrollView : FrameLayout
+    {
+        protected ScrollView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public ScrollView(Context context) : this(context, null)
+        {
+        }
+
+        public ScrollView(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
+        {
+        }
+
+        public ScrollView(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
+        {
+        }
+
+        public virtual bool FillViewport { get; set; }
+
+        public virtual bool SmoothScrollingEnabled { get; set; } = true;
+
+        public void SmoothScrollTo(int x, int y) => ScrollTo(x, y);
+
+        public virtual bool FullScroll(FocusSearchDirection direction)
+        {
+            ScrollTo(ScrollX, direction == FocusSearchDirection.Down ? Math.Max(0, (GetChildAt(0)?.Height ?? 0) - Height) : 0);
+            return true;
+        }
+    }
+
+    public partial class HorizontalScrollView : FrameLayout
+    {
+        protected HorizontalScrollView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public HorizontalScrollView(Context context) : this(context, null)
+        {
+        }
+
+        public HorizontalScrollView(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
+        {
+        }
+
+        public HorizontalScrollView(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
+        {
+        }
+
+        public virtual bool FillViewport { get; set; }
+
+        public void SmoothScrollTo(int x, int y) => ScrollTo(x, y);
+
+        public virtual bool FullScroll(FocusSearchDirection direction)
+        {
+            ScrollTo(direction == FocusSearchDirection.Right ? Math.Max(0, (GetChildAt(0)?.Width ?? 0) - Width) : 0, ScrollY);
+            return true;
+        }
+    }
+}

@@ -1,0 +1,95 @@
+// Stand-in for Mono.Android's java.lang.CharSequence, java.lang.String and java.lang.StringBuilder:
+// text held by a managed string/StringBuilder.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang
+{
+    public partial interface ICharSequence : IJavaObject
+    {
+        char CharAt(int index);
+
+        int Length();
+
+        ICharSequence SubSequenceFormatted(int start, int end);
+
+        string ToString();
+    }
+
+    public sealed partial class String : Object, ICharSequence
+    {
+        private readonly string _value;
+
+        public String() : this(string.Empty)
+        {
+        }
+
+        public String(string? value)
+        {
+            _value = value ?? string.Empty;
+        }
+
+        public char CharAt(int index) => _value[index];
+
+        public int Length() => _value.Length;
+
+        public ICharSequence SubSequenceFormatted(int start, int end) => new String(_value.Substring(start, end - start));
+
+        public override string ToString() => _value;
+
+        public override bool Equals(object? obj) => obj is String other && other._value == _value;
+
+        public override int GetHashCode() => _value.GetHashCode();
+
+        public static implicit operator String(string value) => new(value);
+    }
+
+    public sealed partial class StringBuilder : Object, ICharSequence
+    {
+        private readonly System.Text.StringBuilder _builder = new();
+
+        public StringBuilder()
+        {
+        }
+
+        public StringBuilder(string? value)
+        {
+            _builder.Append(value);
+        }
+
+        public StringBuilder Append(string? s)
+        {
+            _builder.Append(s ?? "null");
+            return this;
+        }
+
+        public StringBuilder Append(ICharSequence? s) => Append(s?.ToString());
+
+        public StringBuilder Append(char c)
+        {
+            _builder.Append(c);
+            return this;
+        }
+
+        public StringBuilder Append(int i)
+        {
+            _builder.Append(i);
+            return this;
+        }
+
+        public char CharAt(int index) => _builder[index];
+
+        public int Length() => _builder.Length;
+
+        public ICharSequence SubSequenceFormatted(int start, int end) => new String(_builder.ToString(start, end - start));
+
+        public override string ToString() => _builder.ToString();
+    }
+
+    public static partial class CharSequence
+    {
+        /// <summary>Wraps .NET strings as Java char sequences (Xamarin's helper of the same name).</summary>
+        public static ICharSequence[] ArrayFromStringArray(string[] values) =>
+            Array.ConvertAll(values, v => (ICharSequence)new String(v));
+    }
+}
