@@ -1,0 +1,64 @@
+// Stand-in for Mono.Android's Android.App.Application and the platform's context implementation: every context
+// shares the app's resources (from the designer assembly); each base context (the application's, and one per
+// activity, as on Android) has its own theme and its own system services (layout inflater, input method, accessibility,
+// telephony), so what one activity's services record stays its own.
+using System.Collections.Generic;
+using Android.Content;
+using Android.Content.Res;
+using Android.Telephony;
+using Android.Views;
+using Android.Views.Accessibility;
+using Android.Views.InputMethods;
+
+namespace Android.App
+{
+    public partial class Application : ContextWrapper
+    {
+        private static Application? _context;
+
+        public Application() : base(new ContextImpl())
+        {
+        }
+
+        /// <summary>The app's context (made on first use).</summary>
+        public static Context Context => _context ??= new Application();
+
+        public override Context? ApplicationContext => this;
+    }
+
+    internal sealed class ContextImpl : Context
+    {
+        private readonly Dictionary<string, Java.Lang.Object> _services = new();
+        private Resources.Theme? _theme;
+
+        public override Resources? Resources => Resources.System;
+
+        public override Resources.Theme? Theme => _theme ??= Resources.System.NewTheme();
+
+        public override string? PackageName => ResourceTable.PackageName;
+
+        public override Context? ApplicationContext => Application.Context;
+
+        public override void SetTheme(int resid) => Theme!.ApplyStyle(resid, true);
+
+        public override Java.Lang.Object? GetSystemService(string name)
+        {
+            lock (_services)
+            {
+                if (_services.TryGetValue(name, out var service))
+                    return service;
+                service = name switch
+                {
+                    LayoutInflaterService => new PhoneLayoutInflater(this),
+                    TelephonyService => new TelephonyManager(),
+                    InputMethodService => new InputMethodManager(),
+                    AccessibilityService => new AccessibilityManager(),
+                    _ => null,
+                };
+                if (service != null)
+                    _services[name] = service;
+                return service;
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+// Stand-in for Mono.Android's Android.Content.IDialogInterface and its listener interfaces.
+namespace Android.Content
+{
+    public partial interface IDialogInterface
+    {
+        void Cancel();
+
+        void Dismiss();
+    }
+
+    public partial interface IDialogInterfaceOnShowListener
+    {
+        void OnShow(IDialogInterface? dialog);
+    }
+
+    public partial interface IDialogInterfaceOnDismissListener
+    {
+        void OnDismiss(IDialogInterface? dialog);
+    }
+
+    public partial interface IDialogInterfaceOnCancelListener
+    {
+        void OnCancel(IDialogInterface? dialog);
+    }
+}

@@ -1,0 +1,127 @@
+// Stand-in for Mono.Android's Android.Util.TypedValue, ComplexUnitType, DisplayMetrics and AndroidRuntimeException:
+// unit conversion with the stand-in screen's density, and a resolved resource value (Theme.ResolveAttribute).
+using System;
+
+namespace Android.Util
+{
+    public enum ComplexUnitType
+    {
+        Px = 0,
+        Dip = 1,
+        Sp = 2,
+        Pt = 3,
+        In = 4,
+        Mm = 5,
+    }
+
+    public enum DataType
+    {
+        Null = 0,
+        Reference = 1,
+        Attribute = 2,
+        String = 3,
+        Float = 4,
+        Dimension = 5,
+        Fraction = 6,
+        IntDec = 16,
+        IntHex = 17,
+        IntBoolean = 18,
+        IntColorArgb8 = 28,
+    }
+
+    public partial class TypedValue : Java.Lang.Object
+    {
+        /// <summary>The kind of value: a colour, a dimension, a string, a reference...</summary>
+        public DataType Type;
+
+        /// <summary>The value as a number (ARGB colour, integer, boolean as 0/1, dimension in pixels).</summary>
+        public int Data;
+
+        /// <summary>The resource the value came from, 0 when it was given literally.</summary>
+        public int ResourceId;
+
+        /// <summary>The value as written, once references are followed.</summary>
+        public string? String;
+
+        public float Float;
+
+        public static float ApplyDimension(ComplexUnitType unit, float value, DisplayMetrics? metrics)
+        {
+            metrics ??= new DisplayMetrics();
+            return unit switch
+            {
+                ComplexUnitType.Px => value,
+                ComplexUnitType.Dip => value * metrics.Density,
+                ComplexUnitType.Sp => value * metrics.ScaledDensity,
+                ComplexUnitType.Pt => value * metrics.Xdpi * (1.0f / 72),
+                ComplexUnitType.In => value * metrics.Xdpi,
+                ComplexUnitType.Mm => value * metrics.Xdpi * (1.0f / 25.4f),
+                _ => 0,
+            };
+        }
+
+        public override string ToString() => $"TypedValue{{t=0x{(int)Type:x}/d=0x{Data:x} \"{String}\" res=0x{ResourceId:x8}}}";
+    }
+
+    public enum DisplayMetricsDensity
+    {
+        Low = 120,
+        Medium = 160,
+        Tv = 213,
+        High = 240,
+        Xhigh = 320,
+        Xxhigh = 480,
+        Xxxhigh = 640,
+        Default = 160,
+    }
+
+    /// <summary>
+    /// The stand-in screen: 360 × 720 dp at xhdpi (density 2), unless a host changes it.
+    /// </summary>
+    public partial class DisplayMetrics : Java.Lang.Object
+    {
+        public DisplayMetrics()
+        {
+            SetToDefaults();
+        }
+
+        public float Density { get; set; }
+
+        public DisplayMetricsDensity DensityDpi { get; set; }
+
+        public float ScaledDensity { get; set; }
+
+        public int WidthPixels { get; set; }
+
+        public int HeightPixels { get; set; }
+
+        public float Xdpi { get; set; }
+
+        public float Ydpi { get; set; }
+
+        public void SetToDefaults()
+        {
+            DensityDpi = DisplayMetricsDensity.Xhigh;
+            Density = (int)DensityDpi / 160f;
+            ScaledDensity = Density;
+            Xdpi = Ydpi = (int)DensityDpi;
+            WidthPixels = (int)(360 * Density);
+            HeightPixels = (int)(720 * Density);
+        }
+    }
+
+    public partial class AndroidRuntimeException : Java.Lang.RuntimeException
+    {
+        public AndroidRuntimeException()
+        {
+        }
+
+        public AndroidRuntimeException(string? name) : base(name)
+        {
+        }
+
+        public AndroidRuntimeException(string? message, System.Exception? cause) : base(message, cause)
+        {
+        }
+    }
+}

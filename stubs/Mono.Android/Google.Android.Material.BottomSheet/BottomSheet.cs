@@ -1,0 +1,200 @@
+// Stand-in for Google.Android.Material.BottomSheet (and AndroidX.AppCompat.App.AppCompatDialogFragment): a dialog whose
+// content sits in a sheet (id design_bottom_sheet) with a BottomSheetBehavior holding its state. The sheet opens
+// collapsed; the user dragging it down (DragDown, stand-in only) collapses it, or hides it when it may skip the
+// collapsed state or already is collapsed, and a hidden sheet cancels its dialog, as swiping a bottom sheet away does.
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Android.App;
+using Android.Content;
+using Android.Content.Res;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+using AndroidX.AppCompat.App;
+
+namespace AndroidX.AppCompat.App
+{
+    public partial class AppCompatDialogFragment : AndroidX.Fragment.App.DialogFragment
+    {
+        public override Dialog OnCreateDialog(Bundle? savedInstanceState) => new AppCompatDialog(RequireContext(), Theme);
+    }
+}
+
+namespace Google.Android.Material.BottomSheet
+{
+    public partial class BottomSheetDialogFragment : AppCompatDialogFragment
+    {
+        public override Dialog OnCreateDialog(Bundle? savedInstanceState) => new BottomSheetDialog(RequireContext(), Theme);
+    }
+
+    public partial class BottomSheetDialog : AppCompatDialog
+    {
+        private FrameLayout? _sheet;
+        private BottomSheetBehavior? _behavior;
+
+        public BottomSheetDialog(Context context) : this(context, 0)
+        {
+        }
+
+        public BottomSheetDialog(Context context, int theme) : base(context, theme)
+        {
+        }
+
+        /// <summary>The sheet's behavior (made with the sheet on first use).</summary>
+        public BottomSheetBehavior Behavior
+        {
+            get
+            {
+                EnsureSheet();
+                return _behavior!;
+            }
+        }
+
+        public BottomSheetBehavior GetBehavior() => Behavior;
+
+        public bool DismissWithAnimation { get; set; }
+
+        public override void SetContentView(View? view)
+        {
+            EnsureSheet();
+            _sheet!.RemoveAllViews();
+            if (view != null)
+                _sheet.AddView(view);
+        }
+
+        public override void SetContentView(int layoutResID)
+        {
+            EnsureSheet();
+            _sheet!.RemoveAllViews();
+            LayoutInflater.Inflate(layoutResID, _sheet, true);
+        }
+
+        public override void SetCancelable(bool flag)
+        {
+            base.SetCancelable(flag);
+            Behavior.Hideable = flag;
+        }
+
+        public override void Show()
+        {
+            if (!IsShowing && Behavior.State == BottomSheetBehavior.StateHidden)
+                Behavior.State = BottomSheetBehavior.StateCollapsed;
+            base.Show();
+        }
+
+        private void EnsureSheet()
+        {
+            if (_sheet != null)
+                return;
+            _sheet = new FrameLayout(Context)
+            {
+                Id = Context.Resources!.GetIdentifier("design_bottom_sheet", "id", Context.PackageName),
+            };
+            base.SetContentView(_sheet);
+            _behavior = new BottomSheetBehavior { Hideable = Cancelable };
+            BottomSheetBehavior.Attach(_sheet, _behavior);
+            _behavior.AddBottomSheetCallback(new HideCancels(this));
+        }
+
+        private sealed class HideCancels : BottomSheetBehavior.BottomSheetCallback
+        {
+            private readonly BottomSheetDialog _dialog;
+
+            public HideCancels(BottomSheetDialog dialog)
+            {
+                _dialog = dialog;
+            }
+
+            public override void OnStateChanged(View bottomSheet, int newState)
+            {
+                if (newState == BottomSheetBehavior.StateHidden)
+                    _dialog.Cancel();
+            }
+
+            public override void OnSlide(View bottomSheet, float slideOffset)
+            {
+            }
+        }
+    }
+
+    public partial class BottomSheetBehavior : Java.Lang.Object
+    {
+        public const int StateDragging = 1;
+        public const int StateSettling = 2;
+        public const int StateExpanded = 3;
+        public const int StateCollapsed = 4;
+        public const int StateHidden = 5;
+        public const int StateHalfExpanded = 6;
+        public const int PeekHeightAuto = -1;
+
+        private static readonly ConditionalWeakTable<View, BottomSheetBehavior> Behaviors = new();
+        private readonly List<BottomSheetCallback> _callbacks = new();
+        private int _state = StateCollapsed;
+        private View? _sheet;
+
+        public virtual int State
+        {
+            get => _state;
+            set
+            {
+                // A sheet that may not hide ignores being hidden.
+                if (value == StateHidden && !Hideable)
+                    return;
+                if (value == _state)
+                    return;
+                _state = value;
+                foreach (var callback in _callbacks.ToArray())
+                    callback.OnStateChanged(_sheet!, value);
+            }
+        }
+
+        public virtual bool SkipCollapsed { get; set; }
+
+        public virtual bool Hideable { get; set; }
+
+        public virtual bool Draggable { get; set; } = true;
+
+        public virtual bool FitToContents { get; set; } = true;
+
+        public virtual int PeekHeight { get; set; } = PeekHeightAuto;
+
+        public static BottomSheetBehavior From(View view) =>
+            Behaviors.TryGetValue(view, out var behavior)
+                ? behavior
+                : throw new Java.Lang.IllegalArgumentException("The view is not associated with BottomSheetBehavior");
+
+        internal static void Attach(View sheet, BottomSheetBehavior behavior)
+        {
+            behavior._sheet = sheet;
+            Behaviors.AddOrUpdate(sheet, behavior);
+        }
+
+        public void AddBottomSheetCallback(BottomSheetCallback callback) => _callbacks.Add(callback);
+
+        public void RemoveBottomSheetCallback(BottomSheetCallback callback) => _callbacks.Remove(callback);
+
+        /// <summary>
+        /// Stand-in only: the user drags the sheet down and lets go. An expanded sheet collapses, or hides when it
+        /// skips the collapsed state; a collapsed sheet hides. A sheet that can't hide stays collapsed.
+        /// </summary>
+        public void DragDown()
+        {
+            if (!Draggable)
+                return;
+            var next = _state switch
+            {
+                StateExpanded or StateHalfExpanded => SkipCollapsed && Hideable ? StateHidden : StateCollapsed,
+                _ => Hideable ? StateHidden : StateCollapsed,
+            };
+            State = next;
+        }
+
+        public abstract partial class BottomSheetCallback : Java.Lang.Object
+        {
+            public abstract void OnSlide(View bottomSheet, float slideOffset);
+
+            public abstract void OnStateChanged(View bottomSheet, int newState);
+        }
+    }
+}
