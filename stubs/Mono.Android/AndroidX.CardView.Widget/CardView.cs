@@ -1,0 +1,71 @@
+// Stand-in for the AndroidX.CardView binding: a frame with a background colour, corner radius, elevation and
+// content padding (kept as state; nothing is drawn).
+using System;
+using Android.Content;
+using Android.Content.Res;
+using Android.Graphics;
+using Android.Runtime;
+using Android.Util;
+using Android.Widget;
+
+namespace AndroidX.CardView.Widget
+{
+    public partial class CardView : FrameLayout
+    {
+        private float _cardElevation;
+
+        protected CardView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public CardView(Context context) : this(context, null)
+        {
+        }
+
+        public CardView(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
+        {
+        }
+
+        public CardView(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
+        {
+        }
+
+        public virtual float CardElevation
+        {
+            get => _cardElevation;
+            set => _cardElevation = value;
+        }
+
+        public virtual float MaxCardElevation { get; set; }
+
+        public virtual float Radius { get; set; }
+
+        public ColorStateList? CardBackgroundColor { get; private set; }
+
+        public virtual void SetCardBackgroundColor(int color) => CardBackgroundColor = ColorStateList.ValueOf(new Color(color));
+
+        public virtual void SetCardBackgroundColor(ColorStateList? color) =>
+            CardBackgroundColor = color ?? ColorStateList.ValueOf(Color.Transparent);
+
+        public int ContentPaddingLeft { get; private set; }
+
+        public int ContentPaddingTop { get; private set; }
+
+        public int ContentPaddingRight { get; private set; }
+
+        public int ContentPaddingBottom { get; private set; }
+
+        public virtual void SetContentPadding(int left, int top, int right, int bottom)
+        {
+            ContentPaddingLeft = left;
+            ContentPaddingTop = top;
+            ContentPaddingRight = right;
+            ContentPaddingBottom = bottom;
+            RequestLayout();
+        }
+
+        public virtual bool UseCompatPadding { get; set; }
+
+        public virtual bool PreventCornerOverlap { get; set; } = true;
+    }
+}
