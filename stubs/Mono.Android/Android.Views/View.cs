@@ -941,6 +941,7 @@ namespace Android.Views
             _focused = true;
             RefreshDrawableState();
             OnFocusChanged(true, direction, previouslyFocusedRect);
+            (this as Widget.TextView)?.RelayFocusChanged(true);
             return true;
         }
 
@@ -951,6 +952,7 @@ namespace Android.Views
             _focused = false;
             RefreshDrawableState();
             OnFocusChanged(false, direction, null);
+            (this as Widget.TextView)?.RelayFocusChanged(false);
         }
 
         public virtual void ClearFocus() => LoseFocus(FocusSearchDirection.Forward);
