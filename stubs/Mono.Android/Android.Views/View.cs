@@ -371,6 +371,13 @@ namespace Android.Views
 
         public virtual void SetBackgroundDrawable(Drawable? d) => Background = d;
 
+        /// <summary>Ends any running state-change animation of the view's drawables.</summary>
+        public virtual void JumpDrawablesToCurrentState()
+        {
+            _background?.JumpToCurrentState();
+            Foreground?.JumpToCurrentState();
+        }
+
         public void RefreshDrawableState()
         {
             var state = GetDrawableState();
