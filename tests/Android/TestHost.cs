@@ -1,0 +1,67 @@
+using Android.OS;
+using Android.Util;
+using Android.Views;
+using AndroidX.AppCompat.App;
+using AndroidX.Core.View;
+using Prirotra.MobileDesignSystem.Android;
+
+namespace Expenses.Tests.Hosting
+{
+    /// <summary>
+    /// Plays the app's Activity: a (stand-in) activity with the design system's theme whose layout inflater has the
+    /// app's view factories installed, as the app's activity does for the "mds." tags (007's MdsControlFactory).
+    /// 003's ComponentFactory.OnCreate joins the factory chain here once 003 builds.
+    /// Layouts come as a designer layout id or as XML text written in a test.
+    /// </summary>
+    public sealed class TestHost : AppCompatActivity
+    {
+        private TestHost()
+        {
+            SetTheme(Resource.Style.Theme_Mds);
+        }
+
+        public static TestHost Start()
+        {
+            var host = new TestHost();
+            host.Launch();
+            return host;
+        }
+
+        protected override void OnCreate(Bundle? savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            LayoutInflaterCompat.SetFactory2(LayoutInflater, new AppViewFactory());
+        }
+
+        /// <summary>Inflates the layout XML and shows it as the activity's content.</summary>
+        public T Show<T>(string layoutXml) where T : View
+        {
+            var view = LayoutInflater.InflateXml(layoutXml, Window.ContentParent, false)!;
+            SetContentView(view);
+            return (T)view;
+        }
+
+        public View Show(int layoutId)
+        {
+            var view = LayoutInflater.Inflate(layoutId, Window.ContentParent, false)!;
+            SetContentView(view);
+            return view;
+        }
+
+        /// <summary>The view with this id in the content the activity shows.</summary>
+        public T Find<T>(int id) where T : View =>
+            FindViewById<T>(id) ?? throw new Xunit.Sdk.XunitException($"No {typeof(T).Name} #{Resources!.GetResourceEntryName(id)} on screen:\n{Dump()}");
+
+        public string Dump() => ViewDump.Dump(Window.DecorView);
+
+        /// <summary>Hands tags to the app's factories in turn; null lets the inflater make framework views.</summary>
+        private sealed class AppViewFactory : Java.Lang.Object, LayoutInflater.IFactory2
+        {
+            public View? OnCreateView(View? parent, string name, global::Android.Content.Context context, IAttributeSet attrs) =>
+                OnCreateView(name, context, attrs);
+
+            public View? OnCreateView(string name, global::Android.Content.Context context, IAttributeSet attrs) =>
+                MdsControlFactory.OnCreateView(name, context, attrs);
+        }
+    }
+}
