@@ -1,9 +1,10 @@
 // Stand-in only (no Android counterpart): a text dump of a view tree, one line per view, indented by depth: the class,
-// "#id_name" (the resource entry name, or the number), the visibility when not visible, and the text a view shows
-// (its text, else its hint or content description).
+// "#id_name" (the resource entry name, or the number), the visibility when not visible, the text a view shows
+// (its text, else its hint or content description) and a text field's error after "!".
 using System.Text;
 using Android.Content.Res;
 using Android.Widget;
+using Google.Android.Material.TextField;
 
 namespace Android.Views
 {
@@ -24,12 +25,17 @@ namespace Android.Views
                 text.Append(" #").Append(IdName(view.Id));
             if (view.Visibility != ViewStates.Visible)
                 text.Append(" [").Append(view.Visibility.ToString().ToLowerInvariant()).Append(']');
-            var shown = view is TextView tv
-                ? !string.IsNullOrEmpty(tv.Text) ? tv.Text : tv.Hint
-                : null;
+            var shown = view switch
+            {
+                TextView tv => !string.IsNullOrEmpty(tv.Text) ? tv.Text : tv.Hint,
+                TextInputLayout field => field.Hint,
+                _ => null,
+            };
             shown ??= view.ContentDescription;
             if (!string.IsNullOrEmpty(shown))
                 text.Append(" \"").Append(shown.Replace("\n", "\\n")).Append('"');
+            if (view is TextInputLayout { Error: { Length: > 0 } error })
+                text.Append(" !\"").Append(error).Append('"');
             text.Append('\n');
 
             if (view is ViewGroup group)
