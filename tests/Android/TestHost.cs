@@ -3,6 +3,7 @@ using Android.Util;
 using Android.Views;
 using AndroidX.AppCompat.App;
 using AndroidX.Core.View;
+using AndroidX.Fragment.App;
 using Prirotra.MobileDesignSystem.Android;
 
 namespace Expenses.Tests.Hosting
@@ -52,7 +53,18 @@ namespace Expenses.Tests.Hosting
         public T Find<T>(int id) where T : View =>
             FindViewById<T>(id) ?? throw new Xunit.Sdk.XunitException($"No {typeof(T).Name} #{Resources!.GetResourceEntryName(id)} on screen:\n{Dump()}");
 
-        public string Dump() => ViewDump.Dump(Window.DecorView);
+        /// <summary>The screen as text: the activity's views, then each dialog a fragment shows.</summary>
+        public string Dump()
+        {
+            var screen = ViewDump.Dump(Window.DecorView);
+            foreach (var fragment in SupportFragmentManager.Fragments)
+            {
+                if (fragment is DialogFragment { Dialog: { IsShowing: true } dialog })
+                    screen += $"{fragment.GetType().Name} dialog:\n" + ViewDump.Dump(dialog.Window!.DecorView);
+            }
+
+            return screen;
+        }
 
         /// <summary>Hands tags to the app's factories in turn; null lets the inflater make framework views.</summary>
         private sealed class AppViewFactory : Java.Lang.Object, LayoutInflater.IFactory2

@@ -3,7 +3,9 @@
 // the resource files embedded in it (Resources/<part>/<folder>/<file>). Framework ids come from Android.Resource.
 // Values XML is read once: strings, colours, dimensions, integers, booleans, styles (with parents) and the enum/flag
 // names of attributes. Test layouts may declare "@+id/..." names the designer doesn't know: they get new ids here.
+// Tables are filled once, under a lock; ids declared later go into concurrent maps (tests inflate in parallel).
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -41,10 +43,10 @@ namespace Android.Content.Res
         };
 
         private static readonly object Gate = new();
-        private static bool _loaded;
+        private static volatile bool _loaded;
         private static Assembly? _designer;
-        private static readonly Dictionary<int, Entry> ById = new();
-        private static readonly Dictionary<(bool Framework, string Type, string Name), int> ByName = new();
+        private static readonly ConcurrentDictionary<int, Entry> ById = new();
+        private static readonly ConcurrentDictionary<(bool Framework, string Type, string Name), int> ByName = new();
         private static readonly Dictionary<string, int[]> StyleableArrays = new();
         private static readonly Dictionary<(string Type, string Name), XElement> Values = new();
         private static readonly Dictionary<(string Type, string Name), string> Files = new();
