@@ -31,14 +31,14 @@ namespace Expenses.Tests.DesignSystem
 
             Assert.Equal(MdsLoadingStyle.FULL_SCREEN, loading.Style);
             Assert.True(loading.Loading);
-            Assert.All(Dots(loading), dot => Assert.Equal(host.GetColor(Resource.Color._mds_loading_full_screen_color).ToArgb(), dot.BackgroundTintList!.DefaultColor));
-            Assert.Equal(host.GetColor(Resource.Color._mds_loading_full_screen_background_color), ((ColorDrawable)loading.Background!).Color);
+            Assert.All(Dots(loading), dot => Assert.Equal(host.Resources!.GetColor(Resource.Color._mds_loading_full_screen_color, null).ToArgb(), dot.BackgroundTintList!.DefaultColor));
+            Assert.Equal(host.Resources!.GetColor(Resource.Color._mds_loading_full_screen_background_color, null), ((ColorDrawable)loading.Background!).Color);
 
             loading.Style = MdsLoadingStyle.INLINE;
 
             // Inline dots take the theme's mds_color.
-            Assert.All(Dots(loading), dot => Assert.Equal(host.GetColor(Resource.Color.mds_active).ToArgb(), dot.BackgroundTintList!.DefaultColor));
-            Assert.Equal(host.GetColor(Resource.Color._mds_loading_inline_bg_color), ((ColorDrawable)loading.Background!).Color);
+            Assert.All(Dots(loading), dot => Assert.Equal(host.Resources!.GetColor(Resource.Color.mds_active, null).ToArgb(), dot.BackgroundTintList!.DefaultColor));
+            Assert.Equal(host.Resources!.GetColor(Resource.Color._mds_loading_inline_bg_color, null), ((ColorDrawable)loading.Background!).Color);
 
             loading.Loading = false;
 

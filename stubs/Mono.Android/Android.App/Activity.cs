@@ -1,6 +1,5 @@
 // Stand-in for Mono.Android's Android.App.Activity: a themed context with a window whose content view the app sets.
-// Nothing starts activities here: a host makes one and drives its lifecycle (Launch/Finish are stand-in only).
-using System;
+// Nothing starts activities here: a host makes one and starts it (Launch, stand-in only).
 using Android.Content;
 using Android.OS;
 using Android.Views;
@@ -20,21 +19,11 @@ namespace Android.App
 
         public LayoutInflater LayoutInflater => LayoutInflater.From(this)!;
 
-        public string? Title { get; set; }
-
-        public bool IsFinishing { get; private set; }
-
-        public bool IsDestroyed { get; private set; }
-
         public virtual void SetContentView(View? view) => Window.SetContentView(view);
-
-        public virtual void SetContentView(int layoutResID) => Window.SetContentView(layoutResID);
 
         public View? FindViewById(int id) => Window.FindViewById(id);
 
         public T? FindViewById<T>(int id) where T : View => Window.FindViewById<T>(id);
-
-        public void RunOnUiThread(Action action) => action();
 
         protected virtual void OnCreate(Bundle? savedInstanceState)
         {
@@ -48,20 +37,6 @@ namespace Android.App
         {
         }
 
-        protected virtual void OnPause()
-        {
-        }
-
-        protected virtual void OnStop()
-        {
-        }
-
-        protected virtual void OnDestroy()
-        {
-        }
-
-        public virtual void Finish() => IsFinishing = true;
-
         /// <summary>Stand-in only: runs OnCreate, OnStart and OnResume, as the system does when it starts the activity,
         /// then attaches the window's views.</summary>
         public virtual void Launch(Bundle? savedInstanceState = null)
@@ -70,17 +45,6 @@ namespace Android.App
             OnStart();
             OnResume();
             Window.DecorView.DispatchAttachedToWindow();
-        }
-
-        /// <summary>Stand-in only: runs OnPause, OnStop and OnDestroy.</summary>
-        public virtual void Destroy()
-        {
-            IsFinishing = true;
-            Window.DecorView.DispatchDetachedFromWindow();
-            OnPause();
-            OnStop();
-            OnDestroy();
-            IsDestroyed = true;
         }
     }
 }

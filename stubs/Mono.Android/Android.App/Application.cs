@@ -1,7 +1,7 @@
-// Stand-in for Mono.Android's Android.App.Application and the platform's context implementation: every context
-// shares the app's resources (from the designer assembly); each base context (the application's, and one per
-// activity, as on Android) has its own theme and its own system services (layout inflater, input method, accessibility,
-// telephony), so what one activity's services record stays its own.
+// Stand-in for Mono.Android's Android.App.Application and the platform's context implementation: every context reads
+// the app's resources (from the designer assembly); each base context (the application's, and one per activity, as on
+// Android) has its own Resources object (configuration, display metrics), theme and system services (layout inflater,
+// input method, accessibility, telephony), so what one activity changes or records stays its own.
 using System.Collections.Generic;
 using Android.Content;
 using Android.Content.Res;
@@ -29,11 +29,12 @@ namespace Android.App
     internal sealed class ContextImpl : Context
     {
         private readonly Dictionary<string, Java.Lang.Object> _services = new();
+        private readonly Resources _resources = new(null, null);
         private Resources.Theme? _theme;
 
-        public override Resources? Resources => Resources.System;
+        public override Resources? Resources => _resources;
 
-        public override Resources.Theme? Theme => _theme ??= Resources.System.NewTheme();
+        public override Resources.Theme? Theme => _theme ??= _resources.NewTheme();
 
         public override string? PackageName => ResourceTable.PackageName;
 

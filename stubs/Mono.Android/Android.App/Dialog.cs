@@ -27,18 +27,12 @@ namespace Android.App
 
         public Window? Window { get; }
 
-        public LayoutInflater LayoutInflater => LayoutInflater.From(Context)!;
-
         public bool IsShowing { get; private set; }
 
-        /// <summary>Stand-in only: whether back/outside touches may cancel the dialog.</summary>
+        /// <summary>Stand-in only: whether the user may cancel the dialog (e.g. by swiping a bottom sheet away).</summary>
         public bool Cancelable { get; private set; } = true;
 
-        public bool CanceledOnTouchOutside { get; private set; } = true;
-
         public virtual void SetContentView(View? view) => Window!.SetContentView(view);
-
-        public virtual void SetContentView(int layoutResID) => Window!.SetContentView(layoutResID);
 
         public View? FindViewById(int id) => Window!.FindViewById(id);
 
@@ -51,13 +45,6 @@ namespace Android.App
         public void SetOnCancelListener(IDialogInterfaceOnCancelListener? listener) => _onCancel = listener;
 
         public virtual void SetCancelable(bool flag) => Cancelable = flag;
-
-        public virtual void SetCanceledOnTouchOutside(bool cancel)
-        {
-            if (cancel)
-                Cancelable = true;
-            CanceledOnTouchOutside = cancel;
-        }
 
         public virtual void Show()
         {
@@ -91,13 +78,6 @@ namespace Android.App
                 return;
             _onCancel?.OnCancel(this);
             Dismiss();
-        }
-
-        /// <summary>Stand-in only: the user pressing back (cancels a cancelable dialog).</summary>
-        public virtual void OnBackPressed()
-        {
-            if (Cancelable)
-                Cancel();
         }
 
         protected virtual void OnCreate(Bundle? savedInstanceState)

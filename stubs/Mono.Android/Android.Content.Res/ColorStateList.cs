@@ -29,8 +29,6 @@ namespace Android.Content.Res
 
         public bool IsStateful => _states.Any(s => s.Length > 0);
 
-        public bool IsOpaque => _colors.All(c => Color.GetAlphaComponent(c) == 0xFF);
-
         /// <summary>The colour of the first entry whose spec the given states satisfy.</summary>
         public int GetColorForState(int[]? stateSet, int defaultColor)
         {
@@ -43,14 +41,6 @@ namespace Android.Content.Res
 
             return defaultColor;
         }
-
-        public ColorStateList WithAlpha(int alpha) =>
-            new(_states, _colors.Select(c => (c & 0x00FFFFFF) | ((alpha & 0xFF) << 24)).ToArray());
-
-        /// <summary>Stand-in only: the entries' state specs and colours.</summary>
-        public int[][] GetStates() => _states.Select(s => (int[])s.Clone()).ToArray();
-
-        public int[] GetColors() => (int[])_colors.Clone();
 
         public override string ToString() =>
             "ColorStateList{" + string.Join(", ", _states.Select((s, i) => $"[{string.Join(",", s)}]=#{unchecked((uint)_colors[i]):X8}")) + "}";

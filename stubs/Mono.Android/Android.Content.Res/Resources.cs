@@ -13,16 +13,11 @@ namespace Android.Content.Res
 {
     public partial class Resources : Java.Lang.Object
     {
-        private static Resources? _system;
-
         public Resources(DisplayMetrics? metrics, Configuration? config)
         {
             DisplayMetrics = metrics ?? new DisplayMetrics();
             Configuration = config ?? new Configuration(DisplayMetrics);
         }
-
-        /// <summary>The app's resources (the stand-in has one set, shared by every context).</summary>
-        public static Resources System => _system ??= new Resources(null, null);
 
         public virtual DisplayMetrics? DisplayMetrics { get; }
 
@@ -67,23 +62,12 @@ namespace Android.Content.Res
         /// <summary>Rounded to whole pixels; a non-zero size is at least one pixel.</summary>
         public virtual int GetDimensionPixelSize(int id) => ToPixelSize(GetDimension(id));
 
-        /// <summary>Truncated to whole pixels.</summary>
-        public virtual int GetDimensionPixelOffset(int id) => (int)GetDimension(id);
-
         public virtual int GetInteger(int id)
         {
             var resolved = ResolveId(id, null);
             if (resolved.Text != null && ResourceTable.TryParseInt(resolved.Text, out var value))
                 return value;
             throw NotFound(id, "Integer");
-        }
-
-        public virtual bool GetBoolean(int id)
-        {
-            var resolved = ResolveId(id, null);
-            if (resolved.Text != null && bool.TryParse(resolved.Text, out var value))
-                return value;
-            throw NotFound(id, "Boolean");
         }
 
         public virtual string GetString(int id)
@@ -94,26 +78,7 @@ namespace Android.Content.Res
             return ResolveId(id, null).Text ?? throw NotFound(id, "String");
         }
 
-        /// <summary>Java's %s/%d/%1$s placeholders filled with the arguments' text.</summary>
-        public virtual string GetString(int id, params Java.Lang.Object[]? formatArgs)
-        {
-            var format = GetString(id);
-            var args = formatArgs ?? Array.Empty<Java.Lang.Object>();
-            var next = 0;
-            return global::System.Text.RegularExpressions.Regex.Replace(format, @"%(?:(\d+)\$)?[sd]", m =>
-            {
-                var index = m.Groups[1].Success ? int.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture) - 1 : next++;
-                return index < args.Length ? args[index]?.ToString() ?? "null" : m.Value;
-            });
-        }
-
         public virtual string GetText(int id) => GetString(id);
-
-        public virtual string[] GetStringArray(int id)
-        {
-            var element = ResourceTable.ValueElement(id) ?? throw NotFound(id, "String array");
-            return element.Elements("item").Select(i => ResourceTable.Resolve(i.Value, null).Text ?? string.Empty).ToArray();
-        }
 
         public virtual Drawable? GetDrawable(int id) => GetDrawable(id, null);
 
@@ -144,21 +109,6 @@ namespace Android.Content.Res
         }
 
         public virtual string GetResourceEntryName(int resid) => ResourceTable.Require(resid).Name;
-
-        public virtual string GetResourceTypeName(int resid) => ResourceTable.Require(resid).Type;
-
-        public virtual string GetResourcePackageName(int resid) =>
-            ResourceTable.Require(resid).Framework ? "android" : ResourceTable.PackageName;
-
-        public virtual string GetResourceName(int resid)
-        {
-            var entry = ResourceTable.Require(resid);
-            return $"{(entry.Framework ? "android" : ResourceTable.PackageName)}:{entry.Type}/{entry.Name}";
-        }
-
-        /// <summary>Styled attributes without a theme: the XML attributes only.</summary>
-        public virtual TypedArray ObtainAttributes(IAttributeSet? set, int[] attrs) =>
-            Theme.Obtain(this, null, set, attrs, null, null);
 
         /// <summary>Stand-in only: the XML of a layout/xml/animator/drawable/color resource file.</summary>
         public XDocument GetXmlDocument(int id) => ResourceTable.LoadFile(id, ResourceTable.Require(id).Type);
@@ -350,9 +300,6 @@ namespace Android.Content.Res
 
             public Resources Resources { get; }
 
-            /// <summary>Stand-in only: the ids of the styles applied, first to last.</summary>
-            public IReadOnlyList<int> AppliedStyles => _styles.Select(s => s.Id).ToList();
-
             public void ApplyStyle(int resId, bool force)
             {
                 var style = ResourceTable.GetStyle(resId)
@@ -387,57 +334,6 @@ namespace Android.Content.Res
                 }
 
                 return null;
-            }
-
-            public bool ResolveAttribute(int resid, TypedValue? outValue, bool resolveRefs)
-            {
-                var raw = LookupRaw(resid);
-                if (raw == null)
-                    return false;
-                if (outValue == null)
-                    return true;
-
-                var refId = ResourceTable.ReferenceId(raw, out var themeAttr);
-                if (!resolveRefs && refId != 0 && !themeAttr)
-                {
-                    outValue.Type = DataType.Reference;
-                    outValue.Data = refId;
-                    outValue.ResourceId = refId;
-                    outValue.String = raw;
-                    return true;
-                }
-
-                var resolved = ResourceTable.Resolve(raw, this);
-                outValue.ResourceId = resolved.ResourceId;
-                outValue.String = resolved.Text;
-                if (resolved.Text != null && ResourceTable.TryParseColor(resolved.Text, out var argb))
-                {
-                    outValue.Type = DataType.IntColorArgb8;
-                    outValue.Data = argb;
-                }
-                else if (resolved.Text != null && ResourceTable.TryParseInt(resolved.Text, out var i))
-                {
-                    outValue.Type = DataType.IntDec;
-                    outValue.Data = i;
-                }
-                else if (Resources.ToDimension(resolved.Text) is { } px)
-                {
-                    outValue.Type = DataType.Dimension;
-                    outValue.Data = ToPixelSize(px);
-                    outValue.Float = px;
-                }
-                else if (resolved.Text is "true" or "false")
-                {
-                    outValue.Type = DataType.IntBoolean;
-                    outValue.Data = resolved.Text == "true" ? 1 : 0;
-                }
-                else
-                {
-                    outValue.Type = resolved.Text != null ? DataType.String : DataType.Reference;
-                    outValue.Data = resolved.ResourceId;
-                }
-
-                return true;
             }
 
             public TypedArray ObtainStyledAttributes(int[] attrs) => Obtain(Resources, this, null, attrs, null, null);

@@ -26,23 +26,11 @@ namespace Android.Content.Res
 
         public Resources Resources => _resources;
 
-        public int Length() => _raw.Length;
-
-        public int IndexCount => _raw.Length;
-
         public bool HasValue(int index) => Resolve(index).Text != null || Resolve(index).ResourceId != 0;
-
-        public bool HasValueOrEmpty(int index) => Raw(index) != null;
 
         public string? GetString(int index) => Resolve(index).Text;
 
         public string? GetText(int index) => GetString(index);
-
-        public string? GetNonResourceString(int index)
-        {
-            var raw = Raw(index);
-            return raw != null && !raw.StartsWith("@", StringComparison.Ordinal) && !raw.StartsWith("?", StringComparison.Ordinal) ? raw : null;
-        }
 
         public int GetInt(int index, int defValue)
         {
@@ -69,8 +57,6 @@ namespace Android.Content.Res
                 return text == "true" ? 1 : 0;
             throw new Java.Lang.UnsupportedOperationException($"{Describe(index)}: can't convert '{text}' to an integer");
         }
-
-        public int GetInteger(int index, int defValue) => GetInt(index, defValue);
 
         public bool GetBoolean(int index, bool defValue)
         {
@@ -103,12 +89,6 @@ namespace Android.Content.Res
             return text == null ? defValue : Resources.ToPixelSize(GetDimension(index, 0));
         }
 
-        public int GetDimensionPixelOffset(int index, int defValue)
-        {
-            var text = Resolve(index).Text;
-            return text == null ? defValue : (int)GetDimension(index, 0);
-        }
-
         /// <summary>A layout size: match_parent (-1), wrap_content (-2) or pixels.</summary>
         public int GetLayoutDimension(int index, int defValue)
         {
@@ -121,13 +101,6 @@ namespace Android.Content.Res
                 "wrap_content" => -2,
                 _ => ResourceTable.TryParseInt(text, out var i) ? i : GetDimensionPixelSize(index, defValue),
             };
-        }
-
-        public int GetLayoutDimension(int index, string name)
-        {
-            if (Resolve(index).Text == null)
-                throw new Java.Lang.UnsupportedOperationException($"{Describe(index)}: you must supply a {name} attribute");
-            return GetLayoutDimension(index, 0);
         }
 
         public int GetColor(int index, int defValue)

@@ -43,12 +43,6 @@ namespace Android.Content
 
         public Drawable? GetDrawable(int id) => RequireResources().GetDrawable(id, Theme);
 
-        public string GetString(int resId) => RequireResources().GetString(resId);
-
-        public string GetString(int resId, params Java.Lang.Object[]? formatArgs) => RequireResources().GetString(resId, formatArgs);
-
-        public string GetText(int resId) => RequireResources().GetText(resId);
-
         private Resources.Theme RequireTheme() =>
             Theme ?? throw new InvalidOperationException($"{GetType().Name} has no theme");
 

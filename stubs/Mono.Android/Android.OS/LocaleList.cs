@@ -13,16 +13,8 @@ namespace Android.OS
             _locales = (Locale[])(list ?? Array.Empty<Locale>()).Clone();
         }
 
-        public static LocaleList EmptyLocaleList => new();
-
         /// <summary>The stand-in device's list: Java's default locale (from the current culture).</summary>
         public static LocaleList Default => new(Locale.Default);
-
-        public static LocaleList GetDefault() => Default;
-
-        public int Size() => _locales.Length;
-
-        public bool IsEmpty => _locales.Length == 0;
 
         public Locale? Get(int index) => index >= 0 && index < _locales.Length ? _locales[index] : null;
 

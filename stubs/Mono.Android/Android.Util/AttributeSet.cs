@@ -23,19 +23,11 @@ namespace Android.Util
 
         string? GetAttributeNamespace(int index);
 
-        int GetAttributeNameResource(int index);
-
         int GetAttributeResourceValue(string? namespaceURI, string? attribute, int defaultValue);
-
-        int GetAttributeIntValue(string? namespaceURI, string? attribute, int defaultValue);
 
         bool GetAttributeBooleanValue(string? namespaceURI, string? attribute, bool defaultValue);
 
-        float GetAttributeFloatValue(string? namespaceURI, string? attribute, float defaultValue);
-
         string? IdAttribute { get; }
-
-        int IdAttributeResourceValue(int defaultValue);
 
         int StyleAttribute { get; }
 
@@ -76,12 +68,6 @@ namespace Android.Util
 
         public string? GetAttributeNamespace(int index) => _attributes[index].Namespace;
 
-        public int GetAttributeNameResource(int index)
-        {
-            var (ns, name, _) = _attributes[index];
-            return ResourceTable.AttributeId(ns == AndroidNamespace, name);
-        }
-
         public string? GetAttributeValue(string? namespaceURI, string? name)
         {
             foreach (var (ns, n, value) in _attributes)
@@ -115,30 +101,13 @@ namespace Android.Util
                 : defaultValue;
         }
 
-        public int GetAttributeIntValue(string? namespaceURI, string? attribute, int defaultValue)
-        {
-            var value = GetAttributeValue(namespaceURI, attribute);
-            return value != null && ResourceTable.TryParseInt(value, out var i) ? i : defaultValue;
-        }
-
         public bool GetAttributeBooleanValue(string? namespaceURI, string? attribute, bool defaultValue)
         {
             var value = GetAttributeValue(namespaceURI, attribute);
             return value != null && bool.TryParse(value, out var b) ? b : defaultValue;
         }
 
-        public float GetAttributeFloatValue(string? namespaceURI, string? attribute, float defaultValue)
-        {
-            var value = GetAttributeValue(namespaceURI, attribute);
-            return value != null && float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out var f)
-                ? f
-                : defaultValue;
-        }
-
         public string? IdAttribute => GetAttributeValue(AndroidNamespace, "id");
-
-        public int IdAttributeResourceValue(int defaultValue) =>
-            IdAttribute is { } id ? ResourceTable.ReferenceId(id, out _) is var v && v != 0 ? v : defaultValue : defaultValue;
 
         public int StyleAttribute =>
             GetAttributeValue(null, "style") is { } style ? ResourceTable.ReferenceId(style, out _) : 0;

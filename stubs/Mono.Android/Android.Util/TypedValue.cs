@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's Android.Util.TypedValue, ComplexUnitType, DisplayMetrics and AndroidRuntimeException:
-// unit conversion with the stand-in screen's density, and a resolved resource value (Theme.ResolveAttribute).
+// unit conversion with the stand-in screen's density.
 using System;
 
 namespace Android.Util
@@ -14,37 +14,8 @@ namespace Android.Util
         Mm = 5,
     }
 
-    public enum DataType
-    {
-        Null = 0,
-        Reference = 1,
-        Attribute = 2,
-        String = 3,
-        Float = 4,
-        Dimension = 5,
-        Fraction = 6,
-        IntDec = 16,
-        IntHex = 17,
-        IntBoolean = 18,
-        IntColorArgb8 = 28,
-    }
-
     public partial class TypedValue : Java.Lang.Object
     {
-        /// <summary>The kind of value: a colour, a dimension, a string, a reference...</summary>
-        public DataType Type;
-
-        /// <summary>The value as a number (ARGB colour, integer, boolean as 0/1, dimension in pixels).</summary>
-        public int Data;
-
-        /// <summary>The resource the value came from, 0 when it was given literally.</summary>
-        public int ResourceId;
-
-        /// <summary>The value as written, once references are followed.</summary>
-        public string? String;
-
-        public float Float;
-
         public static float ApplyDimension(ComplexUnitType unit, float value, DisplayMetrics? metrics)
         {
             metrics ??= new DisplayMetrics();
@@ -60,7 +31,6 @@ namespace Android.Util
             };
         }
 
-        public override string ToString() => $"TypedValue{{t=0x{(int)Type:x}/d=0x{Data:x} \"{String}\" res=0x{ResourceId:x8}}}";
     }
 
     public enum DisplayMetricsDensity

@@ -10,8 +10,6 @@ namespace Android.Views.Accessibility
 
         public bool IsEnabled { get; set; }
 
-        public bool IsTouchExplorationEnabled => IsEnabled;
-
         /// <summary>Stand-in only: the events sent so far.</summary>
         public IReadOnlyList<AccessibilityEvent> SentEvents
         {

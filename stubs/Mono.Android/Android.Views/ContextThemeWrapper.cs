@@ -20,17 +20,6 @@ namespace Android.Views
             _themeResource = themeResId;
         }
 
-        public ContextThemeWrapper(Context? @base, Resources.Theme? theme) : base(@base)
-        {
-            if (theme != null)
-            {
-                _theme = Resources!.NewTheme();
-                _theme.SetTo(theme);
-            }
-        }
-
-        public int ThemeResId => _themeResource;
-
         public override Resources.Theme? Theme
         {
             get

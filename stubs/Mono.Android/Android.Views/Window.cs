@@ -17,8 +17,6 @@ namespace Android.Views
 
         public Context Context { get; }
 
-        public LayoutInflater LayoutInflater => LayoutInflater.From(Context)!;
-
         /// <summary>The window's root view.</summary>
         public View DecorView
         {
@@ -61,12 +59,6 @@ namespace Android.Views
             ContentParent.RemoveAllViews();
             if (view != null)
                 ContentParent.AddView(view, new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent));
-        }
-
-        public virtual void SetContentView(int layoutResID)
-        {
-            ContentParent.RemoveAllViews();
-            LayoutInflater.Inflate(layoutResID, ContentParent, true);
         }
 
         public View? FindViewById(int id) => DecorView.FindViewById(id);

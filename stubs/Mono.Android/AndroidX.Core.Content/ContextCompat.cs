@@ -23,11 +23,5 @@ namespace AndroidX.Core.Content.Resources
     {
         public static int GetColor(Android.Content.Res.Resources res, int id, Android.Content.Res.Resources.Theme? theme) =>
             res.GetColor(id, theme);
-
-        public static ColorStateList? GetColorStateList(Android.Content.Res.Resources res, int id, Android.Content.Res.Resources.Theme? theme) =>
-            res.GetColorStateList(id, theme);
-
-        public static Drawable? GetDrawable(Android.Content.Res.Resources res, int id, Android.Content.Res.Resources.Theme? theme) =>
-            res.GetDrawable(id, theme);
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for AndroidX.Fragment.App: Fragment, DialogFragment, FragmentManager, FragmentTransaction and
-// FragmentActivity. Transactions run at once when committed (no back stack): adding a fragment takes it through
-// attach, create, create-view, start and resume; removing it back through pause, stop, destroy-view, destroy and detach.
+// FragmentActivity. Transactions run at once when committed (no back stack, no containers: the fragments here show in
+// dialogs): adding a fragment makes its view and starts and resumes it; removing it pauses it and destroys its view.
 // A DialogFragment shows its view in the dialog it creates and goes away when that dialog is dismissed.
 using System;
 using System.Collections.Generic;
@@ -23,13 +23,8 @@ namespace AndroidX.Fragment.App
 
         public Context? Context => _host;
 
-        public FragmentActivity? Activity => _host;
-
         /// <summary>The manager the fragment was added to; null while it isn't added.</summary>
         public FragmentManager? FragmentManager { get; private set; }
-
-        public FragmentManager ParentFragmentManager =>
-            FragmentManager ?? throw new Java.Lang.IllegalStateException($"Fragment {this} not associated with a fragment manager.");
 
         public Resources Resources => RequireContext().Resources!;
 
@@ -37,37 +32,12 @@ namespace AndroidX.Fragment.App
 
         public string? Tag { get; private set; }
 
-        public Bundle? Arguments { get; set; }
-
-        public bool IsAdded => FragmentManager != null;
-
-        public bool IsResumed { get; private set; }
-
-        public bool IsDetached => FragmentManager == null;
-
-        public LayoutInflater LayoutInflater => OnGetLayoutInflater(null);
-
         public Context RequireContext() =>
             Context ?? throw new Java.Lang.IllegalStateException($"Fragment {this} not attached to a context.");
-
-        public FragmentActivity RequireActivity() =>
-            Activity ?? throw new Java.Lang.IllegalStateException($"Fragment {this} not attached to an activity.");
-
-        public virtual void OnAttach(Context context)
-        {
-        }
-
-        public virtual void OnCreate(Bundle? savedInstanceState)
-        {
-        }
 
         public virtual LayoutInflater OnGetLayoutInflater(Bundle? savedInstanceState) => LayoutInflater.From(RequireContext())!;
 
         public virtual View? OnCreateView(LayoutInflater inflater, ViewGroup? container, Bundle? savedInstanceState) => null;
-
-        public virtual void OnViewCreated(View view, Bundle? savedInstanceState)
-        {
-        }
 
         public virtual void OnStart()
         {
@@ -77,23 +47,7 @@ namespace AndroidX.Fragment.App
         {
         }
 
-        public virtual void OnPause()
-        {
-        }
-
-        public virtual void OnStop()
-        {
-        }
-
         public virtual void OnDestroyView()
-        {
-        }
-
-        public virtual void OnDestroy()
-        {
-        }
-
-        public virtual void OnDetach()
         {
         }
 
@@ -101,25 +55,16 @@ namespace AndroidX.Fragment.App
 
         // ---- driven by FragmentManager
 
-        internal virtual void PerformAdd(FragmentManager manager, FragmentActivity host, ViewGroup? container, string? tag)
+        internal void PerformAdd(FragmentManager manager, FragmentActivity host, string? tag)
         {
             FragmentManager = manager;
             _host = host;
             Tag = tag;
-            OnAttach(host);
-            OnCreate(null);
-            var inflater = OnGetLayoutInflater(null);
-            View = OnCreateView(inflater, container, null);
+            View = OnCreateView(OnGetLayoutInflater(null), null, null);
             if (View != null)
-            {
-                OnViewCreated(View, null);
                 ViewCreated(View);
-                container?.AddView(View);
-            }
-
             OnStart();
             OnResume();
-            IsResumed = true;
         }
 
         /// <summary>What a subclass of the stand-in does with the view once made (DialogFragment puts it in its dialog).</summary>
@@ -127,17 +72,10 @@ namespace AndroidX.Fragment.App
         {
         }
 
-        internal virtual void PerformRemove()
+        internal void PerformRemove()
         {
-            IsResumed = false;
-            OnPause();
-            OnStop();
-            if (View?.Parent is ViewGroup parent)
-                parent.RemoveView(View);
             OnDestroyView();
             View = null;
-            OnDestroy();
-            OnDetach();
             FragmentManager = null;
             _host = null;
         }
@@ -145,25 +83,12 @@ namespace AndroidX.Fragment.App
 
     public partial class DialogFragment : Fragment, IDialogInterfaceOnDismissListener, IDialogInterfaceOnCancelListener
     {
-        public const int StyleNormal = 0;
-        public const int StyleNoTitle = 1;
-        public const int StyleNoFrame = 2;
-        public const int StyleNoInput = 3;
-
         private bool _dismissing;
 
         public Dialog? Dialog { get; private set; }
 
-        public int Theme { get; private set; }
-
-        public bool Cancelable { get; set; } = true;
-
-        public bool ShowsDialog { get; set; } = true;
-
-        public void SetStyle(int style, int theme) => Theme = theme;
-
-        public Dialog RequireDialog() =>
-            Dialog ?? throw new Java.Lang.IllegalStateException($"DialogFragment {this} does not have a Dialog.");
+        /// <summary>The theme of the dialog (0: the context's).</summary>
+        public int Theme { get; }
 
         public virtual void Show(FragmentManager manager, string? tag)
         {
@@ -179,8 +104,6 @@ namespace AndroidX.Fragment.App
             else
                 Remove();
         }
-
-        public virtual void DismissAllowingStateLoss() => Dismiss();
 
         public virtual Dialog OnCreateDialog(Bundle? savedInstanceState) => new(RequireContext(), Theme);
 
@@ -198,12 +121,9 @@ namespace AndroidX.Fragment.App
         // The dialog is made when the fragment first asks for an inflater, so the view is inflated in its context.
         public override LayoutInflater OnGetLayoutInflater(Bundle? savedInstanceState)
         {
-            if (!ShowsDialog)
-                return base.OnGetLayoutInflater(savedInstanceState);
             if (Dialog == null)
             {
                 Dialog = OnCreateDialog(savedInstanceState);
-                Dialog.SetCancelable(Cancelable);
                 Dialog.SetOnCancelListener(this);
                 Dialog.SetOnDismissListener(this);
             }
@@ -211,11 +131,7 @@ namespace AndroidX.Fragment.App
             return LayoutInflater.From(Dialog.Context)!;
         }
 
-        internal override void ViewCreated(View view)
-        {
-            if (ShowsDialog)
-                Dialog?.SetContentView(view);
-        }
+        internal override void ViewCreated(View view) => Dialog?.SetContentView(view);
 
         public override void OnStart()
         {
@@ -248,37 +164,23 @@ namespace AndroidX.Fragment.App
     public partial class FragmentManager : Java.Lang.Object
     {
         private readonly List<Fragment> _fragments = new();
+        private readonly FragmentActivity _host;
 
         internal FragmentManager(FragmentActivity host)
         {
-            Host = host;
+            _host = host;
         }
-
-        internal FragmentActivity Host { get; }
 
         public IList<Fragment> Fragments => _fragments.ToList();
 
         public FragmentTransaction BeginTransaction() => new(this);
 
-        public Fragment? FindFragmentByTag(string? tag) => _fragments.LastOrDefault(f => f.Tag == tag);
-
-        public Fragment? FindFragmentById(int id) => _fragments.LastOrDefault(f => f.View?.Id == id);
-
-        public bool ExecutePendingTransactions() => false;
-
-        internal void Add(Fragment fragment, int containerViewId, string? tag)
+        internal void Add(Fragment fragment, string? tag)
         {
             if (_fragments.Contains(fragment))
                 throw new Java.Lang.IllegalStateException($"Fragment already added: {fragment}");
-            ViewGroup? container = null;
-            if (containerViewId != 0)
-            {
-                container = Host.FindViewById(containerViewId) as ViewGroup
-                            ?? throw new Java.Lang.IllegalArgumentException($"No view found for id 0x{containerViewId:x} for fragment {fragment}");
-            }
-
             _fragments.Add(fragment);
-            fragment.PerformAdd(this, Host, container, tag);
+            fragment.PerformAdd(this, _host, tag);
         }
 
         internal void Remove(Fragment fragment)
@@ -299,30 +201,15 @@ namespace AndroidX.Fragment.App
             _manager = manager;
         }
 
-        public FragmentTransaction Add(Fragment fragment, string? tag) => Add(0, fragment, tag);
-
-        public FragmentTransaction Add(int containerViewId, Fragment fragment) => Add(containerViewId, fragment, null);
-
-        public FragmentTransaction Add(int containerViewId, Fragment fragment, string? tag)
+        public FragmentTransaction Add(Fragment fragment, string? tag)
         {
-            _operations.Add(() => _manager.Add(fragment, containerViewId, tag));
+            _operations.Add(() => _manager.Add(fragment, tag));
             return this;
         }
 
         public FragmentTransaction Remove(Fragment fragment)
         {
             _operations.Add(() => _manager.Remove(fragment));
-            return this;
-        }
-
-        public FragmentTransaction Replace(int containerViewId, Fragment fragment, string? tag = null)
-        {
-            _operations.Add(() =>
-            {
-                foreach (var old in _manager.Fragments.Where(f => f.View?.Parent is View p && p.Id == containerViewId))
-                    _manager.Remove(old);
-                _manager.Add(fragment, containerViewId, tag);
-            });
             return this;
         }
 
@@ -335,10 +222,6 @@ namespace AndroidX.Fragment.App
                 operation();
             return -1;
         }
-
-        public int CommitAllowingStateLoss() => Commit();
-
-        public void CommitNow() => Commit();
     }
 
     /// <summary>An activity that hosts fragments.</summary>

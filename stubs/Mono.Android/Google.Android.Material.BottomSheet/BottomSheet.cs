@@ -2,12 +2,10 @@
 // content sits in a sheet (id design_bottom_sheet) with a BottomSheetBehavior holding its state. The sheet opens
 // collapsed; the user dragging it down (DragDown, stand-in only) collapses it, or hides it when it may skip the
 // collapsed state or already is collapsed, and a hidden sheet cancels its dialog, as swiping a bottom sheet away does.
-using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Android.App;
 using Android.Content;
-using Android.Content.Res;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
@@ -51,23 +49,12 @@ namespace Google.Android.Material.BottomSheet
             }
         }
 
-        public BottomSheetBehavior GetBehavior() => Behavior;
-
-        public bool DismissWithAnimation { get; set; }
-
         public override void SetContentView(View? view)
         {
             EnsureSheet();
             _sheet!.RemoveAllViews();
             if (view != null)
                 _sheet.AddView(view);
-        }
-
-        public override void SetContentView(int layoutResID)
-        {
-            EnsureSheet();
-            _sheet!.RemoveAllViews();
-            LayoutInflater.Inflate(layoutResID, _sheet, true);
         }
 
         public override void SetCancelable(bool flag)
@@ -120,13 +107,9 @@ namespace Google.Android.Material.BottomSheet
 
     public partial class BottomSheetBehavior : Java.Lang.Object
     {
-        public const int StateDragging = 1;
-        public const int StateSettling = 2;
         public const int StateExpanded = 3;
         public const int StateCollapsed = 4;
         public const int StateHidden = 5;
-        public const int StateHalfExpanded = 6;
-        public const int PeekHeightAuto = -1;
 
         private static readonly ConditionalWeakTable<View, BottomSheetBehavior> Behaviors = new();
         private readonly List<BottomSheetCallback> _callbacks = new();
@@ -153,12 +136,6 @@ namespace Google.Android.Material.BottomSheet
 
         public virtual bool Hideable { get; set; }
 
-        public virtual bool Draggable { get; set; } = true;
-
-        public virtual bool FitToContents { get; set; } = true;
-
-        public virtual int PeekHeight { get; set; } = PeekHeightAuto;
-
         public static BottomSheetBehavior From(View view) =>
             Behaviors.TryGetValue(view, out var behavior)
                 ? behavior
@@ -172,19 +149,15 @@ namespace Google.Android.Material.BottomSheet
 
         public void AddBottomSheetCallback(BottomSheetCallback callback) => _callbacks.Add(callback);
 
-        public void RemoveBottomSheetCallback(BottomSheetCallback callback) => _callbacks.Remove(callback);
-
         /// <summary>
         /// Stand-in only: the user drags the sheet down and lets go. An expanded sheet collapses, or hides when it
         /// skips the collapsed state; a collapsed sheet hides. A sheet that can't hide stays collapsed.
         /// </summary>
         public void DragDown()
         {
-            if (!Draggable)
-                return;
             var next = _state switch
             {
-                StateExpanded or StateHalfExpanded => SkipCollapsed && Hideable ? StateHidden : StateCollapsed,
+                StateExpanded => SkipCollapsed && Hideable ? StateHidden : StateCollapsed,
                 _ => Hideable ? StateHidden : StateCollapsed,
             };
             State = next;
