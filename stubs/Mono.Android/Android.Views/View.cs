@@ -547,8 +547,42 @@ namespace Android.Views
         public virtual void RequestLayout()
         {
             _layoutRequested = true;
-            if (_parent is View p && !p._layoutRequested)
-                p.RequestLayout();
+            if (_parent is View p)
+            {
+                if (!p._layoutRequested)
+                    p.RequestLayout();
+            }
+            else
+            {
+                ScheduleTraversal();
+            }
+        }
+
+        private bool _traversalScheduled;
+        private const long FrameMillis = 16;
+
+        /// <summary>
+        /// As a window's view root: an attached root whose layout was requested is measured to the screen and laid out
+        /// on the next frame of the looper.
+        /// </summary>
+        private void ScheduleTraversal()
+        {
+            if (_traversalScheduled || !_attached || _parent != null)
+                return;
+            _traversalScheduled = true;
+            MainHandler.PostDelayed(PerformTraversal, FrameMillis);
+        }
+
+        private void PerformTraversal()
+        {
+            _traversalScheduled = false;
+            if (!_attached || _parent != null || Handle == IntPtr.Zero)
+                return;
+            var metrics = Context?.Resources?.DisplayMetrics;
+            var width = metrics?.WidthPixels ?? 0;
+            var height = metrics?.HeightPixels ?? 0;
+            Measure(MeasureSpec.MakeMeasureSpec(width, MeasureSpecMode.Exactly), MeasureSpec.MakeMeasureSpec(height, MeasureSpecMode.Exactly));
+            Layout(0, 0, MeasuredWidth, MeasuredHeight);
         }
 
         public virtual void ForceLayout() => _layoutRequested = true;
@@ -641,6 +675,11 @@ namespace Android.Views
             _attached = true;
             _windowToken = token;
             OnAttachedToWindow();
+            if (_parent == null)
+            {
+                _layoutRequested = true;
+                ScheduleTraversal();
+            }
             if (_pendingRuns != null)
             {
                 foreach (var (action, delay) in _pendingRuns)
