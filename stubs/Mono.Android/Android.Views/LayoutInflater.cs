@@ -86,7 +86,7 @@ namespace Android.Views
             {
                 if (root == null || !attachToRoot)
                     throw new InflateException($"{attrs.PositionDescription}: <merge /> can be used only with a valid ViewGroup root and attachToRoot=true");
-                InflateChildren(element, root, source);
+                InflateChildren(element, root, source, finishInflate: false);
                 return root;
             }
 
@@ -99,7 +99,7 @@ namespace Android.Views
                     view.LayoutParameters = layoutParams;
             }
 
-            InflateChildren(element, view, source);
+            InflateChildren(element, view, source, finishInflate: true);
 
             if (root != null && attachToRoot)
             {
@@ -110,7 +110,8 @@ namespace Android.Views
             return view;
         }
 
-        private void InflateChildren(XElement parentElement, View parent, string source)
+        // A view's OnFinishInflate runs once its children are in; a <merge>'s children go into a view inflated elsewhere.
+        private void InflateChildren(XElement parentElement, View parent, string source, bool finishInflate)
         {
             foreach (var element in parentElement.Elements())
             {
@@ -133,11 +134,12 @@ namespace Android.Views
                             ?? throw new InflateException($"{attrs.PositionDescription}: {parent.GetType().Name} is not a ViewGroup and can't have children");
                 var view = CreateViewFromTag(group, element.Name.LocalName, Context, attrs);
                 var layoutParams = group.GenerateLayoutParams(attrs);
-                InflateChildren(element, view, source);
+                InflateChildren(element, view, source, finishInflate: true);
                 group.AddView(view, layoutParams);
             }
 
-            parent.OnFinishInflate();
+            if (finishInflate)
+                parent.OnFinishInflate();
         }
 
         // <include layout="@layout/x"/>: the included layout's root (or its <merge> children) goes here; the include's
@@ -162,23 +164,17 @@ namespace Android.Views
             var includedSource = $"layout/{ResourceTable.Require(layoutId).Name}";
             if (included.Name.LocalName == "merge")
             {
-                InflateChildren(included, group, includedSource);
+                InflateChildren(included, group, includedSource, finishInflate: false);
                 return;
             }
 
             var childAttrs = new XmlAttributeSet(included, includedSource);
             var view = CreateViewFromTag(group, included.Name.LocalName, Context, childAttrs);
-            ViewGroup.LayoutParams layoutParams;
-            try
-            {
-                layoutParams = group.GenerateLayoutParams(attrs);
-            }
-            catch (Exception)
-            {
-                layoutParams = group.GenerateLayoutParams(childAttrs);
-            }
+            var sized = attrs.GetAttributeValue(XmlAttributeSet.AndroidNamespace, "layout_width") != null &&
+                        attrs.GetAttributeValue(XmlAttributeSet.AndroidNamespace, "layout_height") != null;
+            var layoutParams = group.GenerateLayoutParams(sized ? attrs : childAttrs);
 
-            InflateChildren(included, view, includedSource);
+            InflateChildren(included, view, includedSource, finishInflate: true);
             if (attrs.IdAttribute is { } includeId)
                 view.Id = ResourceTable.ReferenceId(includeId, out _);
             if (attrs.GetAttributeValue(XmlAttributeSet.AndroidNamespace, "visibility") is { } visibility)
@@ -206,22 +202,34 @@ namespace Android.Views
             if (name == "view")
                 name = attrs.GetAttributeValue(null, "class") ?? throw new InflateException($"{attrs.PositionDescription}: <view> needs a class attribute");
 
+            InflateException Failed(Exception e) =>
+                new($"{attrs.PositionDescription}: Error inflating class {name}",
+                    e is TargetInvocationException { InnerException: { } inner } ? inner : e);
+
             View? view;
             try
             {
                 view = _factory2 != null
                     ? _factory2.OnCreateView(parent, name, context, attrs)
                     : _factory?.OnCreateView(name, context, attrs);
-                view ??= name.Contains('.') ? CreateView(name, null, attrs) : OnCreateView(name, attrs);
             }
             catch (InflateException)
             {
+                // The factory's own error goes out as it is.
                 throw;
             }
             catch (Exception e)
             {
-                var cause = e is TargetInvocationException { InnerException: { } inner } ? inner : e;
-                throw new InflateException($"{attrs.PositionDescription}: Error inflating class {name}", cause);
+                throw Failed(e);
+            }
+
+            try
+            {
+                view ??= name.Contains('.') ? CreateView(name, null, attrs) : OnCreateView(name, attrs);
+            }
+            catch (Exception e)
+            {
+                throw Failed(e);
             }
 
             if (view == null)
