@@ -1,6 +1,7 @@
 // Stand-in for the Material Components binding's Snackbar: Make finds the parent Material would (the activity's
 // content frame, or the outermost frame above the view); Show adds the snackbar's view (its text, and its action
-// button if any) to that parent and takes it away again when its duration has passed on the looper.
+// button if any) to that parent and takes it away again when its duration has passed on the looper; each shown
+// snackbar is also recorded (Shown).
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -105,8 +106,14 @@ namespace Google.Android.Material.Snackbar
             return this;
         }
 
+        [ThreadStatic] private static List<Snackbar>? _shown;
+
+        /// <summary>Snackbars shown on this thread, oldest first (stand-in record; they stay listed after dismissal).</summary>
+        public static IReadOnlyList<Snackbar> Shown => _shown ??= new List<Snackbar>();
+
         public void Show()
         {
+            ((List<Snackbar>)Shown).Add(this);
             if (_view.Parent == null)
                 _parent.AddView(_view);
             foreach (var c in _callbacks.ToArray())
