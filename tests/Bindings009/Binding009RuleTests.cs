@@ -54,7 +54,7 @@ namespace Expenses.Tests.Bindings009
         {
             var manager = new LocaleManager();
             var type = JNIEnv.FindClass("com/caldeza/meplocale/MepLocaleManager");
-            var locale = new Java.Util.Locale();
+            var locale = new Java.Util.Locale("en");
             var supported = FromJava<SupportedLocale>("com/caldeza/meplocale/model/SupportedLocale");
 
             JNIEnv.CallVoidMethod(manager.Handle, JNIEnv.GetMethodID(type, "setLocale", "(Ljava/util/Locale;)V"), new JValue(locale));
