@@ -214,19 +214,6 @@ namespace Android.Graphics.Drawables
     public partial class VectorDrawable : Drawable
     {
     }
-
-    public partial class InsetDrawable : Drawable
-    {
-        public InsetDrawable(Drawable? drawable, int inset)
-        {
-            Drawable = drawable;
-            Inset = inset;
-        }
-
-        public Drawable? Drawable { get; }
-
-        public int Inset { get; }
-    }
 }
 
 namespace Android.Graphics.Drawables.Shapes
@@ -241,15 +228,5 @@ namespace Android.Graphics.Drawables.Shapes
 
     public partial class OvalShape : RectShape
     {
-    }
-
-    public partial class RoundRectShape : RectShape
-    {
-        public RoundRectShape(float[]? outerRadii, RectF? inset, float[]? innerRadii)
-        {
-            OuterRadii = outerRadii;
-        }
-
-        public float[]? OuterRadii { get; }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.Graphics.Paint, Rect, RectF, PorterDuff and colour filters:
+// Stand-in for Mono.Android's Android.Graphics.Paint, Rect, PorterDuff and colour filters:
 // plain value holders (nothing is drawn).
 namespace Android.Graphics
 {
@@ -114,30 +114,6 @@ namespace Android.Graphics
         public override int GetHashCode() => System.HashCode.Combine(Left, Top, Right, Bottom);
 
         public override string ToString() => $"Rect({Left}, {Top} - {Right}, {Bottom})";
-    }
-
-    public sealed partial class RectF : Java.Lang.Object
-    {
-        public float Left;
-        public float Top;
-        public float Right;
-        public float Bottom;
-
-        public RectF()
-        {
-        }
-
-        public RectF(float left, float top, float right, float bottom)
-        {
-            Left = left;
-            Top = top;
-            Right = right;
-            Bottom = bottom;
-        }
-
-        public float Width() => Right - Left;
-
-        public float Height() => Bottom - Top;
     }
 
     public partial class PorterDuff : Java.Lang.Object

@@ -6,15 +6,9 @@ namespace Android.OS
     {
         public static string? Manufacturer { get; set; } = "unknown";
 
-        public static string? Model { get; set; } = "unknown";
-
-        public static string? Brand { get; set; } = "unknown";
-
         public partial class VERSION : Java.Lang.Object
         {
             public static BuildVersionCodes SdkInt { get; set; } = BuildVersionCodes.UpsideDownCake;
-
-            public static string? Release { get; set; } = "14";
         }
     }
 

@@ -62,9 +62,6 @@ namespace Android.OS
 
             Now = end;
         }
-
-        /// <summary>Drops every pending message (stand-in hook for a fresh test).</summary>
-        public void Reset() => _queue.Clear();
     }
 
     public partial class Handler : Java.Lang.Object

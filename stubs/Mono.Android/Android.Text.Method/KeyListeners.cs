@@ -149,25 +149,4 @@ namespace Android.Text.Method
         public ICharSequence? GetTransformationFormatted(ICharSequence? source, View? view) =>
             new Java.Lang.String(new string('\u2022', source?.Length() ?? 0));
     }
-
-    public partial class HideReturnsTransformationMethod : Java.Lang.Object, ITransformationMethod
-    {
-        public static HideReturnsTransformationMethod Instance { get; } = new();
-
-        public static HideReturnsTransformationMethod GetInstance() => Instance;
-
-        public ICharSequence? GetTransformationFormatted(ICharSequence? source, View? view) =>
-            new Java.Lang.String(source?.ToString().Replace('\r', '\uFEFF') ?? string.Empty);
-    }
-
-    public partial interface IMovementMethod : Android.Runtime.IJavaObject
-    {
-    }
-
-    public partial class LinkMovementMethod : Java.Lang.Object, IMovementMethod
-    {
-        public static LinkMovementMethod Instance { get; } = new();
-
-        public static IMovementMethod GetInstance() => Instance;
-    }
 }

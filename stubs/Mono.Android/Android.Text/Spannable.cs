@@ -278,16 +278,6 @@ namespace Android.Text
         }
     }
 
-    public partial class InputFilterAllCaps : Java.Lang.Object, IInputFilter
-    {
-        public ICharSequence? FilterFormatted(ICharSequence? source, int start, int end, ISpanned? dest, int dstart, int dend)
-        {
-            var s = source!.ToString().Substring(start, end - start);
-            var upper = s.ToUpperInvariant();
-            return upper == s ? null : new Java.Lang.String(upper);
-        }
-    }
-
     public partial class TextChangedEventArgs : EventArgs
     {
         public TextChangedEventArgs(IEnumerable<char>? text, int start, int beforeCount, int afterCount)

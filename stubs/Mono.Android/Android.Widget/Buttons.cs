@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.Widget EditText, Button, CompoundButton (Switch, CheckBox, RadioButton):
+// Stand-in for Mono.Android's Android.Widget EditText, Button, CompoundButton (Switch, CheckBox):
 // edit texts hold an editable buffer with a selection; compound buttons keep a checked state, toggle on click
 // and tell their checked-change listener whenever the state changes (also when set from code).
 using System;
@@ -214,9 +214,6 @@ namespace Android.Widget
         {
         }
 
-        public string? TextOn { get; set; }
-
-        public string? TextOff { get; set; }
     }
 
     public partial class CheckBox : CompoundButton
@@ -235,24 +232,6 @@ namespace Android.Widget
 
         public CheckBox(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
         {
-        }
-    }
-
-    public partial class RadioButton : CompoundButton
-    {
-        public RadioButton(Context context) : base(context)
-        {
-        }
-
-        public RadioButton(Context context, IAttributeSet? attrs) : base(context, attrs)
-        {
-        }
-
-        /// <summary>A checked radio button stays checked when clicked again.</summary>
-        public override void Toggle()
-        {
-            if (!Checked)
-                base.Toggle();
         }
     }
 }

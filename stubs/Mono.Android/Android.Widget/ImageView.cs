@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's Android.Widget ImageView, ImageButton, ProgressBar and Space: the drawable shown,
-// its colour filter and tint; progress values; an invisible spacer.
+// its colour filter and tint; a progress view; an invisible spacer.
 using System;
 using Android.Content;
 using Android.Content.Res;
@@ -124,9 +124,6 @@ namespace Android.Widget
 
     public partial class ProgressBar : View
     {
-        private int _progress;
-        private int _max = 100;
-
         public ProgressBar(Context context) : this(context, null)
         {
         }
@@ -138,30 +135,6 @@ namespace Android.Widget
         public ProgressBar(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
         {
         }
-
-        public virtual bool Indeterminate { get; set; } = true;
-
-        public virtual int Max
-        {
-            get => _max;
-            set
-            {
-                _max = Math.Max(0, value);
-                _progress = Math.Min(_progress, _max);
-            }
-        }
-
-        public virtual int Progress
-        {
-            get => Indeterminate ? 0 : _progress;
-            set => _progress = Math.Clamp(value, 0, _max);
-        }
-
-        public virtual void SetProgress(int progress, bool animate) => Progress = progress;
-
-        public virtual ColorStateList? IndeterminateTintList { get; set; }
-
-        public virtual ColorStateList? ProgressTintList { get; set; }
     }
 
     /// <summary>An empty spacer; as on Android it is invisible unless made otherwise.</summary>

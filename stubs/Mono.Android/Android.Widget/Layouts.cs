@@ -1,6 +1,6 @@
 // Stand-in for Mono.Android's Android.Widget layouts: FrameLayout (children stacked at their margins),
-// LinearLayout (children one after another, vertically or horizontally), RelativeLayout (rules recorded, laid out
-// as a frame), ScrollView/HorizontalScrollView (a frame with a scroll offset); each with its own LayoutParams.
+// LinearLayout (children one after another, vertically or horizontally), RelativeLayout (laid out as a frame),
+// ScrollView/HorizontalScrollView (frames; scroll offsets are View's); each with its own LayoutParams.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -129,11 +129,6 @@ namespace Android.Widget
 
         public virtual GravityFlags Gravity { get; set; } = GravityFlags.Start | GravityFlags.Top;
 
-        public virtual void SetGravity(GravityFlags gravity) => Gravity = gravity;
-
-        public virtual float WeightSum { get; set; } = -1f;
-
-        public bool BaselineAligned { get; set; } = true;
 
         protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)
         {
@@ -243,36 +238,8 @@ namespace Android.Widget
         }
     }
 
-    public enum LayoutRules
-    {
-        LeftOf = 0,
-        RightOf = 1,
-        Above = 2,
-        Below = 3,
-        AlignBaseline = 4,
-        AlignLeft = 5,
-        AlignTop = 6,
-        AlignRight = 7,
-        AlignBottom = 8,
-        AlignParentLeft = 9,
-        AlignParentTop = 10,
-        AlignParentRight = 11,
-        AlignParentBottom = 12,
-        CenterInParent = 13,
-        CenterHorizontal = 14,
-        CenterVertical = 15,
-        StartOf = 16,
-        EndOf = 17,
-        AlignStart = 18,
-        AlignEnd = 19,
-        AlignParentStart = 20,
-        AlignParentEnd = 21,
-    }
-
     public partial class RelativeLayout : ViewGroup
     {
-        public const int True = -1;
-
         protected RelativeLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
@@ -310,8 +277,6 @@ namespace Android.Widget
 
         public new partial class LayoutParams : MarginLayoutParams
         {
-            private readonly Dictionary<LayoutRules, int> _rules = new();
-
             public LayoutParams(int width, int height) : base(width, height)
             {
             }
@@ -327,14 +292,6 @@ namespace Android.Widget
             public LayoutParams(Context c, IAttributeSet? attrs) : base(c, attrs)
             {
             }
-
-            public void AddRule(LayoutRules verb) => _rules[verb] = True;
-
-            public void AddRule(LayoutRules verb, int subject) => _rules[verb] = subject;
-
-            public void RemoveRule(LayoutRules verb) => _rules.Remove(verb);
-
-            public int GetRule(LayoutRules verb) => _rules.TryGetValue(verb, out var v) ? v : 0;
         }
     }
 
@@ -356,17 +313,6 @@ namespace Android.Widget
         {
         }
 
-        public virtual bool FillViewport { get; set; }
-
-        public virtual bool SmoothScrollingEnabled { get; set; } = true;
-
-        public void SmoothScrollTo(int x, int y) => ScrollTo(x, y);
-
-        public virtual bool FullScroll(FocusSearchDirection direction)
-        {
-            ScrollTo(ScrollX, direction == FocusSearchDirection.Down ? Math.Max(0, (GetChildAt(0)?.Height ?? 0) - Height) : 0);
-            return true;
-        }
     }
 
     public partial class HorizontalScrollView : FrameLayout
@@ -385,16 +331,6 @@ namespace Android.Widget
 
         public HorizontalScrollView(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
         {
-        }
-
-        public virtual bool FillViewport { get; set; }
-
-        public void SmoothScrollTo(int x, int y) => ScrollTo(x, y);
-
-        public virtual bool FullScroll(FocusSearchDirection direction)
-        {
-            ScrollTo(direction == FocusSearchDirection.Right ? Math.Max(0, (GetChildAt(0)?.Width ?? 0) - Width) : 0, ScrollY);
-            return true;
         }
     }
 }

@@ -1,8 +1,7 @@
 // Stand-in for the AndroidX.AppCompat.Widget binding: the AppCompat variants of the framework widgets (same
-// behaviour here) and Toolbar (title, subtitle, navigation button with its click).
+// behaviour here) and Toolbar.
 using System;
 using Android.Content;
-using Android.Graphics.Drawables;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
@@ -86,21 +85,6 @@ namespace AndroidX.AppCompat.Widget
         }
     }
 
-    public partial class SwitchCompat : CompoundButton
-    {
-        public SwitchCompat(Context context) : base(context)
-        {
-        }
-
-        public SwitchCompat(Context context, IAttributeSet? attrs) : base(context, attrs)
-        {
-        }
-
-        public SwitchCompat(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
-        {
-        }
-    }
-
     public partial class AppCompatImageView : ImageView
     {
         protected AppCompatImageView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
@@ -139,11 +123,9 @@ namespace AndroidX.AppCompat.Widget
         }
     }
 
-    /// <summary>An app bar: a title/subtitle pair and a navigation button whose click reaches the navigation listener.</summary>
+    /// <summary>An app bar, laid out as a frame.</summary>
     public partial class Toolbar : ViewGroup
     {
-        private View.IOnClickListener? _navigationListener;
-
         protected Toolbar(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
@@ -160,70 +142,8 @@ namespace AndroidX.AppCompat.Widget
         {
         }
 
-        public virtual string? Title { get; set; }
-
-        public virtual string? Subtitle { get; set; }
-
-        public void SetTitle(int resId) => Title = Context.Resources!.GetText(resId);
-
-        public virtual Drawable? NavigationIcon { get; set; }
-
-        public void SetNavigationIcon(int resId) => NavigationIcon = resId == 0 ? null : Context.GetDrawable(resId);
-
-        public virtual string? NavigationContentDescription { get; set; }
-
-        public virtual void SetNavigationOnClickListener(View.IOnClickListener? listener) => _navigationListener = listener;
-
-        public event EventHandler<NavigationClickEventArgs>? NavigationClick
-        {
-            add
-            {
-                if (_navigationListener is not NavigationImplementor impl)
-                {
-                    impl = new NavigationImplementor(this);
-                    _navigationListener = impl;
-                }
-
-                impl.Handler += value;
-            }
-            remove
-            {
-                if (_navigationListener is NavigationImplementor impl)
-                    impl.Handler -= value;
-            }
-        }
-
-        /// <summary>Clicks the navigation button (as a tap on it would).</summary>
-        public bool PerformNavigationClick()
-        {
-            if (_navigationListener == null)
-                return false;
-            _navigationListener.OnClick(this);
-            return true;
-        }
-
         protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec) => MeasureAsFrame(widthMeasureSpec, heightMeasureSpec);
 
         protected override void OnLayout(bool changed, int l, int t, int r, int b) => LayoutAsFrame();
-
-        private sealed class NavigationImplementor : Java.Lang.Object, View.IOnClickListener
-        {
-            private readonly Toolbar _sender;
-            public EventHandler<NavigationClickEventArgs>? Handler;
-
-            public NavigationImplementor(Toolbar sender) => _sender = sender;
-
-            public void OnClick(View? v) => Handler?.Invoke(_sender, new NavigationClickEventArgs(v));
-        }
-
-        public partial class NavigationClickEventArgs : EventArgs
-        {
-            public NavigationClickEventArgs(View? v)
-            {
-                V = v;
-            }
-
-            public View? V { get; }
-        }
     }
 }

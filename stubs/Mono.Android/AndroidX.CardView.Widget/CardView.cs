@@ -36,16 +36,11 @@ namespace AndroidX.CardView.Widget
             set => _cardElevation = value;
         }
 
-        public virtual float MaxCardElevation { get; set; }
-
         public virtual float Radius { get; set; }
 
         public ColorStateList? CardBackgroundColor { get; private set; }
 
         public virtual void SetCardBackgroundColor(int color) => CardBackgroundColor = ColorStateList.ValueOf(new Color(color));
-
-        public virtual void SetCardBackgroundColor(ColorStateList? color) =>
-            CardBackgroundColor = color ?? ColorStateList.ValueOf(Color.Transparent);
 
         public int ContentPaddingLeft { get; private set; }
 
@@ -63,9 +58,5 @@ namespace AndroidX.CardView.Widget
             ContentPaddingBottom = bottom;
             RequestLayout();
         }
-
-        public virtual bool UseCompatPadding { get; set; }
-
-        public virtual bool PreventCornerOverlap { get; set; } = true;
     }
 }

@@ -68,8 +68,6 @@ namespace AndroidX.RecyclerView.Widget
             Rebuild();
         }
 
-        public virtual void SwapAdapter(Adapter? adapter, bool removeAndRecycleExistingViews) => SetAdapter(adapter);
-
         public LayoutManager? GetLayoutManager() => _layout;
 
         public virtual void SetLayoutManager(LayoutManager? layout)
@@ -111,14 +109,6 @@ namespace AndroidX.RecyclerView.Widget
         public virtual bool HasFixedSize { get; private set; }
 
         public virtual void SetHasFixedSize(bool hasFixedSize) => HasFixedSize = hasFixedSize;
-
-        public virtual bool NestedScrollingEnabled { get; set; } = true;
-
-        public virtual ItemAnimator? GetItemAnimator() => _itemAnimator;
-
-        public virtual void SetItemAnimator(ItemAnimator? animator) => _itemAnimator = animator;
-
-        private ItemAnimator? _itemAnimator;
 
         public int ScrollState { get; private set; }
 
@@ -507,10 +497,6 @@ namespace AndroidX.RecyclerView.Widget
             public virtual void OnDraw(Canvas c, RecyclerView parent, State state) { }
 
             public virtual void OnDrawOver(Canvas c, RecyclerView parent, State state) { }
-        }
-
-        public abstract partial class ItemAnimator : Java.Lang.Object
-        {
         }
 
         public abstract partial class OnScrollListener : Java.Lang.Object

@@ -26,17 +26,6 @@ namespace AndroidX.SwipeRefreshLayout.Widget
 
         public virtual bool Refreshing { get; set; }
 
-        public int[] ColorScheme { get; private set; } = Array.Empty<int>();
-
-        public virtual void SetColorSchemeColors(params int[] colors) => ColorScheme = colors;
-
-        public virtual void SetColorSchemeResources(params int[] colorResIds) =>
-            ColorScheme = Array.ConvertAll(colorResIds, id => (int)Context.Resources!.GetColor(id, Context.Theme));
-
-        public virtual void SetProgressBackgroundColorSchemeResource(int colorRes)
-        {
-        }
-
         public virtual void SetOnRefreshListener(IOnRefreshListener? listener) => _listener = listener;
 
         public event EventHandler? Refresh

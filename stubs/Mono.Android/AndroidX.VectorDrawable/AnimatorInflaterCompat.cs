@@ -1,9 +1,8 @@
 // Stand-in for the AndroidX.VectorDrawable.Graphics.Drawable binding's AnimatorInflaterCompat and the platform's
 // AnimatorInflater: builds an animator from an animator XML resource (<animator>/<objectAnimator> with duration,
-// start offset, repeat, values; <set> with ordering).
+// start offset, repeat, values).
 using System;
 using System.Globalization;
-using System.Linq;
 using System.Xml.Linq;
 using Android.Animation;
 using Android.Content;
@@ -36,14 +35,6 @@ namespace Android.Animation
 
             switch (element.Name.LocalName)
             {
-                case "set":
-                    var set = new AnimatorSet();
-                    var children = element.Elements().Select(e => Create(context, e)).ToArray();
-                    if (Attr("ordering") == "sequentially")
-                        set.PlaySequentially(children);
-                    else
-                        set.PlayTogether(children);
-                    return set;
                 case "animator":
                 case "objectAnimator":
                     var animator = element.Name.LocalName == "objectAnimator" ? new ObjectAnimator() : new ValueAnimator();

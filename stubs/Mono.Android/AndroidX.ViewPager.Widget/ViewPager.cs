@@ -265,15 +265,6 @@ namespace AndroidX.ViewPager.Widget
             Populate();
         }
 
-        /// <summary>The page view shown for a position (found through the adapter's IsViewFromObject).</summary>
-        public View? PageViewAt(int position)
-        {
-            var entry = _items.FirstOrDefault(i => i.Position == position);
-            if (entry.Item == null || _adapter == null)
-                return null;
-            return Children.FirstOrDefault(c => _adapter.IsViewFromObject(c, entry.Item));
-        }
-
         protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec) => MeasureAsFrame(widthMeasureSpec, heightMeasureSpec);
 
         protected override void OnLayout(bool changed, int l, int t, int r, int b)
@@ -289,13 +280,6 @@ namespace AndroidX.ViewPager.Widget
             void OnPageScrolled(int position, float positionOffset, int positionOffsetPixels);
 
             void OnPageSelected(int position);
-        }
-
-        public partial class SimpleOnPageChangeListener : Java.Lang.Object, IOnPageChangeListener
-        {
-            public virtual void OnPageScrollStateChanged(int state) { }
-            public virtual void OnPageScrolled(int position, float positionOffset, int positionOffsetPixels) { }
-            public virtual void OnPageSelected(int position) { }
         }
 
         private sealed class PageChangeImplementor : Java.Lang.Object, IOnPageChangeListener

@@ -1,8 +1,6 @@
-// Stand-in for the Material Components binding's MaterialButton: a button with stroke, corner and icon state.
+// Stand-in for the Material Components binding's MaterialButton: a button with a stroke width.
 using System;
 using Android.Content;
-using Android.Content.Res;
-using Android.Graphics.Drawables;
 using Android.Runtime;
 using Android.Util;
 using AndroidX.AppCompat.Widget;
@@ -31,21 +29,5 @@ namespace Google.Android.Material.Button
 
         public virtual void SetStrokeWidthResource(int strokeWidthResourceId) =>
             StrokeWidth = Context.Resources!.GetDimensionPixelSize(strokeWidthResourceId);
-
-        public virtual ColorStateList? StrokeColor { get; set; }
-
-        public virtual int CornerRadius { get; set; }
-
-        public virtual Drawable? Icon { get; set; }
-
-        public virtual void SetIconResource(int iconResourceId) => Icon = iconResourceId == 0 ? null : Context.GetDrawable(iconResourceId);
-
-        public virtual ColorStateList? IconTint { get; set; }
-
-        public virtual int IconPadding { get; set; }
-
-        public virtual int IconGravity { get; set; }
-
-        public virtual ColorStateList? RippleColor { get; set; }
     }
 }

@@ -18,7 +18,6 @@ namespace Google.Android.Material.Chip
         private const string AndroidNs = "http://schemas.android.com/apk/res/android";
         private const string AppNs = "http://schemas.android.com/apk/res-auto";
         internal Action<Chip, bool>? GroupHook;
-        private View.IOnClickListener? _closeIconListener;
 
         protected Chip(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
@@ -39,8 +38,6 @@ namespace Google.Android.Material.Chip
             var style = attrs.GetAttributeValue(null, "style") ?? string.Empty;
             _checkable = attrs.GetAttributeBooleanValue(AndroidNs, "checkable",
                 attrs.GetAttributeBooleanValue(AppNs, "checkable", style.Contains("Choice") || style.Contains("Filter")));
-            CloseIconVisible = attrs.GetAttributeBooleanValue(AppNs, "closeIconVisible", false);
-            ChipIconVisible = attrs.GetAttributeBooleanValue(AppNs, "chipIconVisible", true);
         }
 
         private bool _checkable;
@@ -67,22 +64,6 @@ namespace Google.Android.Material.Chip
                 base.Checked = value;
                 GroupHook?.Invoke(this, value);
             }
-        }
-
-        public virtual bool CloseIconVisible { get; set; }
-
-        public virtual bool ChipIconVisible { get; set; }
-
-        public virtual global::Android.Graphics.Drawables.Drawable? ChipIcon { get; set; }
-
-        public virtual void SetOnCloseIconClickListener(View.IOnClickListener? listener) => _closeIconListener = listener;
-
-        public bool PerformCloseIconClick()
-        {
-            if (_closeIconListener == null)
-                return false;
-            _closeIconListener.OnClick(this);
-            return true;
         }
     }
 

@@ -1,12 +1,10 @@
 // Stand-in for the Material Components binding's TextInputLayout and TextInputEditText: the layout takes the first
 // EditText added to it into its input frame (next to its end icon, a CheckableImageButton with the library's id
-// text_input_end_icon), and keeps hint, error, helper text and a character counter (shown in their own text
-// views). End icon modes behave as Material's: password toggle shows/hides the text, clear text empties it and
-// shows only while the field has focus and text, custom runs its click listener. Enabling/disabling reaches
-// every child.
+// text_input_end_icon), and keeps hint, error and a character counter (shown in their own text views). End icon
+// modes behave as Material's: password toggle shows/hides the text, clear text empties it and shows only while
+// the field has focus and text, custom runs its click listener. Enabling/disabling reaches every child.
 using System;
 using Android.Content;
-using Android.Content.Res;
 using Android.Graphics.Drawables;
 using Android.Runtime;
 using Android.Text;
@@ -32,7 +30,6 @@ namespace Google.Android.Material.TextField
         private readonly FrameLayout _inputFrame;
         private readonly CheckableImageButton _endIconView;
         private readonly TextView _errorView;
-        private readonly TextView _helperView;
         private readonly TextView _counterView;
         private EditText? _editText;
         private string? _hint;
@@ -46,7 +43,7 @@ namespace Google.Android.Material.TextField
         {
             _inputFrame = null!;
             _endIconView = null!;
-            _errorView = _helperView = _counterView = null!;
+            _errorView = _counterView = null!;
             _inputWatcher = new InputWatcher(this);
         }
 
@@ -76,10 +73,8 @@ namespace Google.Android.Material.TextField
                 GravityFlags.End | GravityFlags.CenterVertical));
 
             _errorView = new TextView(context) { Visibility = ViewStates.Gone };
-            _helperView = new TextView(context) { Visibility = ViewStates.Gone };
             _counterView = new TextView(context) { Visibility = ViewStates.Gone };
             base.AddView(_errorView, -1, new LinearLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent));
-            base.AddView(_helperView, -1, new LinearLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent));
             base.AddView(_counterView, -1, new LinearLayout.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent));
 
             using var a = context.ObtainStyledAttributes(attrs, new[] { AttrR.Hint }, defStyleAttr, 0);
@@ -120,15 +115,13 @@ namespace Google.Android.Material.TextField
             UpdateCounter();
         }
 
-        // ---- hint, error, helper, counter ---------------------------------------------------------------
+        // ---- hint, error, counter ---------------------------------------------------------------
 
         public virtual string? Hint
         {
             get => _hint;
             set => _hint = value;
         }
-
-        public virtual bool HintEnabled { get; set; } = true;
 
         public virtual bool ErrorEnabled { get; set; }
 
@@ -147,16 +140,6 @@ namespace Google.Android.Material.TextField
                 ErrorEnabled = true;
                 _errorView.Text = value;
                 _errorView.Visibility = ViewStates.Visible;
-            }
-        }
-
-        public virtual string? HelperText
-        {
-            get => _helperView.Visibility == ViewStates.Visible ? _helperView.Text : null;
-            set
-            {
-                _helperView.Text = value;
-                _helperView.Visibility = string.IsNullOrEmpty(value) ? ViewStates.Gone : ViewStates.Visible;
             }
         }
 
@@ -189,14 +172,6 @@ namespace Google.Android.Material.TextField
             var length = _editText?.Length() ?? 0;
             _counterView.Text = _counterMaxLength > 0 ? $"{length}/{_counterMaxLength}" : length.ToString();
         }
-
-        public virtual string? PlaceholderText { get; set; }
-
-        public virtual string? PrefixText { get; set; }
-
-        public virtual string? SuffixText { get; set; }
-
-        public virtual ColorStateList? BoxStrokeColorStateList { get; set; }
 
         // ---- end icon -----------------------------------------------------------------------------------
 
@@ -257,24 +232,10 @@ namespace Google.Android.Material.TextField
 
         public virtual void SetEndIconDrawable(int resId) => _endIconView.SetImageResource(resId);
 
-        public virtual string? EndIconContentDescription
-        {
-            get => _endIconView.ContentDescription;
-            set => _endIconView.ContentDescription = value;
-        }
-
         public virtual void SetEndIconContentDescription(int resId) =>
             _endIconView.ContentDescription = resId == 0 ? null : Context.Resources!.GetText(resId);
 
-        public virtual void SetEndIconContentDescription(string? description) => _endIconView.ContentDescription = description;
-
         public virtual void SetEndIconOnClickListener(View.IOnClickListener? l) => _endIconClickListener = l;
-
-        public virtual ColorStateList? EndIconTintList
-        {
-            get => _endIconView.ImageTintList;
-            set => _endIconView.ImageTintList = value;
-        }
 
         /// <summary>A tap on the end icon: the listener set for it, else what the mode does.</summary>
         private void OnEndIconClicked()

@@ -85,11 +85,4 @@ namespace Java.Lang
 
         public override string ToString() => _builder.ToString();
     }
-
-    public static partial class CharSequence
-    {
-        /// <summary>Wraps .NET strings as Java char sequences (Xamarin's helper of the same name).</summary>
-        public static ICharSequence[] ArrayFromStringArray(string[] values) =>
-            Array.ConvertAll(values, v => (ICharSequence)new String(v));
-    }
 }
