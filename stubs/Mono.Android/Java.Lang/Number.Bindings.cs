@@ -22,31 +22,11 @@ namespace Java.Lang
     [Register("java/lang/Long", DoNotGenerateAcw = true)]
     public sealed partial class Long : Number
     {
-        private readonly long _value;
-
-        public Long(long value)
-        {
-            _value = value;
-        }
-
-        public override int IntValue() => (int)_value;
-
-        public override float FloatValue() => _value;
     }
 
     [Register("java/lang/Float", DoNotGenerateAcw = true)]
     public sealed partial class Float : Number
     {
-        private readonly float _value;
-
-        public Float(float value)
-        {
-            _value = value;
-        }
-
-        public override int IntValue() => (int)_value;
-
-        public override float FloatValue() => _value;
     }
 
     [Register("java/lang/Class", DoNotGenerateAcw = true)]
