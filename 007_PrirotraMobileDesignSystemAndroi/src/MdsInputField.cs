@@ -428,12 +428,17 @@ namespace Prirotra.MobileDesignSystem.Android
         {
             Negative,
             Positive,
+            // The names 003 reads.
+            NegativeNumber = Negative,
+            Number = Positive,
         }
 
         public enum EnhanceType
         {
             Enhanced,
             Standard,
+            // The name 003 reads.
+            None = Standard,
         }
 
         /// <summary>

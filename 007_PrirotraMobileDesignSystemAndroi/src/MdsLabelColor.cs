@@ -9,4 +9,11 @@ public enum MdsLabelColor
 	Error = 1,
 	Gray = 2,
 	White = 3,
+	// The names 003 reads, each the colour it shows.
+	Primary = Charcoal,
+	Secondary = Gray,
+	Default = Charcoal,
+	Invalid = Error,
+	TextPrimary = Charcoal,
+	TextAlert = Error,
 }

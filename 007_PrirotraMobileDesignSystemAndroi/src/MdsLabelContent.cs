@@ -7,4 +7,8 @@ public enum MdsLabelContent
 {
 	Singleline = 0,
 	Multiline = 1,
+	// The names 003 reads, each the content mode it shows.
+	Unset = Singleline,
+	Emphasized = Singleline,
+	RichTextHtml = Multiline,
 }

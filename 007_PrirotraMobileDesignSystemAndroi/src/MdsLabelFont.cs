@@ -12,4 +12,7 @@ public enum MdsLabelFont
 	Header3 = 4,
 	Caption = 5,
 	Header4 = 6,
+	// The names 003 reads, each the font it shows.
+	SupportingText = Caption,
+	SubtitleBold = Header4,
 }

@@ -41,6 +41,20 @@ namespace Components.Droid.Helpers
                 GetMaskDrawable(oval));
         }
 
+        /// <summary>
+        /// With useBounded the mask keeps the ripple inside the view's bounds, as the form above
+        /// does; without it there is no mask and the ripple may spread past them.
+        /// </summary>
+        public static Drawable? CreateFocusableRippleDrawable(this Context context, Color? rippleColour, bool useBounded,
+            bool oval = DefaultOvalValue)
+        {
+            NotNull(context);
+            return useBounded
+                ? context.CreateFocusableRippleDrawable(rippleColour, oval)
+                : new RippleDrawable(ColorStateList.ValueOf(rippleColour ?? Color.Transparent),
+                    context.CreateFocusableDrawable(oval), null);
+        }
+
         private static Drawable GetMaskDrawable(bool oval)
         {
             // A ColorDrawable mask fills the whole bounds, for rectangular views.

@@ -10,7 +10,7 @@ namespace Components.Droid.Helpers
     /// FindViewById variants that throw on a missing view or a wrong type, instead of returning
     /// null.
     /// </summary>
-    public static class RequireViewByIdExtensions
+    public static partial class RequireViewByIdExtensions
     {
         public static T RequireViewById<T>(this Activity activity, int id) where T : View
         {

@@ -5,6 +5,7 @@ using Android.Widget;
 using AndroidX.ConstraintLayout.Widget;
 using AndroidX.Core.Content;
 using Common.Core.Helpers;
+using DisposableExtensions = Common.Core.Helpers.DisposableExtensions;
 using Components.Core.Features.Accounts.PropsObjects;
 using Components.Droid.Helpers;
 using Prirotra;

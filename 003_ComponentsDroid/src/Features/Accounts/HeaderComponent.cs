@@ -5,6 +5,7 @@ using Android.Runtime;
 using Android.Util;
 using AndroidX.ConstraintLayout.Widget;
 using Common.Core.Helpers;
+using DisposableExtensions = Common.Core.Helpers.DisposableExtensions;
 using Components.Core.Features.Accounts.PropsObjects;
 using Components.Droid.Helpers;
 using Prirotra;

@@ -42,7 +42,7 @@ namespace Components.Droid.Features.Shared
         public void SetProps(ChipLayoutProps newProps)
         {
             Argv.NotNull(newProps);
-            EnsureNotDisposed();
+            this.EnsureNotDisposed();
 
             _propsHelper.SetProps(newProps);
         }

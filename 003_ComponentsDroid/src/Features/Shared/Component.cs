@@ -54,7 +54,7 @@ public abstract class Component<TProps> : ConstraintLayout, ISetProps<TProps> wh
     public void SetProps(TProps newProps)
     {
         Argv.NotNull(newProps);
-        EnsureNotDisposed();
+        this.EnsureNotDisposed();
 
         _propsHelper.SetProps(newProps);
     }

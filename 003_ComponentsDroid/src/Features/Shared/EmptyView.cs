@@ -38,7 +38,7 @@ public class EmptyView : AndroidX.ConstraintLayout.Widget.ConstraintLayout, ISet
     public void SetProps(EmptyViewProps newProps)
     {
         Argv.NotNull(newProps);
-        EnsureNotDisposed();
+        this.EnsureNotDisposed();
 
         _props.SetProps(newProps);
     }

@@ -48,7 +48,7 @@ public class LoadMoreFooter : AndroidX.ConstraintLayout.Widget.ConstraintLayout,
     public void SetProps(Props newProps)
     {
         Argv.NotNull(newProps);
-        EnsureNotDisposed();
+        this.EnsureNotDisposed();
 
         _props.SetProps(newProps);
     }
