@@ -88,6 +88,16 @@ namespace Prirotra
             return arg;
         }
 
+        /// <summary>
+        /// What a bare NotNull(x) binds to: <c>using static Prirotra.Argv</c> imports the extension
+        /// form above only for x.NotNull(). The unused params array keeps Argv.NotNull(x) on the
+        /// extension form, which needs no expansion.
+        /// </summary>
+        [ContractAnnotation("arg:null => halt")]
+        [NotNull]
+        public static T NotNull<T>(T arg, [InvokerParameterName] [CallerArgumentExpression("arg")] string? name = null, params object[] _) where T : class =>
+            arg.NotNull(name);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ContractAnnotation("=> halt")]
         private static void ThrowObjectIsNull(string? paramName)

@@ -1,6 +1,7 @@
 using Android.Content;
 using Android.Runtime;
 using Android.Util;
+using Android.Views;
 using AndroidX.ConstraintLayout.Widget;
 using AndroidX.Core.View;
 using Common.Core.Helpers;
