@@ -15,6 +15,8 @@ using Components.Droid.Exceptions;
 using Components.Droid.Features;
 using Components.Droid.Features.Shared;
 using Components.Droid.Features.Shared.Attachments;
+using Components.Droid.Features.Shared.OptionsDrawer;
+using Components.Core.Features.Shared.OptionsDrawer.PropsObjects;
 using Components.Droid.Helpers;
 using Expenses.Tests.Hosting;
 using Google.Android.Material.Chip;
@@ -22,6 +24,7 @@ using Prirotra.MobileDesignSystem.Android;
 using Xunit;
 using Footer = Components.Core.Features.Shared.LoadMoreFooterProps;
 using Resource = Components.Droid.Resource;
+using MdsResource = Prirotra.MobileDesignSystem.Android.Resource;
 using static Expenses.Tests.ComponentsDroid.Shared.SharedViewsTests;
 
 namespace Expenses.Tests.ComponentsDroid.Shared
@@ -139,6 +142,30 @@ namespace Expenses.Tests.ComponentsDroid.Shared
 
             Assert.Equal(MdsLabelColor.Secondary, label.Color);
             Assert.Null(icon.ColorFilter);
+        }
+        [Fact]
+        public void TheOptionsDrawerListsTheOptionsAndAChoiceClosesItAndRunsTheOption()
+        {
+            var host = TestHost.Start();
+            var chosen = "";
+            var drawer = new OptionsDrawerComponent();
+            drawer.SetProps(new OptionsDrawerProps.Visible("Filter", ImmutableArray.Create(
+                new OptionProps("Newest first", () => chosen = "newest"),
+                new OptionProps("Oldest first", () => chosen = "oldest"))));
+
+            drawer.ShowOptions(host);
+            var dialog = drawer.Dialog!;
+            var title = dialog.FindViewById<MdsLabel>(MdsResource.Id.DrawerTitle)!;
+            var drawerRoot = dialog.FindViewById<ViewGroup>(MdsResource.Id.DrawerRootLayout)!;
+            var buttons = Children(Children(drawerRoot).OfType<LinearLayout>().Single()).Cast<MdsButton>().ToArray();
+
+            Assert.Equal("Filter", title.Text);
+            Assert.Equal(new[] { "Newest first", "Oldest first" }, buttons.Select(b => b.Text));
+
+            buttons[1].PerformClick();
+
+            Assert.Equal("oldest", chosen);
+            Assert.False(dialog.IsShowing);
         }
     }
 }
