@@ -8,19 +8,10 @@ namespace Java.Lang
     [Register("java/lang/String", DoNotGenerateAcw = true)]
     public sealed partial class String : Object
     {
-        private readonly string _text;
-
-        public String(string value)
-        {
-            _text = value;
-        }
-
         public String(IntPtr handle, JniHandleOwnership transfer)
             : base(handle, transfer)
         {
-            _text = JNIEnv.GetString(handle, JniHandleOwnership.DoNotTransfer) ?? string.Empty;
+            _value = JNIEnv.GetString(handle, JniHandleOwnership.DoNotTransfer) ?? string.Empty;
         }
-
-        public override string ToString() => _text;
     }
 }
