@@ -11,7 +11,6 @@ using Prirotra.MobileDesignSystem.Android;
 using Prirotra.Redux;
 using RecyclerView = AndroidX.RecyclerView.Widget.RecyclerView;
 using View = Android.Views.View;
-using Prirotra.MobileDesignSystem.Android.Helpers;
 
 namespace Components.Droid.Features.Accounts
 {
