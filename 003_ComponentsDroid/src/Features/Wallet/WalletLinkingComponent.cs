@@ -77,6 +77,12 @@ namespace Components.Droid.Features.Wallet
                         addView.SetProps(addWalletProps);
                         _walletsContainer.AddView(addView);
                         break;
+                    case AddToWalletProps addToWalletProps:
+                        // Shown as the add-to-wallet button, announced with its button phrase.
+                        var addToWalletView = new WalletAddCardItem(Context);
+                        addToWalletView.SetProps(new AddToWalletButtonProps(addToWalletProps.ButtonPressed!, addToWalletProps.ButtonNarrationPhrase));
+                        _walletsContainer.AddView(addToWalletView);
+                        break;
                     case OpenWalletProps openProps:
                         var openView = new WalletOpenCardItem(Context);
                         openView.SetProps(openProps);
@@ -103,6 +109,8 @@ namespace Components.Droid.Features.Wallet
             {
                 _walletsContainer.Dispose();
             }
+
+            base.Dispose(disposing);
         }
     }
 }
