@@ -116,6 +116,15 @@ namespace Prirotra
             return arg;
         }
 
+        /// <summary>
+        /// What a bare NotNullOrEmpty(x) binds to under <c>using static Prirotra.Argv</c>, as for
+        /// NotNull; Argv.NotNullOrEmpty(x) stays on the extension form.
+        /// </summary>
+        [ContractAnnotation("arg:null => halt")]
+        [NotNull]
+        public static string NotNullOrEmpty(string arg, [InvokerParameterName] [CallerArgumentExpression("arg")] string? name = null, params object[] _) =>
+            arg.NotNullOrEmpty(name);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ContractAnnotation("=> halt")]
         private static void ThrowStringIsNull(string? paramName)

@@ -114,7 +114,7 @@ namespace Expenses.Tests.ComponentsDroid.VirtualCards
             Assert.Equal(1, retrieved);
 
             card.SetProps(Authorized(() => copied++));
-            Looper.MainLooper.Idle(300);
+            Looper.MainLooper.Idle(350); // past the 300 ms fade
 
             Assert.Equal((ViewStates.Gone, ViewStates.Visible, ViewStates.Visible), (blur.Visibility, flip.Visibility, dots.Visibility));
             Assert.Equal(1f, dots.Alpha);
