@@ -3,6 +3,7 @@ using Android.Runtime;
 using Android.Util;
 using AndroidX.SwipeRefreshLayout.Widget;
 using Components.Core.Features.Approvals;
+using Components.Core.Features.Shared.OptionsDrawer.PropsObjects;
 using Components.Core.Protocols;
 using Components.Droid.Features.Shared;
 using Components.Droid.Features.Shared.OptionsDrawer;
@@ -38,9 +39,31 @@ namespace Components.Droid.Features.Approvals
             _approvalTypeChips = RequireViewById<Shared.Chips>(Resource.Id.approval_type_chips);
             _approvalStateList = RequireViewById<ApprovalStateList>(Resource.Id.approval_state_list);
             _loadMoreFooter = RequireViewById<LoadMoreFooter>(Resource.Id.load_more_footer);
+            _approvalTypeChips.SelectedIndexChanged += index => Props.DidSelectApprovalType(index);
             // The drawer is created in code, not found in the layout, so this page owns it and
             // disposes it.
             _filterOptionsDrawer = new OptionsDrawerComponent();
+        }
+
+        /// <summary>
+        /// The drawer has no button on this page: Visible props show it with their options and
+        /// Hidden props dismiss it.
+        /// </summary>
+        protected override void SetPropsImpl(ApprovalListPageProps newProps)
+        {
+            _approvalTypeChips.SetProps(newProps.ApprovalTypeChips);
+            _approvalStateList.SetProps(newProps.ApprovalList);
+            _loadMoreFooter.SetProps(newProps.LoadMoreFooter);
+
+            if (newProps.FilterOptionsDrawer is OptionsDrawerProps.Visible filterOptions)
+            {
+                _filterOptionsDrawer!.SetProps(filterOptions);
+                _filterOptionsDrawer.ShowOptions(Context);
+            }
+            else
+            {
+                _filterOptionsDrawer!.Dismiss();
+            }
         }
 
         /// <summary>
