@@ -1,0 +1,33 @@
+// Stand-in for the Material Components binding's MaterialButton: a button with a stroke width.
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+using AndroidX.AppCompat.Widget;
+
+namespace Google.Android.Material.Button
+{
+    public partial class MaterialButton : AppCompatButton
+    {
+        protected MaterialButton(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public MaterialButton(Context context) : this(context, null)
+        {
+        }
+
+        public MaterialButton(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
+        {
+        }
+
+        public MaterialButton(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
+        {
+        }
+
+        public virtual int StrokeWidth { get; set; }
+
+        public virtual void SetStrokeWidthResource(int strokeWidthResourceId) =>
+            StrokeWidth = Context.Resources!.GetDimensionPixelSize(strokeWidthResourceId);
+    }
+}
