@@ -4,7 +4,6 @@ using Android.Util;
 using AndroidX.SwipeRefreshLayout.Widget;
 using Components.Core.Features.Approvals;
 using Components.Core.Features.Shared.OptionsDrawer.PropsObjects;
-using Components.Core.Protocols;
 using Components.Droid.Features.Shared;
 using Components.Droid.Features.Shared.OptionsDrawer;
 using Components.Droid.Helpers;
