@@ -15,7 +15,7 @@ using Prirotra.MobileDesignSystem.Android;
 using Xunit;
 using static Expenses.Tests.ComponentsDroid.Shared.SharedViewsTests;
 using Resource = Components.Droid.Resource;
-using Wallet = Components.Core.Features.Accounts.PropsObjects.AccountListItemProps.LoadedWithWalletInfo;
+using WalletInfo = Components.Core.Features.Accounts.PropsObjects.AccountListItemProps.LoadedWithWalletInfo;
 
 namespace Expenses.Tests.ComponentsDroid.Accounts
 {
@@ -28,8 +28,8 @@ namespace Expenses.Tests.ComponentsDroid.Accounts
         internal static AccountListItemProps Loaded(string name, string amount, Action? didSelect = null) =>
             new AccountListItemProps.Loaded(name, "Visa •••• 1234", amount, didSelect ?? (() => { }), "Available", "icon_warning", "#336699", name + ", " + amount, true);
 
-        internal static AccountListItemProps WithWallet(string name, string amount, Wallet.WalletInfoType type, string text) =>
-            new Wallet(name, "Mastercard •••• 5678", amount, () => { }, "Balance", "icon_warning", "#993366", name + ", " + amount, true, type, text);
+        internal static AccountListItemProps WithWallet(string name, string amount, WalletInfo.WalletInfoType type, string text) =>
+            new WalletInfo(name, "Mastercard •••• 5678", amount, () => { }, "Balance", "icon_warning", "#993366", name + ", " + amount, true, type, text);
 
         internal static AccountListItemProps Error(string name, string amount) =>
             new AccountListItemProps.Error(name, "Visa •••• 9012", amount, () => { }, "Available", "icon_warning", "#336699", name + ", " + amount, false);
@@ -64,7 +64,7 @@ namespace Expenses.Tests.ComponentsDroid.Accounts
 
             component.SetProps(List(_ => log.Add("refresh list"),
                 Loaded("Travel card", "€1,250.00", () => log.Add("travel card")),
-                WithWallet("Office card", "€80.00", Wallet.WalletInfoType.GooglePayWarning, "Not in Google Pay")));
+                WithWallet("Office card", "€80.00", WalletInfo.WalletInfoType.GooglePayWarning, "Not in Google Pay")));
             var rows = Rows(list);
 
             Assert.Equal((ViewStates.Gone, ViewStates.Visible, false), (progressBar.Visibility, list.Visibility, refreshLayout.Refreshing));

@@ -19,7 +19,7 @@ using static Expenses.Tests.ComponentsDroid.Accounts.DelegatesListTests;
 using static Expenses.Tests.ComponentsDroid.Shared.SharedViewsTests;
 using Header = Components.Core.Features.Accounts.PropsObjects.AccountDetailsHeaderProps;
 using Resource = Components.Droid.Resource;
-using Wallet = Components.Core.Features.Accounts.PropsObjects.AccountListItemProps.LoadedWithWalletInfo;
+using WalletInfo = Components.Core.Features.Accounts.PropsObjects.AccountListItemProps.LoadedWithWalletInfo;
 
 namespace Expenses.Tests.ComponentsDroid.Accounts
 {
@@ -36,8 +36,8 @@ namespace Expenses.Tests.ComponentsDroid.Accounts
             var fetches = 0;
             ImageView WalletIcon(View row) => row.FindViewById<ImageView>(Resource.Id.wallet_info_icon)!;
 
-            component.SetProps(List(null, WithWallet("Travel card", "€10.00", Wallet.WalletInfoType.GooglePayEnrolled, ""),
-                WithWallet("Office card", "€20.00", Wallet.WalletInfoType.GooglePayWarning, "Not in Google Pay")));
+            component.SetProps(List(null, WithWallet("Travel card", "€10.00", WalletInfo.WalletInfoType.GooglePayEnrolled, ""),
+                WithWallet("Office card", "€20.00", WalletInfo.WalletInfoType.GooglePayWarning, "Not in Google Pay")));
             Assert.Equal(new[] { Resource.Drawable.ic_google_pay_mark, Resource.Drawable.icon_warning }, Rows(list).Select(r => WalletIcon(r).Drawable!.SourceResourceId));
             var recycled = Rows(list)[0];
 

@@ -9,7 +9,7 @@ using Xunit;
 using static Expenses.Tests.ComponentsDroid.Accounts.AccountListTests;
 using static Expenses.Tests.ComponentsDroid.Shared.SharedViewsTests;
 using Resource = Components.Droid.Resource;
-using Wallet = Components.Core.Features.Accounts.PropsObjects.AccountListItemProps.LoadedWithWalletInfo;
+using WalletInfo = Components.Core.Features.Accounts.PropsObjects.AccountListItemProps.LoadedWithWalletInfo;
 
 namespace Expenses.Tests.ComponentsDroid.Accounts
 {
@@ -36,7 +36,7 @@ namespace Expenses.Tests.ComponentsDroid.Accounts
 
             component.SetProps(Delegates(
                 Employee("Ann Lee", Loaded("Ann's travel card", "€300.00"), Error("Ann's fuel card", "€20.00")),
-                Employee("Bo Diaz", WithWallet("Bo's card", "€75.00", Wallet.WalletInfoType.GooglePayEnrolled, ""))));
+                Employee("Bo Diaz", WithWallet("Bo's card", "€75.00", WalletInfo.WalletInfoType.GooglePayEnrolled, ""))));
             var rows = Children(list).ToArray();
 
             Assert.Equal((ViewStates.Gone, ViewStates.Visible), (progressBar.Visibility, list.Visibility));
