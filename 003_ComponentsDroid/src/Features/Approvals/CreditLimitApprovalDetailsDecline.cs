@@ -5,7 +5,7 @@ namespace Components.Droid.Features.Approvals
 	using Android.Content;
 	using Android.Util;
 	using Android.Views;
-	using BottomActionBar;
+	using Shared.BottomActionBar;
 	using Core.Features.Approvals;
 	using DesignSystem;
 	using Prirotra.MobileDesignSystem.Android;

@@ -8,7 +8,7 @@ namespace Components.Droid.Features.Approvals
 	/// <summary>
 	/// Expense variant of the approval rule page; all behaviour comes from the base class.
 	/// </summary>
-	public class ExpenseApprovalRulePageComponent : BaseApprovalRulePageComponent<ApprovalRule.ExpenseApprovalRulePageProps>
+	public class ExpenseApprovalRulePageComponent : BaseApprovalRulePageComponent<Core.Features.Approvals.ApprovalRule.ExpenseApprovalRulePageProps>
 	{
 		public ExpenseApprovalRulePageComponent(Context context)
 			: base(context) {}
