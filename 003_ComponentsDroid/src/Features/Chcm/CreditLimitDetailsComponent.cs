@@ -7,7 +7,6 @@ using Android.Widget;
 using AndroidX.ConstraintLayout.Widget;
 using AndroidX.Core.View;
 using Components.Core.Features.Chcm;
-using Components.Core.Protocols;
 using Components.Droid.Helpers;
 using Prirotra.MobileDesignSystem.Android;
 using Prirotra.MobileDesignSystem.Android.TitledLabel;

@@ -4,7 +4,6 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Components.Core.Features.Chcm;
-using Components.Core.Protocols;
 using Components.Droid.Helpers;
 using Prirotra.MobileDesignSystem.Android;
 using Prirotra.MobileDesignSystem.Android.TitledLabel;

@@ -7,7 +7,6 @@ using Android.Widget;
 using AndroidX.Core.Content;
 using Common.Core.Helpers;
 using Components.Core.Features.Expense;
-using Components.Core.Protocols;
 using Components.Droid.Features.Shared;
 using Components.Droid.Helpers;
 using Prirotra.MobileDesignSystem.Android;
