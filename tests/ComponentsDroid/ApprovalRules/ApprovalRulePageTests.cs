@@ -13,6 +13,7 @@ using Components.Droid.Features.ExpenseDetails;
 using Components.Droid.Features.ExpenseDetails.ApprovalRules;
 using Components.Droid.Features.Shared;
 using Expenses.Tests.Hosting;
+using Google.Android.Material.TextField;
 using Prirotra;
 using Prirotra.MobileDesignSystem.Android;
 using Xunit;
@@ -57,7 +58,7 @@ namespace Expenses.Tests.ComponentsDroid.ApprovalRules
             Assert.Equal(ViewStates.Visible, empty.Visibility);
             Assert.Equal("No comments yet", empty.FindViewById<MdsLabel>(Resource.Id.title)!.Text);
             var field = host.Find<MdsInputField>(Resource.Id.comment_field);
-            Assert.Equal(("Add a comment", 200, ImeAction.Done), (field.Hint, field.MaxInputLength, field.ImeOptions));
+            Assert.Equal(("Add a comment", 200, ImeAction.Done), (((TextInputLayout)field).Hint, field.MaxInputLength, field.ImeOptions));
             Assert.Equal("Send", host.Find<MdsButton>(Resource.Id.submit_comment_button).Text);
 
             SetProps(page, sent.Add, false, "Receipt missing", "Added it");

@@ -6,6 +6,7 @@ using Android.Widget;
 using Components.Core.Features.Chcm;
 using Components.Droid.Features.Chcm;
 using Expenses.Tests.Hosting;
+using Google.Android.Material.TextField;
 using Prirotra.MobileDesignSystem.Android;
 using Xunit;
 
@@ -75,8 +76,8 @@ namespace Expenses.Tests.ComponentsDroid.ApprovalRules
             form.SetProps(Props("Trip", null!));
             var name = host.Find<MdsInputField>(Resource.Id.credit_limit_request_name);
             var limit = host.Find<MdsInputField>(Resource.Id.new_credit_limit);
-            Assert.Equal(("Request name", "Trip"), (name.Hint, name.Text));
-            Assert.Equal(("New limit", "Too high"), (limit.Hint, limit.Error));
+            Assert.Equal(("Request name", "Trip"), (((TextInputLayout)name).Hint, name.Text));
+            Assert.Equal(("New limit", "Too high"), (((TextInputLayout)limit).Hint, limit.Error));
             Assert.Empty(names);
 
             name.Text = "Trip to Oslo";
