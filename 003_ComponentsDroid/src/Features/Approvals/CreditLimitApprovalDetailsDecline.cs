@@ -7,6 +7,7 @@ namespace Components.Droid.Features.Approvals
 	using Android.Views;
 	using Shared.BottomActionBar;
 	using Core.Features.Approvals;
+	using DesignSystem;
 	using Prirotra;
 	using Prirotra.MobileDesignSystem.Android;
 	using Prirotra.MobileDesignSystem.Android.Loading;
