@@ -66,6 +66,10 @@ namespace Expenses.Tests.ComponentsDroid.ApprovalRules
             Assert.Equal(ViewStates.Gone, empty.Visibility);
             var rows = host.Find<ApprovalRuleComments>(Resource.Id.approval_rule_comments).Children;
             Assert.Equal(new[] { "Receipt missing", "Added it" }, rows.Select(r => r.FindViewById<MdsLabel>(Resource.Id.comment_label)!.Text));
+            // Rows are spaced by a divider with regular space above and below it, none after the last.
+            var list = host.Find<ApprovalRuleComments>(Resource.Id.approval_rule_comments);
+            var gap = 2 * host.Resources!.GetDimensionPixelSize(Resource.Dimension.mds_size_regular) + (int)Components.Droid.Helpers.UIHelper.ToPx(host, 1);
+            Assert.Equal(new[] { gap, 0 }, rows.Select(r => list.GetLayoutManager()!.GetBottomDecorationHeight(r)));
 
             field.Text = "Looks fine";
             field.EditText!.OnEditorAction(ImeAction.Done);

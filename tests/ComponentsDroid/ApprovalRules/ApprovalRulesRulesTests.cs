@@ -88,21 +88,6 @@ namespace Expenses.Tests.ComponentsDroid.ApprovalRules
             Assert.Throws<Resources.NotFoundException>(() => approver.SetProps(new ApproverNameProps("no_such_icon", "Waiting", "Ann Lee")));
         }
 
-        [Fact]
-        public void CommentRowsAreSpacedByADividerExceptAfterTheLast()
-        {
-            var host = TestHost.Start();
-            var page = ApprovalRulePageTests.ShowPage(host, "ExpenseApprovalRulePageComponent");
-            ApprovalRulePageTests.SetProps(page, _ => { }, false, "One", "Two", "Three");
-            var list = host.Find<ApprovalRuleComments>(Resource.Id.approval_rule_comments);
-            var regular = host.Resources!.GetDimensionPixelSize(Resource.Dimension.mds_size_regular);
-            var line = (int)Components.Droid.Helpers.UIHelper.ToPx(host, 1);
-
-            var gaps = list.Children.Select(row => list.GetLayoutManager()!.GetBottomDecorationHeight(row));
-
-            Assert.Equal(new[] { regular + line + regular, regular + line + regular, 0 }, gaps);
-        }
-
         [Theory]
         [InlineData(ImeActionKind.Done, true)]
         [InlineData(ImeActionKind.EnterDown, true)]
