@@ -24,6 +24,7 @@ namespace Expenses.Tests.Hosting
 
         public static TestHost Start()
         {
+            Looper.PrepareMainLooper();
             var host = new TestHost();
             host.Launch();
             return host;

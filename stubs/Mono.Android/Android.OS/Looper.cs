@@ -21,6 +21,10 @@ namespace Android.OS
 
         public static Looper? MyLooper() => MainLooper;
 
+        /// <summary>Empties this thread's main looper, as a new app process starts with none of the last one's
+        /// messages (stand-in hook).</summary>
+        public static void PrepareMainLooper() => MainLooper._queue.Clear();
+
         /// <summary>Virtual time of this looper, in milliseconds.</summary>
         public long Now { get; private set; }
 
