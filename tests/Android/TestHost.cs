@@ -10,8 +10,8 @@ namespace Expenses.Tests.Hosting
 {
     /// <summary>
     /// Plays the app's Activity: a (stand-in) activity with the design system's theme whose layout inflater has the
-    /// app's view factories installed, as the app's activity does for the "mds." tags (007's MdsControlFactory).
-    /// 003's ComponentFactory.OnCreate joins the factory chain here once 003 builds.
+    /// app's view factories installed, as the app's activity does for the "components." tags (003's
+    /// ComponentFactory.OnCreate) and the "mds." tags (007's MdsControlFactory).
     /// Layouts come as a designer layout id or as XML text written in a test.
     /// </summary>
     public sealed class TestHost : AppCompatActivity
@@ -73,6 +73,7 @@ namespace Expenses.Tests.Hosting
                 OnCreateView(name, context, attrs);
 
             public View? OnCreateView(string name, global::Android.Content.Context context, IAttributeSet attrs) =>
+                Components.Droid.Helpers.ComponentFactory.OnCreate(name, context, attrs) ??
                 MdsControlFactory.OnCreateView(name, context, attrs);
         }
     }
