@@ -4,14 +4,15 @@ using Android.Views;
 using AndroidX.AppCompat.App;
 using AndroidX.Core.View;
 using AndroidX.Fragment.App;
+using Components.Droid.Helpers;
 using Prirotra.MobileDesignSystem.Android;
 
 namespace Expenses.Tests.Hosting
 {
     /// <summary>
     /// Plays the app's Activity: a (stand-in) activity with the design system's theme whose layout inflater has the
-    /// app's view factories installed, as the app's activity does for the "components." tags (003's
-    /// ComponentFactory.OnCreate) and the "mds." tags (007's MdsControlFactory).
+    /// app's view factories installed, as the app's activity does: 003's ComponentFactory.OnCreate for the
+    /// "components." tags, then 007's MdsControlFactory for the "mds." tags.
     /// Layouts come as a designer layout id or as XML text written in a test.
     /// </summary>
     public sealed class TestHost : AppCompatActivity
@@ -73,8 +74,7 @@ namespace Expenses.Tests.Hosting
                 OnCreateView(name, context, attrs);
 
             public View? OnCreateView(string name, global::Android.Content.Context context, IAttributeSet attrs) =>
-                Components.Droid.Helpers.ComponentFactory.OnCreate(name, context, attrs) ??
-                MdsControlFactory.OnCreateView(name, context, attrs);
+                ComponentFactory.OnCreate(name, context, attrs) ?? MdsControlFactory.OnCreateView(name, context, attrs);
         }
     }
 }
