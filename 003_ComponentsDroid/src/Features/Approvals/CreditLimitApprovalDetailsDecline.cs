@@ -5,9 +5,10 @@ namespace Components.Droid.Features.Approvals
 	using Android.Content;
 	using Android.Util;
 	using Android.Views;
-	using BottomActionBar;
+	using Shared.BottomActionBar;
 	using Core.Features.Approvals;
 	using DesignSystem;
+	using Prirotra;
 	using Prirotra.MobileDesignSystem.Android;
 	using Prirotra.MobileDesignSystem.Android.Loading;
 	using Helpers;
