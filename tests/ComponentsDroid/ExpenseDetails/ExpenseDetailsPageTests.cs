@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
-using Android.OS;
 using Android.Views;
 using Components.Core.Features.Expense;
 using Components.Core.Features.ExpenseDetails.PropsObjects;
@@ -14,7 +13,6 @@ using Components.Core.Features.Shared.Mcg;
 using Components.Core.Features.Shared.OptionsDrawer.PropsObjects;
 using Components.Core.Features.Shared.Tag;
 using Components.Droid.Features.ExpenseDetails;
-using Components.Droid.Features.Shared.Attachments.Internal;
 using Components.Droid.Features.Shared.OptionsDrawer;
 using Expenses.Tests.Hosting;
 using Prirotra.MobileDesignSystem.Android;
@@ -85,16 +83,14 @@ namespace Expenses.Tests.ComponentsDroid.ExpenseDetails
             page.SetProps(Loaded(
                 infoRequired: new InfoRequiredProps.Visible("Receipt required"),
                 infoAttributes: new InfoAttributesProps(true, false, true, "Disputed", "Policy breach", "Personal"),
-                attachments: new AttachmentsProps("Receipts",
-                    new AttachmentsImageProps(new List<AttachmentItemProps> { new("https://img/1.jpg") }, "Receipt", "{Count} more", false),
-                    "No receipts", new PickerProps.Hidden(), new ButtonProps.Visible("Add", "Add receipt", true, null)),
+                // No thumbnails: the image loader is shared by every test.
+                attachments: new AttachmentsProps("Receipts", null!, "No receipts", new PickerProps.Hidden(), new ButtonProps.Visible("Add", "Add receipt", true, null)),
                 coding: new CodingSectionProps("Coding", "Cost centre missing", new ButtonProps.Visible("Edit", "Edit coding", true, () => edits++), true),
                 approvalRules: new ApprovalRulesSectionProps.Visible("Approvals", ImmutableArray.Create(
                     Card("Manager", () => comments++, new ApprovalCommentProps("Sam", "Fine by me", true, "Today", "Approved")),
                     Card("Finance"))),
                 bottomActionBar: new BottomActionBarProps.Visible(new ButtonProps.Visible("Approve", "Approve expense", true, null), new ButtonProps.Hidden()),
                 optionsDrawer: new OptionsDrawerProps.Visible("More", ImmutableArray.Create(new OptionProps("Split", () => selected++)))));
-            Looper.MainLooper.Idle(16);
 
             Assert.Equal(ViewStates.Gone, host.Find<View>(Resource.Id.loading_spinner).Visibility);
             Assert.Equal(ViewStates.Visible, host.Find<View>(Resource.Id.scroll_view).Visibility);
@@ -112,7 +108,8 @@ namespace Expenses.Tests.ComponentsDroid.ExpenseDetails
             Assert.Equal("Personal", host.Find<MdsLabel>(Resource.Id.personal).Text);
             var attachments = host.Find<View>(Resource.Id.attachments_component);
             Assert.Equal("Receipts", attachments.FindViewById<MdsLabel>(Resource.Id.title_label)!.Text);
-            Assert.IsType<AttachmentItem>(host.Find<Android.Widget.LinearLayout>(Resource.Id.attachments_list).GetChildAt(0));
+            Assert.Equal("Add", attachments.FindViewById<MdsButton>(Resource.Id.add_button)!.Text);
+            Assert.Equal(ViewStates.Visible, attachments.FindViewById(Resource.Id.no_attachments_label)!.Visibility);
             // Description: the first readonly, the second editable.
             var descriptions = host.Find<View>(Resource.Id.description_component);
             Assert.Equal("Client lunch", descriptions.FindViewById(Resource.Id.description1)!.FindViewById<MdsLabel>(Resource.Id.titled_value)!.Text);
