@@ -7,8 +7,7 @@ namespace Prirotra.MobileDesignSystem.Android
     {
         /// <summary>
         /// Runs when the bottom sheet dialog made in OnCreateDialog is shown. The sheet opens fully expanded,
-        /// so the title, divider and content show at once instead of a peeking part, and dragging it down
-        /// skips the collapsed state, so one swipe closes the drawer (and OnDismiss runs CloseAction).
+        /// so the title, divider and content show at once instead of a peeking part.
         /// </summary>
         public void OnShow(IDialogInterface dialog)
         {
@@ -17,9 +16,7 @@ namespace Prirotra.MobileDesignSystem.Android
                 return;
             }
 
-            var behavior = bottomSheetDialog.Behavior;
-            behavior.State = BottomSheetBehavior.StateExpanded;
-            behavior.SkipCollapsed = true;
+            bottomSheetDialog.Behavior.State = BottomSheetBehavior.StateExpanded;
         }
     }
 }

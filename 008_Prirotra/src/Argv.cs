@@ -12,12 +12,12 @@ namespace Prirotra
     internal static class Argv
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static double IsFinite(this double arg, [InvokerParameterName] [CallerArgumentExpression("arg")] string? name = null)
+        public static double IsFinite(double value, [NotNull] [InvokerParameterName] string paramName)
         {
-            if (!IsFiniteImpl(arg))
-                ThrowValueIsNotFinite(name);
+            if (!IsFiniteImpl(value))
+                ThrowValueIsNotFinite(paramName);
 
-            return arg;
+            return value;
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -35,26 +35,26 @@ namespace Prirotra
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ContractAnnotation("=> halt")]
-        private static void ThrowValueIsNotFinite(string? paramName)
+        private static void ThrowValueIsNotFinite([NotNull] string paramName)
         {
             throw new ArgumentException("Value must be finite.", paramName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static TEnum IsDefined<TEnum>(this TEnum arg, [InvokerParameterName] [CallerArgumentExpression("arg")] string? name = null)
+        public static TEnum IsDefined<TEnum>(TEnum value, [NotNull] [InvokerParameterName] string paramName)
             where TEnum : struct, Enum
         {
             // Membership is tested against the declared values only; flags enums are rejected when
             // the cache is first built.
-            if (!EnumHelpers.IsDefined(arg))
-                ThrowEnumIsNotDefined(name, typeof(TEnum));
+            if (!EnumHelpers.IsDefined(value))
+                ThrowEnumIsNotDefined(paramName, typeof(TEnum));
 
-            return arg;
+            return value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ContractAnnotation("=> halt")]
-        private static void ThrowEnumIsNotDefined(string? paramName, [NotNull] Type enumType)
+        private static void ThrowEnumIsNotDefined([NotNull] string paramName, [NotNull] Type enumType)
         {
             throw new ArgumentOutOfRangeException(paramName, $"Value is not a member of ‘{enumType.FullName}’.");
         }
@@ -72,7 +72,7 @@ namespace Prirotra
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ContractAnnotation("=> halt")]
-        private static void ThrowCollectionIsNotInitialized(string? paramName)
+        private static void ThrowCollectionIsNotInitialized([NotNull] string paramName)
         {
             throw new ArgumentException("Collection cannot be uninitialized.", paramName);
         }
@@ -100,7 +100,7 @@ namespace Prirotra
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ContractAnnotation("=> halt")]
-        private static void ThrowObjectIsNull(string? paramName)
+        private static void ThrowObjectIsNull([NotNull] string paramName)
         {
             throw new ArgumentNullException(paramName);
         }
@@ -137,7 +137,7 @@ namespace Prirotra
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [ContractAnnotation("=> halt")]
-        private static void ThrowStringIsNull(string? paramName)
+        private static void ThrowStringIsNull([NotNull] string paramName)
         {
             throw new ArgumentException("String cannot be null or empty.", paramName);
         }

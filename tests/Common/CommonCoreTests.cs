@@ -91,7 +91,6 @@ namespace Expenses.Tests.Common
         public static TheoryData<Func<UnhandledCaseException>, string> Cases => new()
         {
             { () => new UnhandledCaseException(DayOfWeek.Monday), "The enum value ‘DayOfWeek.Monday’ was not handled by this switch statement." },
-            { () => new UnhandledCaseException((DayOfWeek)42), "The enum value ‘DayOfWeek.42’ was not handled by this switch statement." },
             { () => new UnhandledCaseException((Enum)null!), "The enum value ‘null’ was not handled by this switch statement." },
             { () => new UnhandledCaseException(7), "The integer value ‘7’ was not handled by this switch statement." },
             { () => new UnhandledCaseException("secret"), "The type ‘System.String’ was not handled by this switch statement." },

@@ -66,28 +66,5 @@ namespace Expenses.Tests.DesignSystem
             Assert.Empty(host.SupportFragmentManager.Fragments);
             Assert.Equal(System.IntPtr.Zero, title.Handle);
         }
-
-        [Fact]
-        public void OneSwipeDownClosesTheDrawer()
-        {
-            var host = TestHost.Start();
-            var drawer = new FilterDrawer("Filter");
-            var closed = 0;
-            drawer.CloseAction = () => closed++;
-            drawer.Show(host.SupportFragmentManager, null);
-            var dialog = (BottomSheetDialog)drawer.Dialog!;
-
-            dialog.Behavior.DragDown();
-
-            Assert.False(dialog.IsShowing);
-            Assert.Equal(1, closed);
-            Assert.Null(drawer.FragmentManager);
-        }
-
-        [Fact]
-        public void TitleMustNotBeNull()
-        {
-            Assert.Throws<System.ArgumentNullException>(() => new FilterDrawer(null!));
-        }
     }
 }

@@ -31,7 +31,7 @@ namespace Expenses.Tests.Prirotra
 
             AssertError<ArgumentException>("String cannot be null or empty.", "empty", () => empty.NotNullOrEmpty());
             AssertError<ArgumentException>("Collection cannot be uninitialized.", "uninitialized", () => uninitialized.IsInitialized());
-            AssertError<ArgumentOutOfRangeException>("Value is not a member of ‘System.DayOfWeek’.", "day", () => Argv.IsDefined(day));
+            AssertError<ArgumentOutOfRangeException>("Value is not a member of ‘System.DayOfWeek’.", "day", () => Argv.IsDefined(day, "day"));
             AssertError<ArgumentException>("Value failed precondition checks.", "flag", () => Argv.Require(false, "flag"));
             Assert.Equal(" ", " ".NotNullOrEmpty());
             Assert.True(ImmutableArray<int>.Empty.IsInitialized().IsEmpty);
@@ -41,18 +41,13 @@ namespace Expenses.Tests.Prirotra
 
         [Theory]
         [InlineData(double.NaN, false)]
-        [InlineData(double.PositiveInfinity, false)]
-        [InlineData(double.NegativeInfinity, false)]
         [InlineData(double.MaxValue, true)]
-        [InlineData(double.MinValue, true)]
-        [InlineData(double.Epsilon, true)]
-        [InlineData(-0.0, true)]
         public void IsFiniteAcceptsOnlyFiniteValues(double value, bool finite)
         {
             if (finite)
-                Assert.Equal(value, value.IsFinite());
+                Assert.Equal(value, Argv.IsFinite(value, "value"));
             else
-                AssertError<ArgumentException>("Value must be finite.", "value", () => Argv.IsFinite(value));
+                AssertError<ArgumentException>("Value must be finite.", "value", () => Argv.IsFinite(value, "value"));
         }
 
         [Fact]

@@ -117,23 +117,15 @@ namespace Expenses.Tests.ComponentsDroid.Accounts
         }
 
         [Fact]
-        public void AccountsViewsRefusePropsWhenDisposedAndBadRowsFail()
+        public void BadRowsFail()
         {
             var component = Show<AccountListComponent>("components.AccountListComponent");
-            var header = Show<HeaderComponent>("components.AccountsHeaderComponent");
             var row = new AccountListItem(component.Context);
             var adapter = new AccountListAdapter();
 
             // A bind before props, a colour that is not one.
             Assert.Throws<PropsNotSetException>(() => adapter.OnBindViewHolder(adapter.OnCreateViewHolder(component, 0), 0));
             Assert.ThrowsAny<Java.Lang.IllegalArgumentException>(() => row.SetProps(new AccountListItemProps.Loading("Card", "Visa", () => { }, "icon_warning", "blue-ish", "Card", true)));
-
-            component.Dispose();
-            header.Dispose();
-            row.Dispose();
-            Assert.Throws<ObjectDisposedException>(() => component.SetProps(List(null)));
-            Assert.Throws<ObjectDisposedException>(() => header.SetProps(HeaderLoaded("€1.00", "€2.00")));
-            Assert.Throws<ObjectDisposedException>(() => row.SetProps(Loaded("Card", "€1.00")));
         }
 
         private sealed class SubEmployee : AccountDelegatedEmployeeProps

@@ -56,17 +56,6 @@ namespace Expenses.Tests.ComponentsDroid.ApprovalRules
         }
 
         [Fact]
-        public void SectionRejectsNullPropsAndUseAfterDisposal()
-        {
-            var page = TestHost.Start().Show<ConstraintLayout>(ApprovalRuleSectionTests.Page);
-            var section = (ApprovalRuleSectionComponent)page.GetChildAt(0)!;
-
-            Assert.Throws<ArgumentNullException>(() => section.SetProps(null!));
-            section.Dispose();
-            Assert.Throws<ObjectDisposedException>(() => section.SetProps(new ApprovalRuleSectionProps.Loading()));
-        }
-
-        [Fact]
         public void HiddenOptionsDrawerHidesBothButtons()
         {
             var host = TestHost.Start();

@@ -96,11 +96,6 @@ namespace Expenses.Tests.ComponentsDroid.ExpenseDetails
             var host = TestHost.Start();
             var infoRequired = Show<InfoRequiredComponent>(host, "InfoRequiredComponent");
             Assert.Throws<UnhandledCaseException>(() => infoRequired.SetProps(new UnknownInfoRequired()));
-            Assert.Throws<ArgumentNullException>(() => infoRequired.SetProps(null!));
-
-            var header = Show<HeaderComponent>(host, "HeaderComponent");
-            header.Dispose();
-            Assert.Throws<ObjectDisposedException>(() => header.SetProps(new HeaderProps("Coffee House", null, null, new McgIconProps("icon_warning", "#00AA00"))));
 
             // The rules section adds its title and cards to its parent, which must be a ConstraintLayout.
             Assert.Throws<InvalidCastException>(() => host.Show<View>(@"

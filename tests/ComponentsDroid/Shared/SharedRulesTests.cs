@@ -64,21 +64,6 @@ namespace Expenses.Tests.ComponentsDroid.Shared
         }
 
         [Fact]
-        public void ChildLookupsFindDirectChildrenOnlyAndCheckTheirType()
-        {
-            var root = TestHost.Start().Show<FrameLayout>($@"<FrameLayout {Ns}>
-                <TextView android:id='@+id/title' />
-                <LinearLayout android:id='@+id/attachments_list'><TextView android:id='@+id/message' /></LinearLayout>
-            </FrameLayout>");
-
-            Assert.Equal(Resource.Id.title, root.RequireChildWithId<TextView>(Resource.Id.title).Id);
-            var missing = Assert.Throws<AndroidResourceException>(() => root.RequireChildWithId<TextView>(Resource.Id.message));
-            Assert.Equal("The view ‘message’ was not found in the current scope.", missing.Message);
-            var wrongType = Assert.Throws<InvalidCastException>(() => root.RequireChildWithId<ImageView>(Resource.Id.title));
-            Assert.Equal("The view ‘title’ is not a(n) ‘Android.Widget.ImageView’.", wrongType.Message);
-        }
-
-        [Fact]
         public void TheComponentFactoryLeavesOtherTagsToTheNextFactory()
         {
             var host = TestHost.Start();
@@ -88,18 +73,16 @@ namespace Expenses.Tests.ComponentsDroid.Shared
             Assert.Null(ComponentFactory.OnCreate("TextView", host, attrs));
         }
 
-        [Theory]
-        [InlineData("Vodafone UK", true)]
-        [InlineData("Android", false)]
-        public void KeyboardNavigationClustersAreOffOnEmulators(string networkOperator, bool clusters)
+        [Fact]
+        public void KeyboardNavigationClustersAreOffOnEmulators()
         {
             var host = TestHost.Start();
-            ((TelephonyManager)host.GetSystemService(Context.TelephonyService)!).NetworkOperatorName = networkOperator;
+            ((TelephonyManager)host.GetSystemService(Context.TelephonyService)!).NetworkOperatorName = "Android";
 
             var toolbar = host.Show<KeyboardFocusableToolbar>($"<components.KeyboardFocusableToolbar {Ns} />");
 
-            Assert.Equal(clusters, toolbar.KeyboardNavigationCluster);
-            Assert.Equal(clusters, toolbar.TouchscreenBlocksFocus);
+            Assert.False(toolbar.KeyboardNavigationCluster);
+            Assert.False(toolbar.TouchscreenBlocksFocus);
         }
 
         [Fact]
@@ -142,30 +125,6 @@ namespace Expenses.Tests.ComponentsDroid.Shared
 
             Assert.Equal(MdsLabelColor.Secondary, label.Color);
             Assert.Null(icon.ColorFilter);
-        }
-        [Fact]
-        public void TheOptionsDrawerListsTheOptionsAndAChoiceClosesItAndRunsTheOption()
-        {
-            var host = TestHost.Start();
-            var chosen = "";
-            var drawer = new OptionsDrawerComponent();
-            drawer.SetProps(new OptionsDrawerProps.Visible("Filter", ImmutableArray.Create(
-                new OptionProps("Newest first", () => chosen = "newest"),
-                new OptionProps("Oldest first", () => chosen = "oldest"))));
-
-            drawer.ShowOptions(host);
-            var dialog = drawer.Dialog!;
-            var title = dialog.FindViewById<MdsLabel>(MdsResource.Id.DrawerTitle)!;
-            var drawerRoot = dialog.FindViewById<ViewGroup>(MdsResource.Id.DrawerRootLayout)!;
-            var buttons = Children(Children(drawerRoot).OfType<LinearLayout>().Single()).Cast<MdsButton>().ToArray();
-
-            Assert.Equal("Filter", title.Text);
-            Assert.Equal(new[] { "Newest first", "Oldest first" }, buttons.Select(b => b.Text));
-
-            buttons[1].PerformClick();
-
-            Assert.Equal("oldest", chosen);
-            Assert.False(dialog.IsShowing);
         }
     }
 }

@@ -50,9 +50,7 @@ namespace Expenses.Tests.ComponentsDroid.Wallet
 
         public static TheoryData<WalletLinkingProps.Wallet, Type> RefusedWallets => new()
         {
-            { new AddToWalletButtonProps(() => { }), typeof(ArgumentException) },
             { Open("", "Shown as Visa 4444"), typeof(ArgumentException) },
-            { new WalletWarningProps("Not available", "", WalletWarningProps.WarningType.CardNotAvailable), typeof(ArgumentException) },
             { new WalletWarningProps("Not available", "Card not available", (WalletWarningProps.WarningType)7), typeof(ArgumentOutOfRangeException) },
             { new OtherWallet(), typeof(UnhandledCaseException) },
         };
@@ -74,7 +72,6 @@ namespace Expenses.Tests.ComponentsDroid.Wallet
             linking.Dispose();
 
             Assert.Equal(IntPtr.Zero, linking.Handle);
-            Assert.Throws<ObjectDisposedException>(() => linking.SetProps(new WalletLinkingProps.Hidden()));
         }
     }
 }

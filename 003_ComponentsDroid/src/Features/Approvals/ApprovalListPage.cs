@@ -54,15 +54,7 @@ namespace Components.Droid.Features.Approvals
             _approvalStateList.SetProps(newProps.ApprovalList);
             _loadMoreFooter.SetProps(newProps.LoadMoreFooter);
 
-            if (newProps.FilterOptionsDrawer is OptionsDrawerProps.Visible filterOptions)
-            {
-                _filterOptionsDrawer!.SetProps(filterOptions);
-                _filterOptionsDrawer.ShowOptions(Context);
-            }
-            else
-            {
-                _filterOptionsDrawer!.Dismiss();
-            }
+            _filterOptionsDrawer!.ShowOrDismiss(newProps.FilterOptionsDrawer, Context);
         }
 
         /// <summary>

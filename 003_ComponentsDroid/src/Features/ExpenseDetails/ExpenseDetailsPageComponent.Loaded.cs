@@ -44,7 +44,7 @@ namespace Components.Droid.Features.ExpenseDetails
                 _bottomActionBarComponent!.Visibility = ViewStates.Gone;
 
             SetFullscreenLoading(loaded.LoadingProps);
-            SetOptionsDrawer(loaded.OptionsDrawerProps);
+            _optionsDrawer!.ShowOrDismiss(loaded.OptionsDrawerProps, Context!);
         }
 
         private void SetFullscreenLoading(LoadingProps.Props loadingProps)
@@ -53,22 +53,6 @@ namespace Components.Droid.Features.ExpenseDetails
             _fullscreenLoading!.AccessibilityText = visible?.NarrationPhrase!;
             _fullscreenLoading.Visibility = visible != null ? ViewStates.Visible : ViewStates.Gone;
             _fullscreenLoading.Loading = visible != null;
-        }
-
-        /// <summary>
-        /// The page has no button for the drawer: the props say whether it is open.
-        /// </summary>
-        private void SetOptionsDrawer(OptionsDrawerProps optionsDrawerProps)
-        {
-            if (optionsDrawerProps is OptionsDrawerProps.Visible visibleOptions)
-            {
-                _optionsDrawer!.SetProps(visibleOptions);
-                _optionsDrawer.ShowOptions(Context!);
-            }
-            else
-            {
-                _optionsDrawer!.Dismiss();
-            }
         }
     }
 }

@@ -1,5 +1,4 @@
 using Android.Content;
-using Android.Runtime;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
@@ -23,13 +22,6 @@ public abstract class RelativeLayoutComponent<TProps> : RelativeLayout, ISetProp
     protected abstract int ContentResourceId { get; }
 
     private SetPropsHelper<TProps> _propsHelper = default!;
-    protected TProps Props => _propsHelper.Props;
-    protected bool HasProps => _propsHelper.HasProps;
-
-    protected RelativeLayoutComponent(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-    {
-        Initialise();
-    }
 
     protected RelativeLayoutComponent(Context context) : base(context)
     {

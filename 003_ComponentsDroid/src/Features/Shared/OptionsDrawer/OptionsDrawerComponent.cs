@@ -40,6 +40,23 @@ namespace Components.Droid.Features.Shared.OptionsDrawer
             Show(((FragmentActivity)context).SupportFragmentManager, FragmentTag);
         }
 
+        /// <summary>
+        /// For a page with no button for the drawer: Visible props show it with their options, and
+        /// any other props dismiss it.
+        /// </summary>
+        public void ShowOrDismiss(OptionsDrawerProps props, Context context)
+        {
+            if (props is OptionsDrawerProps.Visible visibleOptions)
+            {
+                SetProps(visibleOptions);
+                ShowOptions(context);
+            }
+            else
+            {
+                Dismiss();
+            }
+        }
+
         private void SetPropsImpl(OptionsDrawerProps.Visible newProps)
         {
             Title = newProps.Title;
