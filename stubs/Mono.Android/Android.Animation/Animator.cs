@@ -34,10 +34,6 @@ namespace Android.Animation
 
         public virtual ITimeInterpolator? Interpolator { get; set; }
 
-        public abstract bool IsRunning { get; }
-
-        public virtual bool IsStarted => IsRunning;
-
         public virtual void SetTarget(Object? target)
         {
         }
@@ -60,41 +56,10 @@ namespace Android.Animation
                 _listeners.Add(listener);
         }
 
-        public void RemoveListener(IAnimatorListener? listener) => _listeners.Remove(listener!);
-
-        public void RemoveAllListeners() => _listeners.Clear();
-
-        public IList<IAnimatorListener> Listeners => _listeners;
-
         protected void NotifyStart() { foreach (var l in _listeners.ToArray()) l.OnAnimationStart(this); }
         protected void NotifyEnd() { foreach (var l in _listeners.ToArray()) l.OnAnimationEnd(this); }
         protected void NotifyCancel() { foreach (var l in _listeners.ToArray()) l.OnAnimationCancel(this); }
         protected void NotifyRepeat() { foreach (var l in _listeners.ToArray()) l.OnAnimationRepeat(this); }
-
-        public event EventHandler? AnimationStart { add => AddListener(new Adapter(this, start: value)); remove { } }
-        public event EventHandler? AnimationEnd { add => AddListener(new Adapter(this, end: value)); remove { } }
-        public event EventHandler? AnimationCancel { add => AddListener(new Adapter(this, cancel: value)); remove { } }
-        public event EventHandler? AnimationRepeat { add => AddListener(new Adapter(this, repeat: value)); remove { } }
-
-        private sealed class Adapter : Object, IAnimatorListener
-        {
-            private readonly Animator _sender;
-            private readonly EventHandler? _start, _end, _cancel, _repeat;
-
-            public Adapter(Animator sender, EventHandler? start = null, EventHandler? end = null, EventHandler? cancel = null, EventHandler? repeat = null)
-            {
-                _sender = sender;
-                _start = start;
-                _end = end;
-                _cancel = cancel;
-                _repeat = repeat;
-            }
-
-            public void OnAnimationStart(Animator animation) => _start?.Invoke(_sender, EventArgs.Empty);
-            public void OnAnimationEnd(Animator animation) => _end?.Invoke(_sender, EventArgs.Empty);
-            public void OnAnimationCancel(Animator animation) => _cancel?.Invoke(_sender, EventArgs.Empty);
-            public void OnAnimationRepeat(Animator animation) => _repeat?.Invoke(_sender, EventArgs.Empty);
-        }
 
         public partial interface IAnimatorListener : IJavaObject
         {
@@ -148,13 +113,6 @@ namespace Android.Animation
             return a;
         }
 
-        public static ValueAnimator OfInt(params int[]? values)
-        {
-            var a = new ValueAnimator();
-            a.SetIntValues(values ?? Array.Empty<int>());
-            return a;
-        }
-
         public static ValueAnimator OfObject(ITypeEvaluator? evaluator, params Object[]? values)
         {
             var a = new ValueAnimator();
@@ -204,10 +162,6 @@ namespace Android.Animation
 
         public float AnimatedFraction { get; private set; }
 
-        public override bool IsRunning => _running;
-
-        public override bool IsStarted => _started;
-
         public void AddUpdateListener(IAnimatorUpdateListener? listener)
         {
             if (listener != null)
@@ -215,8 +169,6 @@ namespace Android.Animation
         }
 
         public void RemoveUpdateListener(IAnimatorUpdateListener? listener) => _updateListeners.Remove(listener!);
-
-        public void RemoveAllUpdateListeners() => _updateListeners.Clear();
 
         public event EventHandler<AnimatorUpdateEventArgs>? Update
         {
@@ -404,25 +356,6 @@ namespace Android.Animation
             a.SetTarget(target);
             a.SetPropertyName(propertyName);
             a.SetFloatValues(values ?? Array.Empty<float>());
-            return a;
-        }
-
-        public static ObjectAnimator OfInt(Object? target, string? propertyName, params int[]? values)
-        {
-            var a = new ObjectAnimator();
-            a.SetTarget(target);
-            a.SetPropertyName(propertyName);
-            a.SetIntValues(values ?? Array.Empty<int>());
-            return a;
-        }
-
-        public static ObjectAnimator OfObject(Object? target, string? propertyName, ITypeEvaluator? evaluator, params Object[]? values)
-        {
-            var a = new ObjectAnimator();
-            a.SetTarget(target);
-            a.SetPropertyName(propertyName);
-            a.SetObjectValues(values ?? Array.Empty<Object>());
-            a.SetEvaluator(evaluator);
             return a;
         }
 

@@ -13,10 +13,6 @@ namespace Android.App
         private IDialogInterfaceOnCancelListener? _onCancel;
         private bool _created;
 
-        public Dialog(Context context) : this(context, 0)
-        {
-        }
-
         public Dialog(Context context, int themeResId)
         {
             Context = themeResId != 0 ? new ContextThemeWrapper(context, themeResId) : context;
@@ -43,8 +39,6 @@ namespace Android.App
         public void SetOnDismissListener(IDialogInterfaceOnDismissListener? listener) => _onDismiss = listener;
 
         public void SetOnCancelListener(IDialogInterfaceOnCancelListener? listener) => _onCancel = listener;
-
-        public virtual void SetCancelable(bool flag) => Cancelable = flag;
 
         public virtual void Show()
         {

@@ -27,8 +27,6 @@ namespace Android.Content.Res
         /// <summary>The colour of the entry with no state spec (else the first entry's).</summary>
         public int DefaultColor { get; }
 
-        public bool IsStateful => _states.Any(s => s.Length > 0);
-
         /// <summary>The colour of the first entry whose spec the given states satisfy.</summary>
         public int GetColorForState(int[]? stateSet, int defaultColor)
         {

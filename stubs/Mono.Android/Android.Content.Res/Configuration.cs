@@ -7,11 +7,6 @@ namespace Android.Content.Res
 {
     public sealed partial class Configuration : Java.Lang.Object
     {
-        public Configuration()
-            : this(new DisplayMetrics())
-        {
-        }
-
         internal Configuration(DisplayMetrics metrics)
         {
             ScreenWidthDp = (int)(metrics.WidthPixels / metrics.Density);

@@ -47,7 +47,6 @@ namespace Android.Content.Res
         private static Assembly? _designer;
         private static readonly ConcurrentDictionary<int, Entry> ById = new();
         private static readonly ConcurrentDictionary<(bool Framework, string Type, string Name), int> ByName = new();
-        private static readonly Dictionary<string, int[]> StyleableArrays = new();
         private static readonly Dictionary<(string Type, string Name), XElement> Values = new();
         private static readonly Dictionary<(string Type, string Name), string> Files = new();
         private static readonly Dictionary<string, Dictionary<string, int>> AttrValues = new();
@@ -132,12 +131,7 @@ namespace Android.Content.Res
             {
                 foreach (var field in kind.GetFields(BindingFlags.Public | BindingFlags.Static))
                 {
-                    if (kind.Name == "Styleable")
-                    {
-                        if (field.FieldType == typeof(int[]))
-                            StyleableArrays[field.Name] = (int[])field.GetValue(null)!;
-                    }
-                    else if (field.IsLiteral && field.FieldType == typeof(int) && TypeOfKind.TryGetValue(kind.Name, out var type))
+                    if (field.IsLiteral && field.FieldType == typeof(int) && TypeOfKind.TryGetValue(kind.Name, out var type))
                     {
                         Add(new Entry((int)field.GetRawConstantValue()!, false, type, field.Name));
                     }
@@ -238,12 +232,6 @@ namespace Android.Content.Res
 
         public static int AttributeId(bool framework, string name) => Id(framework, "attr", name);
 
-        public static int[]? Styleable(string name)
-        {
-            EnsureLoaded();
-            return StyleableArrays.GetValueOrDefault(name);
-        }
-
         /// <summary>An id for "@+id/name" (a new one when the designer has none, as for a layout given in a test).</summary>
         public static int DeclareId(string name)
         {
@@ -290,14 +278,6 @@ namespace Android.Content.Res
         }
 
         // ---- values
-
-        public static XElement? ValueElement(int id)
-        {
-            var entry = Find(id);
-            if (entry == null || entry.Framework)
-                return null;
-            return Values.GetValueOrDefault((entry.Type, entry.Name));
-        }
 
         public static bool HasFile(int id, out string logical)
         {

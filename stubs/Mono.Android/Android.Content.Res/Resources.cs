@@ -27,8 +27,6 @@ namespace Android.Content.Res
 
         public Theme NewTheme() => new(this);
 
-        public virtual Color GetColor(int id) => GetColor(id, null);
-
         public virtual Color GetColor(int id, Theme? theme)
         {
             var resolved = ResolveId(id, theme);
@@ -38,8 +36,6 @@ namespace Android.Content.Res
                 return new Color(LoadColorStateList(resolved.ResourceId, theme).DefaultColor);
             throw NotFound(id, "Color");
         }
-
-        public virtual ColorStateList GetColorStateList(int id) => GetColorStateList(id, null);
 
         public virtual ColorStateList GetColorStateList(int id, Theme? theme)
         {
@@ -79,8 +75,6 @@ namespace Android.Content.Res
         }
 
         public virtual string GetText(int id) => GetString(id);
-
-        public virtual Drawable? GetDrawable(int id) => GetDrawable(id, null);
 
         public virtual Drawable? GetDrawable(int id, Theme? theme) => LoadDrawable(id, theme);
 
@@ -276,10 +270,6 @@ namespace Android.Content.Res
 
         public partial class NotFoundException : AndroidRuntimeException
         {
-            public NotFoundException()
-            {
-            }
-
             public NotFoundException(string? name) : base(name)
             {
             }

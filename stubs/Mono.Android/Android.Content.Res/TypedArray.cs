@@ -24,8 +24,6 @@ namespace Android.Content.Res
             _raw = raw;
         }
 
-        public Resources Resources => _resources;
-
         public bool HasValue(int index) => Resolve(index).Text != null || Resolve(index).ResourceId != 0;
 
         public string? GetString(int index) => Resolve(index).Text;
@@ -101,18 +99,6 @@ namespace Android.Content.Res
                 "wrap_content" => -2,
                 _ => ResourceTable.TryParseInt(text, out var i) ? i : GetDimensionPixelSize(index, defValue),
             };
-        }
-
-        public int GetColor(int index, int defValue)
-        {
-            var resolved = Resolve(index);
-            if (resolved.IsFile && resolved.Type == "color")
-                return _resources.LoadColorStateList(resolved.ResourceId, _theme).DefaultColor;
-            if (resolved.Text == null)
-                return defValue;
-            return ResourceTable.TryParseColor(resolved.Text, out var argb)
-                ? argb
-                : throw new Java.Lang.UnsupportedOperationException($"{Describe(index)}: can't convert '{resolved.Text}' to a colour");
         }
 
         public ColorStateList? GetColorStateList(int index)

@@ -21,8 +21,6 @@ namespace Android.Content
 
         public abstract string? PackageName { get; }
 
-        public abstract Context? ApplicationContext { get; }
-
         public abstract Java.Lang.Object? GetSystemService(string name);
 
         public abstract void SetTheme(int resid);
@@ -74,8 +72,6 @@ namespace Android.Content
         public override Resources.Theme? Theme => _base?.Theme;
 
         public override string? PackageName => _base?.PackageName;
-
-        public override Context? ApplicationContext => _base?.ApplicationContext;
 
         public override Java.Lang.Object? GetSystemService(string name) => _base?.GetSystemService(name);
 

@@ -3,9 +3,6 @@ namespace Android.Content
 {
     public partial interface IDialogInterface
     {
-        void Cancel();
-
-        void Dismiss();
     }
 
     public partial interface IDialogInterfaceOnShowListener

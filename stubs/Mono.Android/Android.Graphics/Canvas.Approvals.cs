@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's Android.Graphics.Canvas, the text half: text drawn on the canvas is kept in the order
-// it was drawn, with its origin and the paint's colour and size, so what a view drew can be read back.
+// it was drawn, with its baseline, so what a view drew can be read back.
 using System.Collections.Generic;
 
 namespace Android.Graphics
@@ -11,8 +11,8 @@ namespace Android.Graphics
         public IReadOnlyList<DrawnText> DrawnTexts => _drawnTexts;
 
         public void DrawText(string text, float x, float y, Paint paint) =>
-            _drawnTexts.Add(new DrawnText(text, x, y, paint.Color, paint.TextSize));
+            _drawnTexts.Add(new DrawnText(text, y));
 
-        public sealed record DrawnText(string Text, float X, float Y, Color Color, float TextSize);
+        public sealed record DrawnText(string Text, float Y);
     }
 }

@@ -14,45 +14,17 @@ namespace Android.Graphics
             _argb = color;
         }
 
-        public Color(int r, int g, int b) : this(r, g, b, 255)
-        {
-        }
-
         public Color(int r, int g, int b, int a)
         {
             _argb = Argb(a, r, g, b);
         }
-
-        public Color(byte r, byte g, byte b) : this((int)r, g, b, 255)
-        {
-        }
-
-        public Color(byte r, byte g, byte b, byte a) : this((int)r, g, b, a)
-        {
-        }
-
-        public byte A => (byte)((_argb >> 24) & 0xFF);
-
-        public byte R => (byte)((_argb >> 16) & 0xFF);
-
-        public byte G => (byte)((_argb >> 8) & 0xFF);
-
-        public byte B => (byte)(_argb & 0xFF);
 
         public int ToArgb() => _argb;
 
         public static int Argb(int alpha, int red, int green, int blue) =>
             ((alpha & 0xFF) << 24) | ((red & 0xFF) << 16) | ((green & 0xFF) << 8) | (blue & 0xFF);
 
-        public static int Rgb(int red, int green, int blue) => Argb(255, red, green, blue);
-
         public static int GetAlphaComponent(int color) => (color >> 24) & 0xFF;
-
-        public static int GetRedComponent(int color) => (color >> 16) & 0xFF;
-
-        public static int GetGreenComponent(int color) => (color >> 8) & 0xFF;
-
-        public static int GetBlueComponent(int color) => color & 0xFF;
 
         private static readonly Dictionary<string, int> Named = new(StringComparer.OrdinalIgnoreCase)
         {
@@ -91,13 +63,6 @@ namespace Android.Graphics
         public static Color Transparent => new(0);
         public static Color Black => new(unchecked((int)0xFF000000));
         public static Color White => new(unchecked((int)0xFFFFFFFF));
-        public static Color Red => new(unchecked((int)0xFFFF0000));
-        public static Color Green => new(unchecked((int)0xFF00FF00));
-        public static Color Blue => new(unchecked((int)0xFF0000FF));
-        public static Color Gray => new(unchecked((int)0xFF888888));
-        public static Color DarkGray => new(unchecked((int)0xFF444444));
-        public static Color LightGray => new(unchecked((int)0xFFCCCCCC));
-        public static Color Yellow => new(unchecked((int)0xFFFFFF00));
 
         public static implicit operator int(Color c) => c._argb;
 
@@ -106,10 +71,6 @@ namespace Android.Graphics
         public override bool Equals(object? obj) => obj is Color c && Equals(c);
 
         public override int GetHashCode() => _argb;
-
-        public static bool operator ==(Color left, Color right) => left._argb == right._argb;
-
-        public static bool operator !=(Color left, Color right) => left._argb != right._argb;
 
         public override string ToString() => "#" + unchecked((uint)_argb).ToString("X8", CultureInfo.InvariantCulture);
     }

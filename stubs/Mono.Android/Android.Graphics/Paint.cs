@@ -4,38 +4,19 @@ namespace Android.Graphics
 {
     public partial class Paint : Java.Lang.Object
     {
-        private Style _style = Style.Fill;
-
         public Paint()
         {
         }
 
         public Paint(PaintFlags flags)
         {
-            Flags = flags;
         }
 
         public Color Color { get; set; } = Color.Black;
 
-        public PaintFlags Flags { get; set; }
-
-        public bool AntiAlias
+        public void SetStyle(Style? style)
         {
-            get => (Flags & PaintFlags.AntiAlias) != 0;
-            set => Flags = value ? Flags | PaintFlags.AntiAlias : Flags & ~PaintFlags.AntiAlias;
         }
-
-        public float StrokeWidth { get; set; }
-
-        public int Alpha
-        {
-            get => Color.A;
-            set => Color = new Color(Color.R, Color.G, Color.B, value);
-        }
-
-        public void SetStyle(Style? style) => _style = style ?? Style.Fill;
-
-        public Style GetStyle() => _style;
 
         public sealed partial class Style : Java.Lang.Object
         {
@@ -46,8 +27,6 @@ namespace Android.Graphics
                 _name = name;
             }
 
-            public static Style Fill { get; } = new("FILL");
-            public static Style Stroke { get; } = new("STROKE");
             public static Style FillAndStroke { get; } = new("FILL_AND_STROKE");
 
             public override string ToString() => _name;
@@ -58,8 +37,6 @@ namespace Android.Graphics
     public enum PaintFlags
     {
         AntiAlias = 1,
-        FilterBitmap = 2,
-        Dither = 4,
     }
 
     public sealed partial class Rect : Java.Lang.Object
@@ -73,17 +50,6 @@ namespace Android.Graphics
         {
         }
 
-        public Rect(int left, int top, int right, int bottom)
-        {
-            Set(left, top, right, bottom);
-        }
-
-        public Rect(Rect? r)
-        {
-            if (r != null)
-                Set(r.Left, r.Top, r.Right, r.Bottom);
-        }
-
         public void Set(int left, int top, int right, int bottom)
         {
             Left = left;
@@ -91,22 +57,6 @@ namespace Android.Graphics
             Right = right;
             Bottom = bottom;
         }
-
-        public void Set(Rect src) => Set(src.Left, src.Top, src.Right, src.Bottom);
-
-        public void SetEmpty() => Set(0, 0, 0, 0);
-
-        public bool IsEmpty => Left >= Right || Top >= Bottom;
-
-        public int Width() => Right - Left;
-
-        public int Height() => Bottom - Top;
-
-        public int CenterX() => (Left + Right) >> 1;
-
-        public int CenterY() => (Top + Bottom) >> 1;
-
-        public bool Contains(int x, int y) => Left < Right && Top < Bottom && x >= Left && x < Right && y >= Top && y < Bottom;
 
         public override bool Equals(object? obj) =>
             obj is Rect r && r.Left == Left && r.Top == Top && r.Right == Right && r.Bottom == Bottom;
@@ -127,12 +77,7 @@ namespace Android.Graphics
                 _name = name;
             }
 
-            public static Mode Clear { get; } = new("CLEAR");
-            public static Mode Src { get; } = new("SRC");
-            public static Mode SrcIn { get; } = new("SRC_IN");
             public static Mode SrcAtop { get; } = new("SRC_ATOP");
-            public static Mode SrcOver { get; } = new("SRC_OVER");
-            public static Mode Multiply { get; } = new("MULTIPLY");
 
             public override string ToString() => _name;
         }
@@ -169,23 +114,12 @@ namespace Android.Graphics
 
         public bool IsBold => (Style & TypefaceStyle.Bold) != 0;
 
-        public bool IsItalic => (Style & TypefaceStyle.Italic) != 0;
-
-        public static Typeface Default { get; } = new("sans-serif", TypefaceStyle.Normal);
-        public static Typeface DefaultBold { get; } = new("sans-serif", TypefaceStyle.Bold);
-        public static Typeface Monospace { get; } = new("monospace", TypefaceStyle.Normal);
-
-        public static Typeface Create(string? familyName, TypefaceStyle style) => new(familyName ?? "sans-serif", style);
-
         public static Typeface Create(Typeface? family, TypefaceStyle style) => new(family?.Family ?? "sans-serif", style);
     }
 
     [System.Flags]
     public enum TypefaceStyle
     {
-        Normal = 0,
         Bold = 1,
-        Italic = 2,
-        BoldItalic = 3,
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.OS.Looper, Handler and SystemClock: a message queue with a virtual clock.
+// Stand-in for Mono.Android's Android.OS.Looper and Handler: a message queue with a virtual clock.
 // There is no UI thread here: each thread gets its own "main" looper, and time moves only when the host calls
 // Looper.Idle(ms) (a stand-in hook, like a test looper), which runs every message that falls due, in due order.
 using System;
@@ -19,16 +19,12 @@ namespace Android.OS
 
         public static Looper MainLooper => _current ??= new Looper();
 
-        public static Looper? MyLooper() => MainLooper;
-
         /// <summary>Empties this thread's main looper, as a new app process starts with none of the last one's
         /// messages (stand-in hook).</summary>
         public static void PrepareMainLooper() => MainLooper._queue.Clear();
 
         /// <summary>Virtual time of this looper, in milliseconds.</summary>
         public long Now { get; private set; }
-
-        public bool IsIdle => _queue.Count == 0;
 
         internal void Enqueue(Handler? owner, Action action, long delayMillis)
         {
@@ -72,20 +68,10 @@ namespace Android.OS
     {
         private readonly Looper _looper;
 
-        public Handler() : this(Looper.MainLooper)
-        {
-        }
-
         public Handler(Looper looper)
         {
             _looper = looper ?? throw new ArgumentNullException(nameof(looper));
         }
-
-        public Looper Looper => _looper;
-
-        public bool Post(Action action) => PostDelayed(action, 0);
-
-        public bool Post(Java.Lang.IRunnable r) => PostDelayed(r.Run, 0);
 
         public bool PostDelayed(Action action, long delayMillis)
         {
@@ -93,17 +79,6 @@ namespace Android.OS
             return true;
         }
 
-        public bool PostDelayed(Java.Lang.IRunnable r, long delayMillis) => PostDelayed(r.Run, delayMillis);
-
-        public void RemoveCallbacks(Action action) => _looper.Remove(this, action);
-
         public void RemoveCallbacksAndMessages(Java.Lang.Object? token) => _looper.Remove(this, null);
-    }
-
-    public static partial class SystemClock
-    {
-        public static long UptimeMillis() => Looper.MainLooper.Now;
-
-        public static long ElapsedRealtime() => Looper.MainLooper.Now;
     }
 }

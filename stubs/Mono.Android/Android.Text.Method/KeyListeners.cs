@@ -14,10 +14,6 @@ namespace Android.Text.Method
         bool OnKeyDown(View? view, IEditable? text, Keycode keyCode, KeyEvent? e);
 
         bool OnKeyUp(View? view, IEditable? text, Keycode keyCode, KeyEvent? e);
-
-        bool OnKeyOther(View? view, IEditable? text, KeyEvent? e);
-
-        void ClearMetaKeyState(View? view, IEditable? content, MetaKeyStates states);
     }
 
     public abstract partial class BaseKeyListener : Java.Lang.Object, IKeyListener
@@ -36,12 +32,6 @@ namespace Android.Text.Method
         }
 
         public virtual bool OnKeyUp(View? view, IEditable? content, Keycode keyCode, KeyEvent? e) => false;
-
-        public virtual bool OnKeyOther(View? view, IEditable? content, KeyEvent? e) => false;
-
-        public virtual void ClearMetaKeyState(View? view, IEditable? content, MetaKeyStates states)
-        {
-        }
     }
 
     public abstract partial class NumberKeyListener : BaseKeyListener, IInputFilter
@@ -95,16 +85,7 @@ namespace Android.Text.Method
             _accepted = chars.ToArray();
         }
 
-        private DigitsKeyListener(string accepted)
-        {
-            _accepted = accepted.ToCharArray();
-        }
-
         public static DigitsKeyListener GetInstance(Java.Util.Locale? locale, bool sign, bool @decimal) => new(locale, sign, @decimal);
-
-        public static DigitsKeyListener GetInstance(bool sign, bool @decimal) => new(null, sign, @decimal);
-
-        public static DigitsKeyListener GetInstance(string? accepted) => new(accepted ?? string.Empty);
 
         public override InputTypes InputType
         {
@@ -143,8 +124,6 @@ namespace Android.Text.Method
     public partial class PasswordTransformationMethod : Java.Lang.Object, ITransformationMethod
     {
         public static PasswordTransformationMethod Instance { get; } = new();
-
-        public static PasswordTransformationMethod GetInstance() => Instance;
 
         public ICharSequence? GetTransformationFormatted(ICharSequence? source, View? view) =>
             new Java.Lang.String(new string('\u2022', source?.Length() ?? 0));

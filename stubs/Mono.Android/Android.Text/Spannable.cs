@@ -20,9 +20,6 @@ namespace Android.Text
 
     public partial interface ISpannable : ISpanned
     {
-        void SetSpan(Java.Lang.Object? what, int start, int end, SpanTypes flags);
-
-        void RemoveSpan(Java.Lang.Object? what);
     }
 
     public partial interface IEditable : ICharSequence, ISpannable
@@ -38,8 +35,6 @@ namespace Android.Text
         void Clear();
 
         void SetFilters(IInputFilter[]? filters);
-
-        IInputFilter[] GetFilters();
     }
 
     /// <summary>Marker for spans that are not copied with the text.</summary>
@@ -59,14 +54,7 @@ namespace Android.Text
     [Flags]
     public enum SpanTypes
     {
-        InclusiveExclusive = 17,
         InclusiveInclusive = 18,
-        ExclusiveExclusive = 33,
-        ExclusiveInclusive = 34,
-        Paragraph = 51,
-        Composing = 256,
-        Intermediate = 512,
-        Priority = 16711680,
     }
 
     internal sealed class Span
@@ -102,10 +90,6 @@ namespace Android.Text
 
         public override string ToString() => _text;
 
-        public void SetSpan(Java.Lang.Object? what, int start, int end, SpanTypes flags) => SpanHelper.Set(_spans, _text.Length, what, start, end, flags);
-
-        public void RemoveSpan(Java.Lang.Object? what) => _spans.RemoveAll(s => ReferenceEquals(s.What, what));
-
         public Java.Lang.Object[] GetSpans(int start, int end, Class? type) => SpanHelper.Get(_spans, start, end, type);
 
         public int GetSpanStart(Java.Lang.Object? tag) => _spans.FirstOrDefault(s => ReferenceEquals(s.What, tag))?.Start ?? -1;
@@ -122,10 +106,6 @@ namespace Android.Text
         private readonly System.Text.StringBuilder _text = new();
         private readonly List<Span> _spans = new();
         private IInputFilter[] _filters = Array.Empty<IInputFilter>();
-
-        public SpannableStringBuilder()
-        {
-        }
 
         public SpannableStringBuilder(string? text)
         {
@@ -152,11 +132,7 @@ namespace Android.Text
         public void SetFilters(IInputFilter[]? filters) =>
             _filters = filters ?? throw new IllegalArgumentException();
 
-        public IInputFilter[] GetFilters() => _filters;
-
         public IEditable? Append(ICharSequence? text) => Replace(_text.Length, _text.Length, text);
-
-        public SpannableStringBuilder Append(string? text) => (SpannableStringBuilder)Append(new Java.Lang.String(text))!;
 
         public IEditable? Insert(int where, ICharSequence? text) => Replace(where, where, text);
 
@@ -277,35 +253,6 @@ namespace Android.Text
             return source.SubSequenceFormatted(start, keep);
         }
     }
-
-    public partial class TextChangedEventArgs : EventArgs
-    {
-        public TextChangedEventArgs(IEnumerable<char>? text, int start, int beforeCount, int afterCount)
-        {
-            Text = text;
-            Start = start;
-            BeforeCount = beforeCount;
-            AfterCount = afterCount;
-        }
-
-        public IEnumerable<char>? Text { get; }
-
-        public int Start { get; }
-
-        public int BeforeCount { get; }
-
-        public int AfterCount { get; }
-    }
-
-    public partial class AfterTextChangedEventArgs : EventArgs
-    {
-        public AfterTextChangedEventArgs(IEditable? editable)
-        {
-            Editable = editable;
-        }
-
-        public IEditable? Editable { get; }
-    }
 }
 
 namespace Java.Lang
@@ -323,7 +270,5 @@ namespace Java.Lang
         public static Class FromType(Type type) => new(type);
 
         public bool IsInstance(object? o) => o != null && _type.IsInstanceOfType(o);
-
-        public string Name => _type.FullName ?? _type.Name;
     }
 }

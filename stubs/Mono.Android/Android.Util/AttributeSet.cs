@@ -27,11 +27,7 @@ namespace Android.Util
 
         bool GetAttributeBooleanValue(string? namespaceURI, string? attribute, bool defaultValue);
 
-        string? IdAttribute { get; }
-
         int StyleAttribute { get; }
-
-        string? PositionDescription { get; }
     }
 
     /// <summary>

@@ -35,14 +35,7 @@ namespace Android.Util
 
     public enum DisplayMetricsDensity
     {
-        Low = 120,
-        Medium = 160,
-        Tv = 213,
-        High = 240,
         Xhigh = 320,
-        Xxhigh = 480,
-        Xxxhigh = 640,
-        Default = 160,
     }
 
     /// <summary>
@@ -82,10 +75,6 @@ namespace Android.Util
 
     public partial class AndroidRuntimeException : Java.Lang.RuntimeException
     {
-        public AndroidRuntimeException()
-        {
-        }
-
         public AndroidRuntimeException(string? name) : base(name)
         {
         }

@@ -8,24 +8,15 @@ namespace Android.Views.Accessibility
     {
         Focus = 1,
         ClearFocus = 2,
-        Select = 4,
-        ClearSelection = 8,
         Click = 16,
-        LongClick = 32,
         AccessibilityFocus = 64,
         ClearAccessibilityFocus = 128,
-        ScrollForward = 4096,
-        ScrollBackward = 8192,
     }
 
     public enum EventTypes
     {
         ViewClicked = 1,
-        ViewLongClicked = 2,
-        ViewSelected = 4,
         ViewFocused = 8,
-        ViewTextChanged = 16,
-        WindowStateChanged = 32,
         Announcement = 16384,
         ViewAccessibilityFocused = 32768,
         ViewAccessibilityFocusCleared = 65536,
@@ -34,8 +25,6 @@ namespace Android.Views.Accessibility
     public partial class AccessibilityEvent : Java.Lang.Object
     {
         public static AccessibilityEvent Obtain(EventTypes eventType) => new() { EventType = eventType };
-
-        public static AccessibilityEvent Obtain() => new();
 
         public EventTypes EventType { get; set; }
 
@@ -52,16 +41,9 @@ namespace Android.Views.Accessibility
     public partial class AccessibilityNodeInfo : Java.Lang.Object
     {
         public const int ActionFocus = 1;
-        public const int ActionClearFocus = 2;
-        public const int ActionSelect = 4;
         public const int ActionClick = 16;
-        public const int ActionLongClick = 32;
-        public const int ActionAccessibilityFocus = 64;
-        public const int ActionClearAccessibilityFocus = 128;
 
         private readonly List<AccessibilityAction> _actions = new();
-
-        public static AccessibilityNodeInfo Obtain() => new();
 
         public static AccessibilityNodeInfo Obtain(View source) => new() { Source = source };
 
@@ -80,8 +62,6 @@ namespace Android.Views.Accessibility
         public bool Enabled { get; set; }
 
         public bool Clickable { get; set; }
-
-        public bool LongClickable { get; set; }
 
         public bool Focusable { get; set; }
 
@@ -110,8 +90,6 @@ namespace Android.Views.Accessibility
         }
 
         public void AddAction(int action) => AddAction(new AccessibilityAction(action, null));
-
-        public bool RemoveAction(AccessibilityAction action) => _actions.RemoveAll(a => a.Id == action.Id) > 0;
 
         public partial class AccessibilityAction : Java.Lang.Object
         {

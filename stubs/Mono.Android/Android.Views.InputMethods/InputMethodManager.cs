@@ -10,16 +10,13 @@ namespace Android.Views.InputMethods
     public enum HideSoftInputFlags
     {
         None = 0,
-        ImplicitOnly = 1,
         NotAlways = 2,
     }
 
     [System.Flags]
     public enum ShowFlags
     {
-        None = 0,
         Implicit = 1,
-        Forced = 2,
     }
 
     public sealed partial class InputMethodManager : Java.Lang.Object

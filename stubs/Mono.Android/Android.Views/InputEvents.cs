@@ -10,23 +10,9 @@ namespace Android.Views
             KeyCode = code;
         }
 
-        public KeyEvent(long downTime, long eventTime, KeyEventActions action, Keycode code, int repeat)
-            : this(action, code)
-        {
-            DownTime = downTime;
-            EventTime = eventTime;
-            RepeatCount = repeat;
-        }
-
         public KeyEventActions Action { get; }
 
         public Keycode KeyCode { get; }
-
-        public long DownTime { get; }
-
-        public long EventTime { get; }
-
-        public int RepeatCount { get; }
 
         public MetaKeyStates MetaState { get; init; }
 
@@ -50,60 +36,25 @@ namespace Android.Views
 
     public sealed partial class MotionEvent : Java.Lang.Object
     {
-        private MotionEvent(long downTime, long eventTime, MotionEventActions action, float x, float y, MetaKeyStates metaState)
+        private MotionEvent(MotionEventActions action, float x, float y)
         {
-            DownTime = downTime;
-            EventTime = eventTime;
             Action = action;
             _x = x;
             _y = y;
-            MetaState = metaState;
         }
 
         private float _x;
         private float _y;
 
-        public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float x, float y, MetaKeyStates metaState) =>
-            new(downTime, eventTime, action, x, y, metaState);
-
         public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState) =>
-            new(downTime, eventTime, action, x, y, (MetaKeyStates)metaState);
-
-        public static MotionEvent Obtain(MotionEvent other) =>
-            new(other.DownTime, other.EventTime, other.Action, other._x, other._y, other.MetaState);
+            new(action, x, y);
 
         public MotionEventActions Action { get; set; }
 
         public MotionEventActions ActionMasked => Action & MotionEventActions.Mask;
 
-        public long DownTime { get; }
-
-        public long EventTime { get; }
-
-        public MetaKeyStates MetaState { get; }
-
         public float GetX() => _x;
 
         public float GetY() => _y;
-
-        public float RawX => _x;
-
-        public float RawY => _y;
-
-        public void OffsetLocation(float deltaX, float deltaY)
-        {
-            _x += deltaX;
-            _y += deltaY;
-        }
-
-        public void SetLocation(float x, float y)
-        {
-            _x = x;
-            _y = y;
-        }
-
-        public void Recycle()
-        {
-        }
     }
 }

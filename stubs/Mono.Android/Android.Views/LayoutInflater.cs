@@ -37,10 +37,6 @@ namespace Android.Views
 
         public virtual Context Context { get; }
 
-        public IFactory? Factory => _factory;
-
-        public IFactory2? Factory2 => _factory2;
-
         public static LayoutInflater? From(Context? context)
         {
             ArgumentNullException.ThrowIfNull(context);
@@ -51,13 +47,6 @@ namespace Android.Views
         public static LayoutInflater? FromContext(Context context) => From(context);
 
         public abstract LayoutInflater CloneInContext(Context newContext);
-
-        public void SetFactory(IFactory factory)
-        {
-            if (_factory != null)
-                throw new Java.Lang.IllegalStateException("A factory has already been set on this LayoutInflater");
-            _factory = factory ?? throw new Java.Lang.NullPointerException("Given factory can not be null");
-        }
 
         public void SetFactory2(IFactory2 factory)
         {
@@ -324,10 +313,6 @@ namespace Android.Views
 
     public partial class InflateException : Android.Util.AndroidRuntimeException
     {
-        public InflateException()
-        {
-        }
-
         public InflateException(string? message) : base(message)
         {
         }

@@ -28,14 +28,11 @@ namespace Android.Views
         private ViewStates _visibility = ViewStates.Visible;
         private bool _enabled = true;
         private bool _clickable;
-        private bool _longClickable;
         private bool _focusable;
         private bool _focused;
         private bool _selected;
         private bool _pressed;
-        private bool _activated;
         private Java.Lang.Object? _tag;
-        private Dictionary<int, Java.Lang.Object?>? _keyedTags;
         private string? _contentDescription;
         private ViewGroup.LayoutParams? _layoutParams;
         internal IViewParent? _parent;
@@ -52,10 +49,8 @@ namespace Android.Views
         private IBinder? _windowToken;
         private List<(Action Action, long Delay)>? _pendingRuns;
         private IOnClickListener? _onClickListener;
-        private IOnLongClickListener? _onLongClickListener;
         private IOnTouchListener? _onTouchListener;
         private IOnFocusChangeListener? _onFocusChangeListener;
-        private IOnKeyListener? _onKeyListener;
         private List<IOnLayoutChangeListener>? _layoutChangeListeners;
         private ViewPropertyAnimator? _animator;
         private bool _accessibilityFocused;
@@ -165,11 +160,6 @@ namespace Android.Views
             set => _tag = value;
         }
 
-        public virtual Java.Lang.Object? GetTag(int key) =>
-            _keyedTags != null && _keyedTags.TryGetValue(key, out var v) ? v : null;
-
-        public virtual void SetTag(int key, Java.Lang.Object? tag) => (_keyedTags ??= new())[key] = tag;
-
         public virtual string? ContentDescription
         {
             get => _contentDescription;
@@ -216,12 +206,6 @@ namespace Android.Views
             set => _clickable = value;
         }
 
-        public virtual bool LongClickable
-        {
-            get => _longClickable;
-            set => _longClickable = value;
-        }
-
         public virtual bool Focusable
         {
             get => _focusable;
@@ -232,8 +216,6 @@ namespace Android.Views
                     ClearFocus();
             }
         }
-
-        public virtual bool FocusableInTouchMode { get; set; }
 
         public virtual bool Selected
         {
@@ -257,16 +239,6 @@ namespace Android.Views
             }
         }
 
-        public virtual bool Activated
-        {
-            get => _activated;
-            set
-            {
-                _activated = value;
-                RefreshDrawableState();
-            }
-        }
-
         public virtual float Alpha
         {
             get => _alpha;
@@ -275,77 +247,13 @@ namespace Android.Views
 
         public virtual float TranslationX { get; set; }
 
-        public virtual float TranslationY { get; set; }
-
         public virtual float TranslationZ { get; set; }
-
-        public virtual float ScaleX { get; set; } = 1f;
-
-        public virtual float ScaleY { get; set; } = 1f;
-
-        public virtual float Rotation { get; set; }
 
         public virtual float Elevation { get; set; }
 
-        public int ScrollX { get; private set; }
-
-        public int ScrollY { get; private set; }
-
-        public virtual void ScrollTo(int x, int y)
-        {
-            if (x == ScrollX && y == ScrollY)
-                return;
-            int oldX = ScrollX, oldY = ScrollY;
-            ScrollX = x;
-            ScrollY = y;
-            ScrollChange?.Invoke(this, new ScrollChangeEventArgs(this, x, y, oldX, oldY));
-        }
-
-        public virtual void ScrollBy(int x, int y) => ScrollTo(ScrollX + x, ScrollY + y);
-
-        public event EventHandler<ScrollChangeEventArgs>? ScrollChange;
-
-        public partial class ScrollChangeEventArgs : EventArgs
-        {
-            public ScrollChangeEventArgs(View? v, int scrollX, int scrollY, int oldScrollX, int oldScrollY)
-            {
-                V = v;
-                ScrollX = scrollX;
-                ScrollY = scrollY;
-                OldScrollX = oldScrollX;
-                OldScrollY = oldScrollY;
-            }
-
-            public View? V { get; }
-            public int ScrollX { get; }
-            public int ScrollY { get; }
-            public int OldScrollX { get; }
-            public int OldScrollY { get; }
-        }
-
-        public virtual float GetX() => _left + TranslationX;
-
-        public virtual float GetY() => _top + TranslationY;
-
         public virtual bool HorizontalScrollBarEnabled { get; set; } = true;
 
-        public virtual bool VerticalScrollBarEnabled { get; set; } = true;
-
         public virtual bool KeyboardNavigationCluster { get; set; }
-
-        public virtual bool FocusedByDefault { get; set; }
-
-        public virtual bool SoundEffectsEnabled { get; set; } = true;
-
-        public virtual bool HapticFeedbackEnabled { get; set; } = true;
-
-        public virtual int NextFocusDownId { get; set; } = NoId;
-
-        public virtual int NextFocusUpId { get; set; } = NoId;
-
-        public virtual int NextFocusForwardId { get; set; } = NoId;
-
-        public virtual int LabelFor { get; set; } = NoId;
 
         // ---- drawables and colours ----------------------------------------------------------------------
 
@@ -368,8 +276,6 @@ namespace Android.Views
 
         public virtual void SetBackgroundResource(int resid) =>
             Background = resid == 0 ? null : Context.GetDrawable(resid);
-
-        public virtual void SetBackgroundDrawable(Drawable? d) => Background = d;
 
         /// <summary>Ends any running state-change animation of the view's drawables.</summary>
         public virtual void JumpDrawablesToCurrentState()
@@ -404,7 +310,6 @@ namespace Android.Views
             if (_focused) states.Add(AttrR.StateFocused);
             if (_selected) states.Add(AttrR.StateSelected);
             if (_pressed) states.Add(AttrR.StatePressed);
-            if (_activated) states.Add(AttrR.StateActivated);
         }
 
         // ---- padding, size, measure and layout ----------------------------------------------------------
@@ -413,8 +318,6 @@ namespace Android.Views
         public int PaddingTop => _paddingTop;
         public int PaddingRight => _paddingRight;
         public int PaddingBottom => _paddingBottom;
-        public int PaddingStart => _paddingLeft;
-        public int PaddingEnd => _paddingRight;
 
         public virtual void SetPadding(int left, int top, int right, int bottom)
         {
@@ -424,16 +327,6 @@ namespace Android.Views
             _paddingBottom = bottom;
             RequestLayout();
         }
-
-        public virtual void SetPaddingRelative(int start, int top, int end, int bottom) => SetPadding(start, top, end, bottom);
-
-        public int MinimumWidth => _minWidth;
-
-        public int MinimumHeight => _minHeight;
-
-        public void SetMinimumWidth(int minWidth) => _minWidth = minWidth;
-
-        public void SetMinimumHeight(int minHeight) => _minHeight = minHeight;
 
         protected virtual int SuggestedMinimumWidth => Math.Max(_minWidth, Math.Max(0, _background?.IntrinsicWidth ?? 0));
 
@@ -477,10 +370,6 @@ namespace Android.Views
         public int Bottom => _bottom;
 
         public int Width => _right - _left;
-
-        public int Height => _bottom - _top;
-
-        public bool IsLayoutRequested => _layoutRequested;
 
         public bool IsAttachedToWindow => _attached;
 
@@ -585,16 +474,6 @@ namespace Android.Views
             Layout(0, 0, MeasuredWidth, MeasuredHeight);
         }
 
-        public virtual void ForceLayout() => _layoutRequested = true;
-
-        public virtual void Invalidate()
-        {
-        }
-
-        public void PostInvalidate()
-        {
-        }
-
         /// <summary>Called by the inflater after the view's children from XML have been added.</summary>
         protected internal virtual void OnFinishInflate()
         {
@@ -623,10 +502,6 @@ namespace Android.Views
             var view = FindViewById(id) ?? throw new Java.Lang.IllegalArgumentException("ID does not reference a View inside this View");
             return view as T ?? throw new InvalidCastException($"Unable to convert instance of type '{view.GetType().FullName}' to type '{typeof(T).FullName}'.");
         }
-
-        public View? FindViewWithTag(Java.Lang.Object? tag) => tag == null ? null : FindViewWithTagTraversal(tag);
-
-        internal virtual View? FindViewWithTagTraversal(Java.Lang.Object tag) => tag.Equals(_tag) ? this : null;
 
         // ---- visibility ---------------------------------------------------------------------------------
 
@@ -716,19 +591,6 @@ namespace Android.Views
             return true;
         }
 
-        public bool PostDelayed(Java.Lang.IRunnable action, long delayMillis) => PostDelayed(action.Run, delayMillis);
-
-        public bool Post(Action action) => PostDelayed(action, 0);
-
-        public bool Post(Java.Lang.IRunnable action) => PostDelayed(action.Run, 0);
-
-        public bool RemoveCallbacks(Action action)
-        {
-            _pendingRuns?.RemoveAll(p => p.Action == action);
-            MainHandler.RemoveCallbacks(action);
-            return true;
-        }
-
         // ---- animation ----------------------------------------------------------------------------------
 
         public ViewPropertyAnimator Animate() => _animator ??= new ViewPropertyAnimator(this);
@@ -745,8 +607,6 @@ namespace Android.Views
                 Clickable = true;
             _onClickListener = l;
         }
-
-        public bool HasOnClickListeners => _onClickListener != null;
 
         public event EventHandler? Click
         {
@@ -781,70 +641,7 @@ namespace Android.Views
             return true;
         }
 
-        public bool CallOnClick()
-        {
-            if (_onClickListener == null)
-                return false;
-            _onClickListener.OnClick(this);
-            return true;
-        }
-
-        public virtual void SetOnLongClickListener(IOnLongClickListener? l)
-        {
-            if (!_longClickable)
-                LongClickable = true;
-            _onLongClickListener = l;
-        }
-
-        public event EventHandler<LongClickEventArgs>? LongClick
-        {
-            add
-            {
-                if (_onLongClickListener is not LongClickImplementor impl)
-                {
-                    impl = new LongClickImplementor(this);
-                    SetOnLongClickListener(impl);
-                }
-
-                impl.Handler += value;
-            }
-            remove
-            {
-                if (_onLongClickListener is LongClickImplementor impl)
-                {
-                    impl.Handler -= value;
-                    if (impl.Handler == null)
-                        SetOnLongClickListener(null);
-                }
-            }
-        }
-
-        public virtual bool PerformLongClick() => _onLongClickListener?.OnLongClick(this) ?? false;
-
         public virtual void SetOnTouchListener(IOnTouchListener? l) => _onTouchListener = l;
-
-        public event EventHandler<TouchEventArgs>? Touch
-        {
-            add
-            {
-                if (_onTouchListener is not TouchImplementor impl)
-                {
-                    impl = new TouchImplementor(this);
-                    SetOnTouchListener(impl);
-                }
-
-                impl.Handler += value;
-            }
-            remove
-            {
-                if (_onTouchListener is TouchImplementor impl)
-                {
-                    impl.Handler -= value;
-                    if (impl.Handler == null)
-                        SetOnTouchListener(null);
-                }
-            }
-        }
 
         /// <summary>The touch listener first, then OnTouchEvent unless the listener consumed the event.</summary>
         public virtual bool DispatchTouchEvent(MotionEvent? e)
@@ -858,7 +655,7 @@ namespace Android.Views
 
         public virtual bool OnTouchEvent(MotionEvent e)
         {
-            var clickable = _clickable || _longClickable;
+            var clickable = _clickable;
             if (!_enabled)
             {
                 if ((e.Action & MotionEventActions.Mask) == MotionEventActions.Up)
@@ -887,15 +684,11 @@ namespace Android.Views
             return true;
         }
 
-        public virtual void SetOnKeyListener(IOnKeyListener? l) => _onKeyListener = l;
-
-        /// <summary>The key listener first, then OnKeyDown/OnKeyUp by the event's action.</summary>
+        /// <summary>OnKeyDown/OnKeyUp by the event's action.</summary>
         public virtual bool DispatchKeyEvent(KeyEvent? e)
         {
             if (e == null)
                 return false;
-            if (_enabled && _onKeyListener != null && _onKeyListener.OnKey(this, e.KeyCode, e))
-                return true;
             return e.Action switch
             {
                 KeyEventActions.Down => OnKeyDown(e.KeyCode, e),
@@ -906,7 +699,7 @@ namespace Android.Views
 
         public virtual bool OnKeyDown(Keycode keyCode, KeyEvent? e)
         {
-            if (KeyEvent.IsConfirmKey(keyCode) && _enabled && (_clickable || _longClickable))
+            if (KeyEvent.IsConfirmKey(keyCode) && _enabled && _clickable)
             {
                 Pressed = true;
                 return true;
@@ -966,8 +759,6 @@ namespace Android.Views
         internal bool CanTakeFocus => _focusable && _enabled && _visibility == ViewStates.Visible;
 
         public bool RequestFocus() => RequestFocus(FocusSearchDirection.Down, null);
-
-        public bool RequestFocus(FocusSearchDirection direction) => RequestFocus(direction, null);
 
         public virtual bool RequestFocus(FocusSearchDirection direction, Rect? previouslyFocusedRect) =>
             RequestFocusNoSearch(direction, previouslyFocusedRect);
@@ -1038,10 +829,6 @@ namespace Android.Views
             set => ScreenReaderFocusableValue = value;
         }
 
-        public virtual AccessibilityLiveRegion AccessibilityLiveRegion { get; set; }
-
-        public virtual string? AccessibilityPaneTitle { get; set; }
-
         public bool IsAccessibilityFocused => _accessibilityFocused;
 
         public virtual void AnnounceForAccessibility(string? text)
@@ -1052,8 +839,6 @@ namespace Android.Views
             e.Text.Add(text);
             SendAccessibilityEventUnchecked(e);
         }
-
-        public virtual void AnnounceForAccessibility(Java.Lang.ICharSequence? text) => AnnounceForAccessibility(text?.ToString());
 
         public virtual void SendAccessibilityEvent(EventTypes eventType)
         {
@@ -1093,8 +878,6 @@ namespace Android.Views
                     return true;
                 case Accessibility.Action.Click:
                     return _enabled && _clickable && PerformClick();
-                case Accessibility.Action.LongClick:
-                    return _enabled && _longClickable && PerformLongClick();
                 case Accessibility.Action.Focus:
                     return RequestFocus();
                 case Accessibility.Action.ClearFocus:
@@ -1124,7 +907,6 @@ namespace Android.Views
             info.ContentDescription = _contentDescription;
             info.Enabled = _enabled;
             info.Clickable = _clickable;
-            info.LongClickable = _longClickable;
             info.Focusable = _focusable;
             info.Focused = _focused;
             info.Selected = _selected;
@@ -1147,36 +929,6 @@ namespace Android.Views
             public ClickImplementor(View sender) => _sender = sender;
 
             public void OnClick(View? v) => Handler?.Invoke(_sender, EventArgs.Empty);
-        }
-
-        private sealed class LongClickImplementor : Java.Lang.Object, IOnLongClickListener
-        {
-            private readonly View _sender;
-            public EventHandler<LongClickEventArgs>? Handler;
-
-            public LongClickImplementor(View sender) => _sender = sender;
-
-            public bool OnLongClick(View? v)
-            {
-                var args = new LongClickEventArgs(true);
-                Handler?.Invoke(_sender, args);
-                return args.Handled;
-            }
-        }
-
-        private sealed class TouchImplementor : Java.Lang.Object, IOnTouchListener
-        {
-            private readonly View _sender;
-            public EventHandler<TouchEventArgs>? Handler;
-
-            public TouchImplementor(View sender) => _sender = sender;
-
-            public bool OnTouch(View? v, MotionEvent? e)
-            {
-                var args = new TouchEventArgs(true, e);
-                Handler?.Invoke(_sender, args);
-                return args.Handled;
-            }
         }
 
         private sealed class FocusChangeImplementor : Java.Lang.Object, IOnFocusChangeListener
@@ -1239,11 +991,6 @@ namespace Android.Views
             void OnClick(View? v);
         }
 
-        public partial interface IOnLongClickListener : IJavaObject
-        {
-            bool OnLongClick(View? v);
-        }
-
         public partial interface IOnTouchListener : IJavaObject
         {
             bool OnTouch(View? v, MotionEvent? e);
@@ -1252,11 +999,6 @@ namespace Android.Views
         public partial interface IOnFocusChangeListener : IJavaObject
         {
             void OnFocusChange(View? v, bool hasFocus);
-        }
-
-        public partial interface IOnKeyListener : IJavaObject
-        {
-            bool OnKey(View? v, Keycode keyCode, KeyEvent? e);
         }
 
         public partial interface IOnLayoutChangeListener : IJavaObject
@@ -1272,29 +1014,6 @@ namespace Android.Views
             }
 
             public bool HasFocus { get; }
-        }
-
-        public partial class LongClickEventArgs : EventArgs
-        {
-            public LongClickEventArgs(bool handled)
-            {
-                Handled = handled;
-            }
-
-            public bool Handled { get; set; }
-        }
-
-        public partial class TouchEventArgs : EventArgs
-        {
-            public TouchEventArgs(bool handled, MotionEvent? e)
-            {
-                Handled = handled;
-                Event = e;
-            }
-
-            public bool Handled { get; set; }
-
-            public MotionEvent? Event { get; }
         }
 
         public partial class LayoutChangeEventArgs : EventArgs
@@ -1334,8 +1053,6 @@ namespace Android.Views
             public static MeasureSpecMode GetMode(int measureSpec) => (MeasureSpecMode)(measureSpec & ModeMask);
 
             public static int GetSize(int measureSpec) => measureSpec & ~ModeMask;
-
-            public static string ToString(int measureSpec) => $"MeasureSpec: {GetMode(measureSpec)} {GetSize(measureSpec)}";
         }
     }
 }

@@ -13,20 +13,11 @@ namespace Android.Views
 {
     public partial interface IViewParent : IJavaObject
     {
-        IViewParent? Parent { get; }
-
         void RequestDisallowInterceptTouchEvent(bool disallowIntercept);
-
-        void RequestLayout();
     }
 
     public partial interface IViewManager : IJavaObject
     {
-        void AddView(View? view, ViewGroup.LayoutParams? @params);
-
-        void UpdateViewLayout(View? view, ViewGroup.LayoutParams? @params);
-
-        void RemoveView(View? view);
     }
 
     public abstract partial class ViewGroup : View, IViewParent, IViewManager
@@ -36,10 +27,6 @@ namespace Android.Views
         private bool _disallowIntercept;
 
         protected ViewGroup(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        public ViewGroup(Context context) : base(context)
         {
         }
 
@@ -55,8 +42,6 @@ namespace Android.Views
             : base(context, attrs, defStyleAttr, defStyleRes)
         {
         }
-
-        IViewParent? IViewParent.Parent => Parent;
 
         public int ChildCount => _children.Count;
 
@@ -94,14 +79,6 @@ namespace Android.Views
         }
 
         public virtual void AddView(View? child, LayoutParams? @params) => AddView(child, -1, @params);
-
-        public virtual void AddView(View? child, int width, int height)
-        {
-            var p = GenerateDefaultLayoutParams();
-            p.Width = width;
-            p.Height = height;
-            AddView(child, -1, p);
-        }
 
         public virtual void AddView(View? child, int index, LayoutParams? @params)
         {
@@ -150,18 +127,9 @@ namespace Android.Views
                 RemoveViewAt(index);
         }
 
-        public virtual void RemoveViewInLayout(View? view) => RemoveView(view);
-
         public virtual void RemoveViewAt(int index)
         {
             RemoveViewInternal(index);
-            RequestLayout();
-        }
-
-        public virtual void RemoveViews(int start, int count)
-        {
-            for (var i = start + count - 1; i >= start; i--)
-                RemoveViewInternal(i);
             RequestLayout();
         }
 
@@ -186,19 +154,7 @@ namespace Android.Views
             _children.RemoveAt(index);
             child._parent = null;
             OnViewRemoved(child);
-            _hierarchyListener?.OnChildViewRemoved(this, child);
         }
-
-        public virtual void UpdateViewLayout(View? view, LayoutParams? @params)
-        {
-            if (view == null || !_children.Contains(view))
-                throw new Java.Lang.IllegalArgumentException("Given view not a child of " + this);
-            if (!CheckLayoutParams(@params))
-                throw new Java.Lang.IllegalArgumentException("Invalid LayoutParams supplied to " + this);
-            view.LayoutParameters = @params;
-        }
-
-        public void SetOnHierarchyChangeListener(IOnHierarchyChangeListener? listener) => _hierarchyListener = listener;
 
         public event EventHandler<ChildViewAddedEventArgs>? ChildViewAdded
         {
@@ -207,16 +163,6 @@ namespace Android.Views
             {
                 if (_hierarchyListener is HierarchyChangeImplementor impl)
                     impl.Added -= value;
-            }
-        }
-
-        public event EventHandler<ChildViewRemovedEventArgs>? ChildViewRemoved
-        {
-            add => HierarchyImplementor().Removed += value;
-            remove
-            {
-                if (_hierarchyListener is HierarchyChangeImplementor impl)
-                    impl.Removed -= value;
             }
         }
 
@@ -250,20 +196,6 @@ namespace Android.Views
             foreach (var child in _children)
             {
                 var v = child.FindViewTraversal(id);
-                if (v != null)
-                    return v;
-            }
-
-            return null;
-        }
-
-        internal override View? FindViewWithTagTraversal(Java.Lang.Object tag)
-        {
-            if (tag.Equals(Tag))
-                return this;
-            foreach (var child in _children)
-            {
-                var v = child.FindViewWithTagTraversal(tag);
                 if (v != null)
                     return v;
             }
@@ -306,17 +238,6 @@ namespace Android.Views
             }
 
             return null;
-        }
-
-        public View? FocusedChild
-        {
-            get
-            {
-                foreach (var child in _children)
-                    if (child.HasFocus)
-                        return child;
-                return null;
-            }
         }
 
         /// <summary>As Android's default (focus before descendants): this view if it can take focus, else the first child that does.</summary>
@@ -383,21 +304,6 @@ namespace Android.Views
         // ---- measure and layout helpers -----------------------------------------------------------------
 
         protected abstract override void OnLayout(bool changed, int l, int t, int r, int b);
-
-        protected virtual void MeasureChildren(int widthMeasureSpec, int heightMeasureSpec)
-        {
-            foreach (var child in _children)
-                if (child.Visibility != ViewStates.Gone)
-                    MeasureChild(child, widthMeasureSpec, heightMeasureSpec);
-        }
-
-        protected virtual void MeasureChild(View child, int parentWidthMeasureSpec, int parentHeightMeasureSpec)
-        {
-            var lp = child.LayoutParameters ?? GenerateDefaultLayoutParams();
-            child.Measure(
-                GetChildMeasureSpec(parentWidthMeasureSpec, PaddingLeft + PaddingRight, lp.Width),
-                GetChildMeasureSpec(parentHeightMeasureSpec, PaddingTop + PaddingBottom, lp.Height));
-        }
 
         protected virtual void MeasureChildWithMargins(View child, int parentWidthMeasureSpec, int widthUsed, int parentHeightMeasureSpec, int heightUsed)
         {
@@ -470,21 +376,16 @@ namespace Android.Views
         public partial interface IOnHierarchyChangeListener : IJavaObject
         {
             void OnChildViewAdded(View? parent, View? child);
-
-            void OnChildViewRemoved(View? parent, View? child);
         }
 
         private sealed class HierarchyChangeImplementor : Java.Lang.Object, IOnHierarchyChangeListener
         {
             private readonly ViewGroup _sender;
             public EventHandler<ChildViewAddedEventArgs>? Added;
-            public EventHandler<ChildViewRemovedEventArgs>? Removed;
 
             public HierarchyChangeImplementor(ViewGroup sender) => _sender = sender;
 
             public void OnChildViewAdded(View? parent, View? child) => Added?.Invoke(_sender, new ChildViewAddedEventArgs(parent, child));
-
-            public void OnChildViewRemoved(View? parent, View? child) => Removed?.Invoke(_sender, new ChildViewRemovedEventArgs(parent, child));
         }
 
         public partial class ChildViewAddedEventArgs : EventArgs
@@ -500,23 +401,9 @@ namespace Android.Views
             public View? Child { get; }
         }
 
-        public partial class ChildViewRemovedEventArgs : EventArgs
-        {
-            public ChildViewRemovedEventArgs(View? parent, View? child)
-            {
-                Parent = parent;
-                Child = child;
-            }
-
-            public View? Parent { get; }
-
-            public View? Child { get; }
-        }
-
         public partial class LayoutParams : Java.Lang.Object
         {
             public const int MatchParent = -1;
-            public const int FillParent = -1;
             public const int WrapContent = -2;
 
             public LayoutParams(int width, int height)

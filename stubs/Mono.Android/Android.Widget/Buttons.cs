@@ -13,18 +13,6 @@ namespace Android.Widget
 {
     public partial class EditText : TextView
     {
-        protected EditText(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        public EditText(Context context) : this(context, null)
-        {
-        }
-
-        public EditText(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
-        {
-        }
-
         public EditText(Context context, IAttributeSet? attrs, int defStyleAttr) : this(context, attrs, defStyleAttr, 0)
         {
         }
@@ -37,28 +25,10 @@ namespace Android.Widget
         protected override bool DefaultEditable => true;
 
         public void SetSelection(int index) => SetSelectionCore(index, index);
-
-        public void SetSelection(int start, int stop) => SetSelectionCore(start, stop);
-
-        public void SelectAll() => SetSelectionCore(0, Length());
-
-        public void ExtendSelection(int index) => SetSelectionCore(SelectionStart, index);
     }
 
     public partial class Button : TextView
     {
-        protected Button(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        public Button(Context context) : this(context, null)
-        {
-        }
-
-        public Button(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
-        {
-        }
-
         public Button(Context context, IAttributeSet? attrs, int defStyleAttr) : this(context, attrs, defStyleAttr, 0)
         {
         }
@@ -78,14 +48,6 @@ namespace Android.Widget
         private bool _checked;
         private bool _broadcasting;
         private IOnCheckedChangeListener? _onCheckedChangeListener;
-
-        protected CompoundButton(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        public CompoundButton(Context context) : this(context, null)
-        {
-        }
 
         public CompoundButton(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
         {
@@ -202,15 +164,7 @@ namespace Android.Widget
 
     public partial class Switch : CompoundButton
     {
-        public Switch(Context context) : base(context)
-        {
-        }
-
         public Switch(Context context, IAttributeSet? attrs) : base(context, attrs)
-        {
-        }
-
-        public Switch(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
         {
         }
 
@@ -218,18 +172,6 @@ namespace Android.Widget
 
     public partial class CheckBox : CompoundButton
     {
-        protected CheckBox(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        public CheckBox(Context context) : base(context)
-        {
-        }
-
-        public CheckBox(Context context, IAttributeSet? attrs) : base(context, attrs)
-        {
-        }
-
         public CheckBox(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
         {
         }

@@ -1,11 +1,9 @@
 // Stand-in for Mono.Android's Android.Widget ImageView, ImageButton, ProgressBar and Space: the drawable shown,
 // its colour filter and tint; a progress view; an invisible spacer.
-using System;
 using Android.Content;
 using Android.Content.Res;
 using Android.Graphics;
 using Android.Graphics.Drawables;
-using Android.Runtime;
 using Android.Util;
 using Android.Views;
 using AttrR = Android.Resource.Attribute;
@@ -15,14 +13,6 @@ namespace Android.Widget
     public partial class ImageView : View
     {
         private Drawable? _drawable;
-
-        protected ImageView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        public ImageView(Context context) : this(context, null)
-        {
-        }
 
         public ImageView(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
         {
@@ -59,47 +49,13 @@ namespace Android.Widget
 
         public void SetColorFilter(Color color) => ColorFilter = new PorterDuffColorFilter(color, PorterDuff.Mode.SrcAtop);
 
-        public void SetColorFilter(Color color, PorterDuff.Mode mode) => ColorFilter = new PorterDuffColorFilter(color, mode);
-
-        public virtual void SetColorFilter(ColorFilter? cf) => ColorFilter = cf;
-
         public void ClearColorFilter() => ColorFilter = null;
 
         public virtual ColorStateList? ImageTintList { get; set; }
-
-        public virtual bool AdjustViewBounds { get; set; }
-
-        public virtual ScaleType? GetScaleType() => _scaleType;
-
-        public virtual void SetScaleType(ScaleType? scaleType) => _scaleType = scaleType;
-
-        private ScaleType? _scaleType = ScaleType.FitCenter;
-
-        public sealed partial class ScaleType : Java.Lang.Object
-        {
-            private readonly string _name;
-
-            private ScaleType(string name)
-            {
-                _name = name;
-            }
-
-            public static ScaleType Center { get; } = new("CENTER");
-            public static ScaleType CenterCrop { get; } = new("CENTER_CROP");
-            public static ScaleType CenterInside { get; } = new("CENTER_INSIDE");
-            public static ScaleType FitCenter { get; } = new("FIT_CENTER");
-            public static ScaleType FitXy { get; } = new("FIT_XY");
-
-            public override string ToString() => _name;
-        }
     }
 
     public partial class ImageButton : ImageView
     {
-        protected ImageButton(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         public ImageButton(Context context) : this(context, null)
         {
         }
@@ -124,10 +80,6 @@ namespace Android.Widget
 
     public partial class ProgressBar : View
     {
-        public ProgressBar(Context context) : this(context, null)
-        {
-        }
-
         public ProgressBar(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
         {
         }
@@ -140,10 +92,6 @@ namespace Android.Widget
     /// <summary>An empty spacer; as on Android it is invisible unless made otherwise.</summary>
     public sealed partial class Space : View
     {
-        public Space(Context context) : this(context, null)
-        {
-        }
-
         public Space(Context context, IAttributeSet? attrs) : base(context, attrs)
         {
             if (Visibility == ViewStates.Visible)

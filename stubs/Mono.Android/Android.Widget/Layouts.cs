@@ -1,6 +1,6 @@
 // Stand-in for Mono.Android's Android.Widget layouts: FrameLayout (children stacked at their margins),
 // LinearLayout (children one after another, vertically or horizontally), RelativeLayout (laid out as a frame),
-// ScrollView/HorizontalScrollView (frames; scroll offsets are View's); each with its own LayoutParams.
+// ScrollView/HorizontalScrollView (frames); each with its own LayoutParams.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -19,10 +19,6 @@ namespace Android.Widget
 
     public partial class FrameLayout : ViewGroup
     {
-        protected FrameLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         public FrameLayout(Context context) : this(context, null)
         {
         }
@@ -90,10 +86,6 @@ namespace Android.Widget
     public partial class LinearLayout : ViewGroup
     {
         private Orientation _orientation;
-
-        protected LinearLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
 
         public LinearLayout(Context context) : this(context, null)
         {
@@ -201,11 +193,6 @@ namespace Android.Widget
             {
             }
 
-            public LayoutParams(int width, int height, float weight) : base(width, height)
-            {
-                Weight = weight;
-            }
-
             public LayoutParams(ViewGroup.LayoutParams source) : base(source)
             {
                 if (source is LayoutParams l)
@@ -297,14 +284,6 @@ namespace Android.Widget
 
     public partial class ScrollView : FrameLayout
     {
-        protected ScrollView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        public ScrollView(Context context) : this(context, null)
-        {
-        }
-
         public ScrollView(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
         {
         }
@@ -317,10 +296,6 @@ namespace Android.Widget
 
     public partial class HorizontalScrollView : FrameLayout
     {
-        protected HorizontalScrollView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         public HorizontalScrollView(Context context) : this(context, null)
         {
         }

@@ -25,14 +25,12 @@ namespace Android.Widget
         private ICharSequence _text = new Java.Lang.String(string.Empty);
         private string? _hint;
         private ColorStateList? _textColors;
-        private ColorStateList? _hintTextColors;
         private readonly List<ITextWatcher> _watchers = new();
         private IInputFilter[] _filters = Array.Empty<IInputFilter>();
         private InputTypes _inputType;
         private IKeyListener? _keyListener;
         private TextUtils.TruncateAt? _ellipsize;
         private int _maxLines = int.MaxValue;
-        private int _minLines;
         private bool _singleLine;
         private float _textSize;
         private IOnEditorActionListener? _editorActionListener;
@@ -79,10 +77,10 @@ namespace Android.Widget
                         case AttrR.TextSize: _textSize = a.GetDimensionPixelSize(i, 0); break;
                         case AttrR.TextStyle: Typeface = Typeface.Create(Typeface, (TypefaceStyle)a.GetInt(i, 0)); break;
                         case AttrR.MaxLines: _maxLines = a.GetInt(i, int.MaxValue); break;
-                        case AttrR.Lines: _maxLines = _minLines = a.GetInt(i, 1); break;
+                        case AttrR.Lines: _maxLines = a.GetInt(i, 1); break;
                         case AttrR.SingleLine:
                             _singleLine = a.GetBoolean(i, false);
-                            if (_singleLine) _maxLines = _minLines = 1;
+                            if (_singleLine) _maxLines = 1;
                             break;
                         case AttrR.Ellipsize:
                             _ellipsize = a.GetInt(i, 0) switch
@@ -99,7 +97,6 @@ namespace Android.Widget
                         case AttrR.MaxLength:
                             _filters = new IInputFilter[] { new InputFilterLengthFilter(a.GetInt(i, -1)) };
                             break;
-                        case AttrR.Gravity: GravityValue = (GravityFlags)a.GetInt(i, 0); break;
                     }
                 }
 
@@ -115,7 +112,7 @@ namespace Android.Widget
         private static readonly int[] TextAttrs =
         {
             AttrR.TextAppearance, AttrR.Text, AttrR.Hint, AttrR.TextColor, AttrR.TextSize, AttrR.TextStyle, AttrR.MaxLines,
-            AttrR.Lines, AttrR.SingleLine, AttrR.Ellipsize, AttrR.InputType, AttrR.ImeOptions, AttrR.MaxLength, AttrR.Gravity,
+            AttrR.Lines, AttrR.SingleLine, AttrR.Ellipsize, AttrR.InputType, AttrR.ImeOptions, AttrR.MaxLength,
         };
 
         private static int IndexOf(int attr) => Array.IndexOf(TextAttrs, attr);
@@ -145,23 +142,7 @@ namespace Android.Widget
 
         public int Length() => _text.Length();
 
-        public void SetText(string? text) => Text = text;
-
-        public void SetText(int resid) => SetText(new Java.Lang.String(Context.Resources!.GetText(resid)), BufferType.Normal);
-
         public void SetText(ICharSequence? text, BufferType? type) => SetTextCore(text ?? new Java.Lang.String(string.Empty), type ?? BufferType.Normal, notify: true);
-
-        public void SetText(string? text, BufferType? type) => SetText(new Java.Lang.String(text ?? string.Empty), type);
-
-        public void Append(string? text) => Append(new Java.Lang.String(text ?? string.Empty));
-
-        public void Append(ICharSequence? text)
-        {
-            if (_text is IEditable editable)
-                editable.Append(text);
-            else
-                SetText(new Java.Lang.String(_text + text?.ToString()), BufferType.Normal);
-        }
 
         private void SetTextCore(ICharSequence text, BufferType type, bool notify)
         {
@@ -257,52 +238,6 @@ namespace Android.Widget
             public void AfterTextChanged(IEditable? s) => _owner.SendAfterTextChanged(s!);
         }
 
-        private TextWatcherImplementor Implementor()
-        {
-            foreach (var w in _watchers)
-                if (w is TextWatcherImplementor impl)
-                    return impl;
-            var created = new TextWatcherImplementor(this);
-            AddTextChangedListener(created);
-            return created;
-        }
-
-        public event EventHandler<TextChangedEventArgs>? TextChanged
-        {
-            add => Implementor().OnChanged += value;
-            remove => Implementor().OnChanged -= value;
-        }
-
-        public event EventHandler<TextChangedEventArgs>? BeforeTextChanged
-        {
-            add => Implementor().Before += value;
-            remove => Implementor().Before -= value;
-        }
-
-        public event EventHandler<AfterTextChangedEventArgs>? AfterTextChanged
-        {
-            add => Implementor().After += value;
-            remove => Implementor().After -= value;
-        }
-
-        private sealed class TextWatcherImplementor : Java.Lang.Object, ITextWatcher
-        {
-            private readonly TextView _sender;
-            public EventHandler<TextChangedEventArgs>? Before;
-            public EventHandler<TextChangedEventArgs>? OnChanged;
-            public EventHandler<AfterTextChangedEventArgs>? After;
-
-            public TextWatcherImplementor(TextView sender) => _sender = sender;
-
-            public void BeforeTextChanged(ICharSequence? s, int start, int count, int after) =>
-                Before?.Invoke(_sender, new TextChangedEventArgs(s?.ToString(), start, count, after));
-
-            public void OnTextChanged(ICharSequence? s, int start, int before, int count) =>
-                OnChanged?.Invoke(_sender, new TextChangedEventArgs(s?.ToString(), start, before, count));
-
-            public void AfterTextChanged(IEditable? s) => After?.Invoke(_sender, new AfterTextChangedEventArgs(s));
-        }
-
         // ---- filters, input type, keys ------------------------------------------------------------------
 
         public virtual void SetFilters(IInputFilter[]? filters)
@@ -311,8 +246,6 @@ namespace Android.Widget
             if (_text is IEditable editable)
                 editable.SetFilters(filters);
         }
-
-        public virtual IInputFilter[] GetFilters() => _filters;
 
         public virtual InputTypes InputType
         {
@@ -479,34 +412,14 @@ namespace Android.Widget
             set => _hint = value;
         }
 
-        public ICharSequence? HintFormatted
-        {
-            get => _hint == null ? null : new Java.Lang.String(_hint);
-            set => _hint = value?.ToString();
-        }
-
-        public void SetHint(int resid) => _hint = Context.Resources!.GetText(resid);
-
         public virtual void SetTextColor(Color color) => _textColors = ColorStateList.ValueOf(color);
 
         public virtual void SetTextColor(ColorStateList? colors) =>
             _textColors = colors ?? throw new Java.Lang.NullPointerException();
 
-        public ColorStateList? TextColors => _textColors;
-
         /// <summary>The text colour for the view's current state (enabled, selected, focused...).</summary>
         public virtual int CurrentTextColor =>
             _textColors?.GetColorForState(GetDrawableState(), Color.Black) ?? Color.Black;
-
-        public virtual void SetHintTextColor(Color color) => _hintTextColors = ColorStateList.ValueOf(color);
-
-        public virtual void SetHintTextColor(ColorStateList? colors) => _hintTextColors = colors;
-
-        public ColorStateList? HintTextColors => _hintTextColors;
-
-        public virtual void SetLinkTextColor(Color color)
-        {
-        }
 
         /// <summary>Text size in pixels.</summary>
         public virtual float TextSize
@@ -519,24 +432,6 @@ namespace Android.Widget
             _textSize = TypedValue.ApplyDimension(unit, size, Context.Resources!.DisplayMetrics);
 
         public virtual Typeface? Typeface { get; set; }
-
-        public virtual void SetTypeface(Typeface? tf, TypefaceStyle style) => Typeface = Typeface.Create(tf, style);
-
-        internal GravityFlags GravityValue = GravityFlags.Top | GravityFlags.Start;
-
-        public virtual GravityFlags Gravity
-        {
-            get => GravityValue;
-            set => GravityValue = value;
-        }
-
-        public virtual bool AllCaps { get; private set; }
-
-        public virtual void SetAllCaps(bool allCaps) => AllCaps = allCaps;
-
-        public void SetTextAppearance(int resId) => ApplyTextAppearance(resId);
-
-        public void SetTextAppearance(Context? context, int resId) => ApplyTextAppearance(resId);
 
         private void ApplyTextAppearance(int resId)
         {
@@ -563,23 +458,17 @@ namespace Android.Widget
 
         public virtual int MaxLines => _maxLines;
 
-        public virtual int MinLines => _minLines;
-
         public virtual void SetMaxLines(int maxLines)
         {
             _maxLines = maxLines;
             RequestLayout();
         }
 
-        public virtual void SetMinLines(int minLines) => _minLines = minLines;
-
         public virtual void SetLines(int lines)
         {
-            _maxLines = _minLines = lines;
+            _maxLines = lines;
             RequestLayout();
         }
-
-        public bool IsSingleLine => _singleLine;
 
         public virtual void SetSingleLine() => SetSingleLine(true);
 
@@ -595,21 +484,10 @@ namespace Android.Widget
                 SetMaxLines(int.MaxValue);
         }
 
-        public virtual int LineCount => Math.Min(_maxLines, Math.Max(1, _text.ToString().Split('\n').Length));
-
         // ---- compound drawables -------------------------------------------------------------------------
 
         public virtual void SetCompoundDrawablesWithIntrinsicBounds(Drawable? left, Drawable? top, Drawable? right, Drawable? bottom) =>
             SetCompoundDrawables(left, top, right, bottom);
-
-        public virtual void SetCompoundDrawablesWithIntrinsicBounds(int left, int top, int right, int bottom)
-        {
-            Drawable? Load(int id) => id == 0 ? null : Context.GetDrawable(id);
-            SetCompoundDrawables(Load(left), Load(top), Load(right), Load(bottom));
-        }
-
-        public virtual void SetCompoundDrawablesRelativeWithIntrinsicBounds(Drawable? start, Drawable? top, Drawable? end, Drawable? bottom) =>
-            SetCompoundDrawables(start, top, end, bottom);
 
         public virtual void SetCompoundDrawables(Drawable? left, Drawable? top, Drawable? right, Drawable? bottom)
         {
@@ -620,8 +498,6 @@ namespace Android.Widget
         }
 
         public Drawable?[] GetCompoundDrawables() => (Drawable?[])_compound.Clone();
-
-        public virtual int CompoundDrawablePadding { get; set; }
 
         // ---- accessibility ------------------------------------------------------------------------------
 

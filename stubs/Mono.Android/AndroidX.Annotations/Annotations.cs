@@ -13,21 +13,6 @@ namespace AndroidX.Annotations
     public sealed partial class StyleResAttribute : Attribute
     {
     }
-
-    [AttributeUsage(AttributeTargets.All)]
-    public sealed partial class ColorResAttribute : Attribute
-    {
-    }
-
-    [AttributeUsage(AttributeTargets.All)]
-    public sealed partial class DrawableResAttribute : Attribute
-    {
-    }
-
-    [AttributeUsage(AttributeTargets.All)]
-    public sealed partial class LayoutResAttribute : Attribute
-    {
-    }
 }
 
 namespace Android.Runtime
@@ -36,7 +21,5 @@ namespace Android.Runtime
     public sealed partial class PreserveAttribute : Attribute
     {
         public bool AllMembers;
-
-        public bool Conditional;
     }
 }

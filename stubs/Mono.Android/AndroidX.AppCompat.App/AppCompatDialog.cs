@@ -10,10 +10,6 @@ namespace AndroidX.AppCompat.App
 
     public partial class AppCompatDialog : Dialog
     {
-        public AppCompatDialog(Context context) : base(context)
-        {
-        }
-
         public AppCompatDialog(Context context, int theme) : base(context, theme)
         {
         }

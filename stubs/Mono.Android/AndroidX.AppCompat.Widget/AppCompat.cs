@@ -15,10 +15,6 @@ namespace AndroidX.AppCompat.Widget
         {
         }
 
-        public AppCompatTextView(Context context) : base(context)
-        {
-        }
-
         public AppCompatTextView(Context context, IAttributeSet? attrs) : base(context, attrs)
         {
         }
@@ -30,18 +26,6 @@ namespace AndroidX.AppCompat.Widget
 
     public partial class AppCompatEditText : EditText
     {
-        protected AppCompatEditText(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        public AppCompatEditText(Context context) : base(context)
-        {
-        }
-
-        public AppCompatEditText(Context context, IAttributeSet? attrs) : base(context, attrs)
-        {
-        }
-
         public AppCompatEditText(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
         {
         }
@@ -49,18 +33,6 @@ namespace AndroidX.AppCompat.Widget
 
     public partial class AppCompatButton : Button
     {
-        protected AppCompatButton(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        public AppCompatButton(Context context) : base(context)
-        {
-        }
-
-        public AppCompatButton(Context context, IAttributeSet? attrs) : base(context, attrs)
-        {
-        }
-
         public AppCompatButton(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
         {
         }
@@ -68,53 +40,14 @@ namespace AndroidX.AppCompat.Widget
 
     public partial class AppCompatCheckBox : CheckBox
     {
-        protected AppCompatCheckBox(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        public AppCompatCheckBox(Context context) : base(context)
-        {
-        }
-
-        public AppCompatCheckBox(Context context, IAttributeSet? attrs) : base(context, attrs)
-        {
-        }
-
         public AppCompatCheckBox(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
-        {
-        }
-    }
-
-    public partial class AppCompatImageView : ImageView
-    {
-        protected AppCompatImageView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        public AppCompatImageView(Context context) : base(context)
-        {
-        }
-
-        public AppCompatImageView(Context context, IAttributeSet? attrs) : base(context, attrs)
-        {
-        }
-
-        public AppCompatImageView(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
         {
         }
     }
 
     public partial class AppCompatImageButton : ImageButton
     {
-        protected AppCompatImageButton(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         public AppCompatImageButton(Context context) : base(context)
-        {
-        }
-
-        public AppCompatImageButton(Context context, IAttributeSet? attrs) : base(context, attrs)
         {
         }
 
@@ -127,14 +60,6 @@ namespace AndroidX.AppCompat.Widget
     public partial class Toolbar : ViewGroup
     {
         protected Toolbar(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        public Toolbar(Context context) : this(context, null)
-        {
-        }
-
-        public Toolbar(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
         {
         }
 

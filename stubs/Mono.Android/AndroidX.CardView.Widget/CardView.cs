@@ -1,10 +1,8 @@
 // Stand-in for the AndroidX.CardView binding: a frame with a background colour, corner radius, elevation and
 // content padding (kept as state; nothing is drawn).
-using System;
 using Android.Content;
 using Android.Content.Res;
 using Android.Graphics;
-using Android.Runtime;
 using Android.Util;
 using Android.Widget;
 
@@ -13,10 +11,6 @@ namespace AndroidX.CardView.Widget
     public partial class CardView : FrameLayout
     {
         private float _cardElevation;
-
-        protected CardView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
 
         public CardView(Context context) : this(context, null)
         {

@@ -105,18 +105,6 @@ namespace AndroidX.ConstraintLayout.Widget
                     group.ApplyLayoutFeatures(this);
         }
 
-        internal int ResolveId(string? raw)
-        {
-            if (string.IsNullOrWhiteSpace(raw))
-                return LayoutParams.Unset;
-            raw = raw.Trim();
-            if (raw == "parent")
-                return LayoutParams.ParentId;
-            var name = raw.Contains('/') ? raw.Substring(raw.IndexOf('/') + 1) : raw;
-            var id = Context.Resources!.GetIdentifier(name, "id", Context.PackageName);
-            return id == 0 ? LayoutParams.Unset : id;
-        }
-
         public new partial class LayoutParams : MarginLayoutParams
         {
             public const int ParentId = 0;
@@ -144,11 +132,6 @@ namespace AndroidX.ConstraintLayout.Widget
             {
                 if (source is LayoutParams c)
                     CopyFrom(c);
-            }
-
-            public LayoutParams(LayoutParams source) : base((MarginLayoutParams)source)
-            {
-                CopyFrom(source);
             }
 
             /// <summary>Reads layout_width/height, margins and the app:layout_constraint*_to*Of attributes.</summary>
@@ -300,10 +283,6 @@ namespace AndroidX.ConstraintLayout.Widget
         private readonly List<int> _ids = new();
         private string? _referenceNames;
 
-        protected ConstraintHelper(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         public ConstraintHelper(Context context) : this(context, null)
         {
         }
@@ -323,14 +302,6 @@ namespace AndroidX.ConstraintLayout.Widget
         {
             ResolveNames();
             return _ids.ToArray();
-        }
-
-        public void SetReferencedIds(int[] ids)
-        {
-            _referenceNames = null;
-            _ids.Clear();
-            _ids.AddRange(ids);
-            RequestLayout();
         }
 
         private void ResolveNames()
@@ -375,8 +346,6 @@ namespace AndroidX.ConstraintLayout.Widget
             RequestLayout();
             return index;
         }
-
-        public bool ContainsId(int id) => GetReferencedIds().Contains(id);
 
         /// <summary>The referenced views found in the container (ids with no view there are skipped).</summary>
         protected IEnumerable<View> ReferencedViews(ConstraintLayout? container)
@@ -423,15 +392,7 @@ namespace AndroidX.ConstraintLayout.Widget
     /// <summary>Applies its own visibility to every view it references, at once and before each layout.</summary>
     public partial class Group : ConstraintHelper
     {
-        public Group(Context context) : base(context)
-        {
-        }
-
         public Group(Context context, IAttributeSet? attrs) : base(context, attrs)
-        {
-        }
-
-        public Group(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
         {
         }
 
@@ -474,19 +435,11 @@ namespace AndroidX.ConstraintLayout.Widget
 
     public abstract partial class VirtualLayout : ConstraintHelper
     {
-        protected VirtualLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         public VirtualLayout(Context context) : base(context)
         {
         }
 
         public VirtualLayout(Context context, IAttributeSet? attrs) : base(context, attrs)
-        {
-        }
-
-        public VirtualLayout(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
         {
         }
 
@@ -518,7 +471,6 @@ namespace AndroidX.ConstraintLayout.Widget
         private sealed class Constraint
         {
             public readonly Dictionary<int, (int Target, int TargetSide, int? Margin)> Connections = new();
-            public readonly HashSet<int> Cleared = new();
             public int? Width;
             public int? Height;
             public int? Visibility;
@@ -527,8 +479,6 @@ namespace AndroidX.ConstraintLayout.Widget
         private readonly Dictionary<int, Constraint> _constraints = new();
 
         private Constraint For(int id) => _constraints.TryGetValue(id, out var c) ? c : _constraints[id] = new Constraint();
-
-        public IReadOnlyCollection<int> KnownIds => _constraints.Keys;
 
         /// <summary>Takes the constraints, sizes and visibility of every child with an id.</summary>
         public void Clone(AndroidX.ConstraintLayout.Widget.ConstraintLayout? constraintLayout)
@@ -556,26 +506,6 @@ namespace AndroidX.ConstraintLayout.Widget
             }
         }
 
-        public void Clone(ConstraintSet set)
-        {
-            _constraints.Clear();
-            foreach (var (id, c) in set._constraints)
-            {
-                var copy = For(id);
-                foreach (var kv in c.Connections)
-                    copy.Connections[kv.Key] = kv.Value;
-                copy.Width = c.Width;
-                copy.Height = c.Height;
-                copy.Visibility = c.Visibility;
-            }
-        }
-
-        public void Clone(Context? context, int constraintLayoutId)
-        {
-            var inflated = Android.Views.LayoutInflater.From(context)!.Inflate(constraintLayoutId, null);
-            Clone(inflated as ConstraintLayout);
-        }
-
         public void Connect(int startID, int startSide, int endID, int endSide) => ConnectCore(startID, startSide, endID, endSide, null);
 
         public void Connect(int startID, int startSide, int endID, int endSide, int margin) => ConnectCore(startID, startSide, endID, endSide, margin);
@@ -593,37 +523,7 @@ namespace AndroidX.ConstraintLayout.Widget
             if (!valid)
                 throw new Java.Lang.IllegalArgumentException(
                     $"{ConstraintLayout.LayoutParams.SideName(startSide)} to {ConstraintLayout.LayoutParams.SideName(endSide)} unknown");
-            var c = For(startID);
-            c.Cleared.Remove(startSide);
-            c.Connections[startSide] = (endID, endSide, margin);
-        }
-
-        public void Clear(int viewId, int anchor)
-        {
-            var c = For(viewId);
-            c.Connections.Remove(anchor);
-            c.Cleared.Add(anchor);
-        }
-
-        public void Clear(int viewId) => _constraints.Remove(viewId);
-
-        public void ConstrainWidth(int viewId, int width) => For(viewId).Width = width;
-
-        public void ConstrainHeight(int viewId, int height) => For(viewId).Height = height;
-
-        public void SetVisibility(int viewId, int visibility) => For(viewId).Visibility = visibility;
-
-        /// <summary>The connection a view has on a side (target id and side), or Unset.</summary>
-        public int GetConnection(int viewId, int side, out int targetSide)
-        {
-            targetSide = Unset;
-            if (_constraints.TryGetValue(viewId, out var c) && c.Connections.TryGetValue(side, out var conn))
-            {
-                targetSide = conn.TargetSide;
-                return conn.Target;
-            }
-
-            return Unset;
+            For(startID).Connections[startSide] = (endID, endSide, margin);
         }
 
         /// <summary>Writes the set into the layout params of the children it knows; visibility too.</summary>
@@ -637,8 +537,6 @@ namespace AndroidX.ConstraintLayout.Widget
                     continue;
                 var lp = child.LayoutParameters as ConstraintLayout.LayoutParams
                          ?? new ConstraintLayout.LayoutParams(child.LayoutParameters ?? new ViewGroup.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent));
-                foreach (var side in c.Cleared)
-                    lp.Clear(side);
                 foreach (var (side, (target, targetSide, margin)) in c.Connections)
                 {
                     lp.Connect(side, target, targetSide);

@@ -1,7 +1,5 @@
-// Stand-in for the AndroidX.Core.Widget binding: NestedScrollView, a frame (scroll offsets are View's).
-using System;
+// Stand-in for the AndroidX.Core.Widget binding: NestedScrollView, a frame.
 using Android.Content;
-using Android.Runtime;
 using Android.Util;
 using Android.Widget;
 
@@ -9,14 +7,6 @@ namespace AndroidX.Core.Widget
 {
     public partial class NestedScrollView : FrameLayout
     {
-        protected NestedScrollView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        public NestedScrollView(Context context) : this(context, null)
-        {
-        }
-
         public NestedScrollView(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
         {
         }

@@ -1,12 +1,11 @@
 // Stand-in for the AndroidX.RecyclerView binding: a RecyclerView that, whenever it has an adapter, holds a bound
 // holder for every position (created through the adapter, reused by view type, rebuilt on each Notify*), item
-// decorations asked for offsets, a LinearLayoutManager stacking rows, and scroll positions/listeners.
+// decorations asked for offsets, a LinearLayoutManager stacking rows, and scroll positions.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
 using Android.Graphics;
-using Android.Runtime;
 using Android.Util;
 using Android.Views;
 
@@ -17,22 +16,12 @@ namespace AndroidX.RecyclerView.Widget
         public const int NoPosition = -1;
         public const long NoId = -1;
         public const int Horizontal = 0;
-        public const int Vertical = 1;
-        public const int ScrollStateIdle = 0;
-        public const int ScrollStateDragging = 1;
-        public const int ScrollStateSettling = 2;
 
         private Adapter? _adapter;
         private LayoutManager? _layout;
         private readonly List<ItemDecoration> _decorations = new();
         private readonly List<ViewHolder> _holders = new();
-        private readonly List<OnScrollListener> _scrollListeners = new();
         private readonly Observer _observer;
-
-        protected RecyclerView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-            _observer = new Observer(this);
-        }
 
         public RecyclerView(Context context) : this(context, null)
         {
@@ -102,54 +91,14 @@ namespace AndroidX.RecyclerView.Widget
             RequestLayout();
         }
 
-        public int ItemDecorationCount => _decorations.Count;
-
-        public ItemDecoration GetItemDecorationAt(int index) => _decorations[index];
-
-        public virtual bool HasFixedSize { get; private set; }
-
-        public virtual void SetHasFixedSize(bool hasFixedSize) => HasFixedSize = hasFixedSize;
-
-        public int ScrollState { get; private set; }
-
         public virtual void ScrollToPosition(int position)
         {
             if (_layout == null)
                 return;
             _layout.ScrollToPosition(position);
-            foreach (var l in _scrollListeners.ToArray())
-                l.OnScrolled(this, 0, 0);
-        }
-
-        public virtual void SmoothScrollToPosition(int position)
-        {
-            if (_layout == null)
-                return;
-            ScrollState = ScrollStateSettling;
-            foreach (var l in _scrollListeners.ToArray())
-                l.OnScrollStateChanged(this, ScrollStateSettling);
-            ScrollToPosition(position);
-            ScrollState = ScrollStateIdle;
-            foreach (var l in _scrollListeners.ToArray())
-                l.OnScrollStateChanged(this, ScrollStateIdle);
-        }
-
-        public void AddOnScrollListener(OnScrollListener listener) => _scrollListeners.Add(listener);
-
-        public void RemoveOnScrollListener(OnScrollListener listener) => _scrollListeners.Remove(listener);
-
-        public void ClearOnScrollListeners() => _scrollListeners.Clear();
-
-        /// <summary>As a user's scroll by (dx, dy) would: the scroll listeners hear it.</summary>
-        public override void ScrollBy(int x, int y)
-        {
-            foreach (var l in _scrollListeners.ToArray())
-                l.OnScrolled(this, x, y);
         }
 
         public int GetChildAdapterPosition(View child) => GetChildViewHolder(child)?.AbsoluteAdapterPosition ?? NoPosition;
-
-        public int GetChildLayoutPosition(View child) => GetChildViewHolder(child)?.LayoutPosition ?? NoPosition;
 
         public ViewHolder? GetChildViewHolder(View? child)
         {
@@ -159,21 +108,6 @@ namespace AndroidX.RecyclerView.Widget
                 throw new Java.Lang.IllegalArgumentException("View " + child + " is not a direct child of " + this);
             return _holders.FirstOrDefault(h => h.ItemView == child);
         }
-
-        public ViewHolder? FindViewHolderForAdapterPosition(int position) =>
-            _holders.FirstOrDefault(h => h.AbsoluteAdapterPosition == position);
-
-        public ViewHolder? FindViewHolderForLayoutPosition(int position) => FindViewHolderForAdapterPosition(position);
-
-        public ViewHolder? FindContainingViewHolder(View view)
-        {
-            View? v = view;
-            while (v != null && v.Parent != this)
-                v = v.Parent as View;
-            return v == null ? null : GetChildViewHolder(v);
-        }
-
-        internal IReadOnlyList<ViewHolder> Holders => _holders;
 
         private void RecycleAll()
         {
@@ -318,13 +252,9 @@ namespace AndroidX.RecyclerView.Widget
 
             public override void OnChanged() => _owner.Rebuild();
 
-            public override void OnItemRangeChanged(int positionStart, int itemCount) => _owner.Rebuild();
-
             public override void OnItemRangeInserted(int positionStart, int itemCount) => _owner.Rebuild();
 
             public override void OnItemRangeRemoved(int positionStart, int itemCount) => _owner.Rebuild();
-
-            public override void OnItemRangeMoved(int fromPosition, int toPosition, int itemCount) => _owner.Rebuild();
         }
 
         // ---- nested types -------------------------------------------------------------------------------
@@ -332,10 +262,8 @@ namespace AndroidX.RecyclerView.Widget
         public abstract partial class AdapterDataObserver : Java.Lang.Object
         {
             public virtual void OnChanged() { }
-            public virtual void OnItemRangeChanged(int positionStart, int itemCount) => OnChanged();
             public virtual void OnItemRangeInserted(int positionStart, int itemCount) => OnChanged();
             public virtual void OnItemRangeRemoved(int positionStart, int itemCount) => OnChanged();
-            public virtual void OnItemRangeMoved(int fromPosition, int toPosition, int itemCount) => OnChanged();
         }
 
         public abstract partial class Adapter : Java.Lang.Object
@@ -343,10 +271,6 @@ namespace AndroidX.RecyclerView.Widget
             private readonly List<AdapterDataObserver> _observers = new();
 
             protected Adapter()
-            {
-            }
-
-            protected Adapter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
             {
             }
 
@@ -364,13 +288,6 @@ namespace AndroidX.RecyclerView.Widget
             public virtual long GetItemId(int position) => NoId;
 
             public bool HasStableIds { get; private set; }
-
-            public virtual void SetHasStableIds(bool hasStableIds)
-            {
-                if (_observers.Count > 0)
-                    throw new Java.Lang.IllegalStateException("Cannot change whether this adapter has stable IDs while the adapter has registered observers.");
-                HasStableIds = hasStableIds;
-            }
 
             /// <summary>Creates a holder through OnCreateViewHolder; its item view must not have a parent yet.</summary>
             public ViewHolder CreateViewHolder(ViewGroup parent, int viewType)
@@ -393,7 +310,6 @@ namespace AndroidX.RecyclerView.Widget
 
             public virtual void OnViewRecycled(ViewHolder holder) { }
             public virtual void OnViewAttachedToWindow(Java.Lang.Object holder) { }
-            public virtual void OnViewDetachedFromWindow(Java.Lang.Object holder) { }
             public virtual void OnAttachedToRecyclerView(RecyclerView recyclerView) { }
             public virtual void OnDetachedFromRecyclerView(RecyclerView recyclerView) { }
 
@@ -406,26 +322,14 @@ namespace AndroidX.RecyclerView.Widget
 
             public void UnregisterAdapterDataObserver(AdapterDataObserver observer) => _observers.Remove(observer);
 
-            public bool HasObservers => _observers.Count > 0;
-
             public void NotifyDataSetChanged() { foreach (var o in _observers.ToArray()) o.OnChanged(); }
-            public void NotifyItemChanged(int position) => NotifyItemRangeChanged(position, 1);
-            public void NotifyItemChanged(int position, Java.Lang.Object? payload) => NotifyItemRangeChanged(position, 1);
-            public void NotifyItemRangeChanged(int positionStart, int itemCount) { foreach (var o in _observers.ToArray()) o.OnItemRangeChanged(positionStart, itemCount); }
-            public void NotifyItemInserted(int position) => NotifyItemRangeInserted(position, 1);
             public void NotifyItemRangeInserted(int positionStart, int itemCount) { foreach (var o in _observers.ToArray()) o.OnItemRangeInserted(positionStart, itemCount); }
             public void NotifyItemRemoved(int position) => NotifyItemRangeRemoved(position, 1);
             public void NotifyItemRangeRemoved(int positionStart, int itemCount) { foreach (var o in _observers.ToArray()) o.OnItemRangeRemoved(positionStart, itemCount); }
-            public void NotifyItemMoved(int fromPosition, int toPosition) { foreach (var o in _observers.ToArray()) o.OnItemRangeMoved(fromPosition, toPosition, 1); }
         }
 
         public abstract partial class ViewHolder : Java.Lang.Object
         {
-            protected ViewHolder(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-            {
-                ItemView = null!;
-            }
-
             public ViewHolder(View itemView)
             {
                 ItemView = itemView ?? throw new Java.Lang.IllegalArgumentException("itemView may not be null");
@@ -435,23 +339,11 @@ namespace AndroidX.RecyclerView.Widget
 
             internal int Position = NoPosition;
 
-            public int AdapterPosition => Position;
-
-            public int BindingAdapterPosition => Position;
-
             public int AbsoluteAdapterPosition => Position;
-
-            public int LayoutPosition => Position;
-
-            public int OldPosition => NoPosition;
 
             public int ItemViewType { get; internal set; }
 
             public long ItemId { get; internal set; } = NoId;
-
-            public bool IsRecyclable { get; private set; } = true;
-
-            public void SetIsRecyclable(bool recyclable) => IsRecyclable = recyclable;
 
             public override string ToString() => $"ViewHolder{{position={Position} type={ItemViewType}}}";
         }
@@ -474,20 +366,12 @@ namespace AndroidX.RecyclerView.Widget
             {
             }
 
-            public LayoutParams(LayoutParams source) : base((MarginLayoutParams)source)
-            {
-            }
-
             internal Rect DecorInsets = new();
         }
 
         public partial class State : Java.Lang.Object
         {
             public int ItemCount { get; internal set; }
-
-            public bool IsPreLayout => false;
-
-            public bool WillRunPredictiveAnimations() => false;
         }
 
         public abstract partial class ItemDecoration : Java.Lang.Object
@@ -497,13 +381,6 @@ namespace AndroidX.RecyclerView.Widget
             public virtual void OnDraw(Canvas c, RecyclerView parent, State state) { }
 
             public virtual void OnDrawOver(Canvas c, RecyclerView parent, State state) { }
-        }
-
-        public abstract partial class OnScrollListener : Java.Lang.Object
-        {
-            public virtual void OnScrollStateChanged(RecyclerView recyclerView, int newState) { }
-
-            public virtual void OnScrolled(RecyclerView recyclerView, int dx, int dy) { }
         }
 
         public abstract partial class LayoutManager : Java.Lang.Object
@@ -516,39 +393,11 @@ namespace AndroidX.RecyclerView.Widget
             {
             }
 
-            public virtual bool CanScrollVertically() => false;
-
-            public virtual bool CanScrollHorizontally() => false;
-
-            public int ChildCount => Owner?.ChildCount ?? 0;
-
-            public View? GetChildAt(int index) => Owner?.GetChildAt(index);
-
             public int ItemCount => Owner?.GetAdapter()?.ItemCount ?? 0;
-
-            public virtual View? FindViewByPosition(int position) => Owner?.FindViewHolderForAdapterPosition(position)?.ItemView;
-
-            public int GetPosition(View view) => Owner?.GetChildLayoutPosition(view) ?? NoPosition;
-
-            /// <summary>The offsets every item decoration asks for around the child.</summary>
-            public void CalculateItemDecorationsForChild(View child, Rect outRect)
-            {
-                if (Owner == null)
-                {
-                    outRect.Set(0, 0, 0, 0);
-                    return;
-                }
-
-                outRect.Set(Owner.Offsets(child, new State { ItemCount = ItemCount }));
-            }
 
             public int GetTopDecorationHeight(View child) => (child.LayoutParameters as LayoutParams)?.DecorInsets.Top ?? 0;
 
             public int GetBottomDecorationHeight(View child) => (child.LayoutParameters as LayoutParams)?.DecorInsets.Bottom ?? 0;
-
-            public int GetLeftDecorationWidth(View child) => (child.LayoutParameters as LayoutParams)?.DecorInsets.Left ?? 0;
-
-            public int GetRightDecorationWidth(View child) => (child.LayoutParameters as LayoutParams)?.DecorInsets.Right ?? 0;
         }
     }
 
@@ -556,7 +405,6 @@ namespace AndroidX.RecyclerView.Widget
     {
         public const int Horizontal = 0;
         public const int Vertical = 1;
-        public const int InvalidOffset = int.MinValue;
 
         private int _scrollPosition;
 
@@ -576,27 +424,13 @@ namespace AndroidX.RecyclerView.Widget
 
         public virtual bool ReverseLayout { get; set; }
 
-        public virtual bool StackFromEnd { get; set; }
-
         public override RecyclerView.LayoutParams GenerateDefaultLayoutParams() =>
             new(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
 
-        public override bool CanScrollVertically() => Orientation == Vertical;
-
-        public override bool CanScrollHorizontally() => Orientation == Horizontal;
-
         public override void ScrollToPosition(int position) => _scrollPosition = position;
-
-        public virtual void ScrollToPositionWithOffset(int position, int offset) => _scrollPosition = position;
 
         /// <summary>The position last scrolled to (clamped to the items), or NoPosition when there are none.</summary>
         public virtual int FindFirstVisibleItemPosition() =>
             ItemCount == 0 ? RecyclerView.NoPosition : Math.Clamp(_scrollPosition, 0, ItemCount - 1);
-
-        public virtual int FindFirstCompletelyVisibleItemPosition() => FindFirstVisibleItemPosition();
-
-        public virtual int FindLastVisibleItemPosition() => ItemCount == 0 ? RecyclerView.NoPosition : ItemCount - 1;
-
-        public virtual int FindLastCompletelyVisibleItemPosition() => FindLastVisibleItemPosition();
     }
 }

@@ -12,21 +12,11 @@ namespace AndroidX.SwipeRefreshLayout.Widget
     {
         private IOnRefreshListener? _listener;
 
-        protected SwipeRefreshLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        public SwipeRefreshLayout(Context context) : this(context, null)
-        {
-        }
-
         public SwipeRefreshLayout(Context context, IAttributeSet? attrs) : base(context, attrs)
         {
         }
 
         public virtual bool Refreshing { get; set; }
-
-        public virtual void SetOnRefreshListener(IOnRefreshListener? listener) => _listener = listener;
 
         public event EventHandler? Refresh
         {

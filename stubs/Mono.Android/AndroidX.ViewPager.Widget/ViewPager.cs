@@ -1,6 +1,6 @@
 // Stand-in for the AndroidX.ViewPager binding: a pager that instantiates every page of its PagerAdapter, keeps a
-// current item and reports page changes to its listeners as Android does (selected, scrolled, scroll state; a
-// smooth scroll settles on the looper after the scroll duration). BeginFakeDrag/FakeDragBy/EndFakeDrag play a swipe.
+// current item and reports scroll state changes to its listeners as Android does (a smooth scroll settles on the
+// looper after the scroll duration). BeginFakeDrag/FakeDragBy/EndFakeDrag play a swipe.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,11 +15,6 @@ namespace AndroidX.ViewPager.Widget
 {
     public abstract partial class PagerAdapter : Java.Lang.Object
     {
-        public const int PositionUnchanged = -1;
-        public const int PositionNone = -2;
-
-        internal readonly List<ViewPager> Pagers = new();
-
         public abstract int Count { get; }
 
         public abstract bool IsViewFromObject(View view, Java.Lang.Object @object);
@@ -30,21 +25,11 @@ namespace AndroidX.ViewPager.Widget
         public virtual void DestroyItem(ViewGroup container, int position, Java.Lang.Object @object) =>
             throw new UnsupportedOperationException("Required method destroyItem was not overridden");
 
-        public virtual int GetItemPosition(Java.Lang.Object @object) => PositionUnchanged;
-
-        public virtual ICharSequence? GetPageTitleFormatted(int position) => null;
-
         public virtual void StartUpdate(ViewGroup container) { }
 
         public virtual void FinishUpdate(ViewGroup container) { }
 
         public virtual void SetPrimaryItem(ViewGroup container, int position, Java.Lang.Object @object) { }
-
-        public virtual void NotifyDataSetChanged()
-        {
-            foreach (var pager in Pagers.ToArray())
-                pager.DataSetChanged();
-        }
     }
 
     public partial class ViewPager : ViewGroup
@@ -63,14 +48,6 @@ namespace AndroidX.ViewPager.Widget
         private float _fakeDragOffset;
         private bool _fakeDragging;
 
-        protected ViewPager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        public ViewPager(Context context) : this(context, null)
-        {
-        }
-
         public ViewPager(Context context, IAttributeSet? attrs) : base(context, attrs)
         {
         }
@@ -82,7 +59,6 @@ namespace AndroidX.ViewPager.Widget
             {
                 if (_adapter != null)
                 {
-                    _adapter.Pagers.Remove(this);
                     _adapter.StartUpdate(this);
                     foreach (var (item, position) in _items)
                         _adapter.DestroyItem(this, position, item);
@@ -94,18 +70,9 @@ namespace AndroidX.ViewPager.Widget
                 _adapter = value;
                 _currentItem = 0;
                 if (value != null)
-                {
-                    value.Pagers.Add(this);
                     Populate();
-                }
             }
         }
-
-        public int OffscreenPageLimit { get; set; } = 1;
-
-        public int PageMargin { get; set; }
-
-        public int ScrollStateValue => _scrollState;
 
         public virtual int CurrentItem
         {
@@ -118,26 +85,12 @@ namespace AndroidX.ViewPager.Widget
             if (_adapter == null || _adapter.Count <= 0)
                 return;
             item = System.Math.Clamp(item, 0, _adapter.Count - 1);
-            var changed = item != _currentItem;
             _currentItem = item;
             SetPrimary();
             if (smoothScroll)
             {
                 SetScrollState(ScrollStateSettling);
-                if (changed)
-                    foreach (var l in _listeners.ToArray()) l.OnPageSelected(item);
-                var target = item;
-                MainHandlerPost(() =>
-                {
-                    foreach (var l in _listeners.ToArray()) l.OnPageScrolled(target, 0f, 0);
-                    SetScrollState(ScrollStateIdle);
-                }, ScrollDurationMillis);
-            }
-            else
-            {
-                if (changed)
-                    foreach (var l in _listeners.ToArray()) l.OnPageSelected(item);
-                foreach (var l in _listeners.ToArray()) l.OnPageScrolled(item, 0f, 0);
+                MainHandlerPost(() => SetScrollState(ScrollStateIdle), ScrollDurationMillis);
             }
         }
 
@@ -179,13 +132,7 @@ namespace AndroidX.ViewPager.Widget
             SetCurrentItem(target, true);
         }
 
-        public bool IsFakeDragging => _fakeDragging;
-
         public void AddOnPageChangeListener(IOnPageChangeListener listener) => _listeners.Add(listener);
-
-        public void RemoveOnPageChangeListener(IOnPageChangeListener listener) => _listeners.Remove(listener);
-
-        public void ClearOnPageChangeListeners() => _listeners.Clear();
 
         private PageChangeImplementor Implementor()
         {
@@ -197,18 +144,6 @@ namespace AndroidX.ViewPager.Widget
             }
 
             return impl;
-        }
-
-        public event EventHandler<PageScrolledEventArgs>? PageScrolled
-        {
-            add => Implementor().Scrolled += value;
-            remove => Implementor().Scrolled -= value;
-        }
-
-        public event EventHandler<PageSelectedEventArgs>? PageSelected
-        {
-            add => Implementor().Selected += value;
-            remove => Implementor().Selected -= value;
         }
 
         public event EventHandler<PageScrollStateChangedEventArgs>? PageScrollStateChanged
@@ -238,33 +173,6 @@ namespace AndroidX.ViewPager.Widget
                     _adapter?.SetPrimaryItem(this, position, item);
         }
 
-        internal void DataSetChanged()
-        {
-            if (_adapter == null)
-                return;
-            _adapter.StartUpdate(this);
-            for (var i = _items.Count - 1; i >= 0; i--)
-            {
-                var (item, position) = _items[i];
-                var newPosition = _adapter.GetItemPosition(item);
-                if (newPosition == PagerAdapter.PositionUnchanged)
-                    continue;
-                if (newPosition == PagerAdapter.PositionNone)
-                {
-                    _items.RemoveAt(i);
-                    _adapter.DestroyItem(this, position, item);
-                }
-                else
-                {
-                    _items[i] = (item, newPosition);
-                }
-            }
-
-            _adapter.FinishUpdate(this);
-            _currentItem = System.Math.Clamp(_currentItem, 0, System.Math.Max(0, _adapter.Count - 1));
-            Populate();
-        }
-
         protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec) => MeasureAsFrame(widthMeasureSpec, heightMeasureSpec);
 
         protected override void OnLayout(bool changed, int l, int t, int r, int b)
@@ -276,51 +184,16 @@ namespace AndroidX.ViewPager.Widget
         public partial interface IOnPageChangeListener : IJavaObject
         {
             void OnPageScrollStateChanged(int state);
-
-            void OnPageScrolled(int position, float positionOffset, int positionOffsetPixels);
-
-            void OnPageSelected(int position);
         }
 
         private sealed class PageChangeImplementor : Java.Lang.Object, IOnPageChangeListener
         {
             private readonly ViewPager _sender;
-            public EventHandler<PageScrolledEventArgs>? Scrolled;
-            public EventHandler<PageSelectedEventArgs>? Selected;
             public EventHandler<PageScrollStateChangedEventArgs>? StateChanged;
 
             public PageChangeImplementor(ViewPager sender) => _sender = sender;
 
             public void OnPageScrollStateChanged(int state) => StateChanged?.Invoke(_sender, new PageScrollStateChangedEventArgs(state));
-
-            public void OnPageScrolled(int position, float positionOffset, int positionOffsetPixels) =>
-                Scrolled?.Invoke(_sender, new PageScrolledEventArgs(position, positionOffset, positionOffsetPixels));
-
-            public void OnPageSelected(int position) => Selected?.Invoke(_sender, new PageSelectedEventArgs(position));
-        }
-
-        public partial class PageScrolledEventArgs : EventArgs
-        {
-            public PageScrolledEventArgs(int position, float positionOffset, int positionOffsetPixels)
-            {
-                Position = position;
-                PositionOffset = positionOffset;
-                PositionOffsetPixels = positionOffsetPixels;
-            }
-
-            public int Position { get; }
-            public float PositionOffset { get; }
-            public int PositionOffsetPixels { get; }
-        }
-
-        public partial class PageSelectedEventArgs : EventArgs
-        {
-            public PageSelectedEventArgs(int position)
-            {
-                Position = position;
-            }
-
-            public int Position { get; }
         }
 
         public partial class PageScrollStateChangedEventArgs : EventArgs

@@ -12,28 +12,17 @@ namespace FFImageLoading
     public partial interface IImageService
     {
         TaskParameter LoadUrl(string url, TimeSpan? cacheDuration = null);
-
-        TaskParameter LoadFile(string filepath);
-
-        TaskParameter LoadCompiledResource(string resourceName);
     }
 
     public partial class ImageService : IImageService
     {
         private readonly List<TaskParameter> _requests = new();
 
-        public static ImageService Instance { get; } = new();
-
         /// <summary>Every load asked of this service, oldest first (stand-in record).</summary>
         public IReadOnlyList<TaskParameter> Requests => _requests;
 
         public TaskParameter LoadUrl(string url, TimeSpan? cacheDuration = null) =>
             Record(new TaskParameter(ImageSourceType.Url, url) { CacheDuration = cacheDuration });
-
-        public TaskParameter LoadFile(string filepath) => Record(new TaskParameter(ImageSourceType.Filepath, filepath));
-
-        public TaskParameter LoadCompiledResource(string resourceName) =>
-            Record(new TaskParameter(ImageSourceType.CompiledResource, resourceName));
 
         private TaskParameter Record(TaskParameter parameter)
         {
@@ -60,25 +49,12 @@ namespace FFImageLoading
                     imageView.SetImageResource(id);
             }
 
-            IScheduledWork work = new PendingWork(parameters);
+            IScheduledWork work = new PendingWork();
             return Task.FromResult(work);
         }
 
         private sealed class PendingWork : IScheduledWork
         {
-            private readonly TaskParameter _parameters;
-
-            public PendingWork(TaskParameter parameters) => _parameters = parameters;
-
-            public bool IsCancelled { get; private set; }
-
-            public bool IsCompleted => false;
-
-            public void Cancel()
-            {
-                IsCancelled = true;
-                _parameters.Target = null;
-            }
         }
     }
 }
@@ -90,18 +66,10 @@ namespace FFImageLoading.Work
         Filepath = 0,
         Url = 1,
         CompiledResource = 2,
-        ApplicationBundle = 3,
-        Stream = 4,
-        EmbeddedResource = 5,
     }
 
     public partial interface IScheduledWork
     {
-        void Cancel();
-
-        bool IsCancelled { get; }
-
-        bool IsCompleted { get; }
     }
 
     public partial class TaskParameter

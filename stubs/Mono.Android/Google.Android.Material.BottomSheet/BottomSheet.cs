@@ -3,7 +3,6 @@
 // collapsed; the user dragging it down (DragDown, stand-in only) collapses it, or hides it when it may skip the
 // collapsed state or already is collapsed, and a hidden sheet cancels its dialog, as swiping a bottom sheet away does.
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using Android.App;
 using Android.Content;
 using Android.OS;
@@ -31,10 +30,6 @@ namespace Google.Android.Material.BottomSheet
         private FrameLayout? _sheet;
         private BottomSheetBehavior? _behavior;
 
-        public BottomSheetDialog(Context context) : this(context, 0)
-        {
-        }
-
         public BottomSheetDialog(Context context, int theme) : base(context, theme)
         {
         }
@@ -55,12 +50,6 @@ namespace Google.Android.Material.BottomSheet
             _sheet!.RemoveAllViews();
             if (view != null)
                 _sheet.AddView(view);
-        }
-
-        public override void SetCancelable(bool flag)
-        {
-            base.SetCancelable(flag);
-            Behavior.Hideable = flag;
         }
 
         public override void Show()
@@ -98,10 +87,6 @@ namespace Google.Android.Material.BottomSheet
                 if (newState == BottomSheetBehavior.StateHidden)
                     _dialog.Cancel();
             }
-
-            public override void OnSlide(View bottomSheet, float slideOffset)
-            {
-            }
         }
     }
 
@@ -111,7 +96,6 @@ namespace Google.Android.Material.BottomSheet
         public const int StateCollapsed = 4;
         public const int StateHidden = 5;
 
-        private static readonly ConditionalWeakTable<View, BottomSheetBehavior> Behaviors = new();
         private readonly List<BottomSheetCallback> _callbacks = new();
         private int _state = StateCollapsed;
         private View? _sheet;
@@ -136,15 +120,9 @@ namespace Google.Android.Material.BottomSheet
 
         public virtual bool Hideable { get; set; }
 
-        public static BottomSheetBehavior From(View view) =>
-            Behaviors.TryGetValue(view, out var behavior)
-                ? behavior
-                : throw new Java.Lang.IllegalArgumentException("The view is not associated with BottomSheetBehavior");
-
         internal static void Attach(View sheet, BottomSheetBehavior behavior)
         {
             behavior._sheet = sheet;
-            Behaviors.AddOrUpdate(sheet, behavior);
         }
 
         public void AddBottomSheetCallback(BottomSheetCallback callback) => _callbacks.Add(callback);
@@ -165,8 +143,6 @@ namespace Google.Android.Material.BottomSheet
 
         public abstract partial class BottomSheetCallback : Java.Lang.Object
         {
-            public abstract void OnSlide(View bottomSheet, float slideOffset);
-
             public abstract void OnStateChanged(View bottomSheet, int newState);
         }
     }

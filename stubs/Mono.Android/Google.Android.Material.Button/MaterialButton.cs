@@ -1,7 +1,5 @@
 // Stand-in for the Material Components binding's MaterialButton: a button with a stroke width.
-using System;
 using Android.Content;
-using Android.Runtime;
 using Android.Util;
 using AndroidX.AppCompat.Widget;
 
@@ -9,18 +7,6 @@ namespace Google.Android.Material.Button
 {
     public partial class MaterialButton : AppCompatButton
     {
-        protected MaterialButton(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        public MaterialButton(Context context) : this(context, null)
-        {
-        }
-
-        public MaterialButton(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
-        {
-        }
-
         public MaterialButton(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
         {
         }

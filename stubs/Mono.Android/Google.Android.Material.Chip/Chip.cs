@@ -19,14 +19,6 @@ namespace Google.Android.Material.Chip
         private const string AppNs = "http://schemas.android.com/apk/res-auto";
         internal Action<Chip, bool>? GroupHook;
 
-        protected Chip(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        public Chip(Context context) : this(context, null)
-        {
-        }
-
         public Chip(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
         {
         }
@@ -41,17 +33,6 @@ namespace Google.Android.Material.Chip
         }
 
         private bool _checkable;
-
-        public virtual bool Checkable
-        {
-            get => _checkable;
-            set
-            {
-                _checkable = value;
-                if (!value)
-                    base.Checked = false;
-            }
-        }
 
         /// <summary>Ignored unless the chip is checkable; the chip's group hears every change.</summary>
         public override bool Checked
@@ -73,10 +54,6 @@ namespace Google.Android.Material.Chip
         private IOnCheckedChangeListener? _listener;
         private bool _updating;
 
-        protected ChipGroup(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         public ChipGroup(Context context) : this(context, null)
         {
         }
@@ -91,40 +68,11 @@ namespace Google.Android.Material.Chip
 
         public virtual int ChipSpacingHorizontal { get; set; }
 
-        public virtual int ChipSpacingVertical { get; set; }
-
         public virtual void SetChipSpacingHorizontalResource(int id) => ChipSpacingHorizontal = Context.Resources!.GetDimensionPixelSize(id);
-
-        public virtual void SetChipSpacingVerticalResource(int id) => ChipSpacingVertical = Context.Resources!.GetDimensionPixelSize(id);
 
         public int CheckedChipId => SingleSelection && _checked.Count > 0 ? _checked[0] : View.NoId;
 
-        public IList<Java.Lang.Integer> CheckedChipIds => _checked.Select(Java.Lang.Integer.ValueOf).ToList();
-
         public virtual void SetOnCheckedChangeListener(IOnCheckedChangeListener? listener) => _listener = listener;
-
-        public void Check(int id)
-        {
-            if (FindViewById(id) is Chip chip)
-                chip.Checked = true;
-        }
-
-        public void ClearCheck()
-        {
-            _updating = true;
-            try
-            {
-                foreach (var chip in Chips())
-                    chip.Checked = false;
-                _checked.Clear();
-            }
-            finally
-            {
-                _updating = false;
-            }
-
-            Notify();
-        }
 
         private IEnumerable<Chip> Chips() => Children.OfType<Chip>().ToList();
 

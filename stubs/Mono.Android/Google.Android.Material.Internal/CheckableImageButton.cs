@@ -1,9 +1,7 @@
 // Stand-in for the Material Components binding's CheckableImageButton: an image button with a checked state
 // (used as TextInputLayout's end icon).
-using System;
 using System.Collections.Generic;
 using Android.Content;
-using Android.Runtime;
 using Android.Util;
 using AndroidX.AppCompat.Widget;
 
@@ -12,10 +10,6 @@ namespace Google.Android.Material.Internal
     public partial class CheckableImageButton : AppCompatImageButton
     {
         private bool _checked;
-
-        protected CheckableImageButton(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
 
         public CheckableImageButton(Context context) : this(context, null)
         {
@@ -42,8 +36,6 @@ namespace Google.Android.Material.Internal
                 RefreshDrawableState();
             }
         }
-
-        public virtual void Toggle() => Checked = !_checked;
 
         internal override void OnCreateDrawableState(List<int> states)
         {

@@ -20,18 +20,14 @@ namespace Google.Android.Material.Snackbar
 
         private readonly ViewGroup _parent;
         private readonly SnackbarLayout _view;
-        private readonly TextView _text;
-        private global::Android.Widget.Button? _action;
         private readonly Handler _handler = new(Looper.MainLooper);
-        private readonly List<Callback> _callbacks = new();
 
         private Snackbar(ViewGroup parent, string? text, int duration)
         {
             _parent = parent;
             Duration = duration;
             _view = new SnackbarLayout(parent.Context);
-            _text = new TextView(parent.Context) { Text = text };
-            _view.AddView(_text);
+            _view.AddView(new TextView(parent.Context) { Text = text });
         }
 
         public static Snackbar Make(View view, string text, int duration)
@@ -40,10 +36,6 @@ namespace Google.Android.Material.Snackbar
                          ?? throw new IllegalArgumentException("No suitable parent found from the given view. Please provide a valid view.");
             return new Snackbar(parent, text, duration);
         }
-
-        public static Snackbar Make(View view, ICharSequence text, int duration) => Make(view, text.ToString(), duration);
-
-        public static Snackbar Make(View view, int resId, int duration) => Make(view, view.Resources.GetText(resId), duration);
 
         private static ViewGroup? FindSuitableParent(View? view)
         {
@@ -65,47 +57,6 @@ namespace Google.Android.Material.Snackbar
 
         public int Duration { get; set; }
 
-        public string? Text => _text.Text;
-
-        public View View => _view;
-
-        public bool IsShown => _view.Parent != null;
-
-        public Snackbar SetText(string? text)
-        {
-            _text.Text = text;
-            return this;
-        }
-
-        public Snackbar SetDuration(int duration)
-        {
-            Duration = duration;
-            return this;
-        }
-
-        public Snackbar SetAction(string? text, System.Action<View> clickHandler)
-        {
-            if (_action == null)
-            {
-                _action = new global::Android.Widget.Button(_view.Context);
-                _view.AddView(_action);
-            }
-
-            _action.Text = text;
-            _action.Click += (_, _) =>
-            {
-                clickHandler(_action);
-                DispatchDismiss(Callback.DismissEventAction);
-            };
-            return this;
-        }
-
-        public Snackbar AddCallback(Callback callback)
-        {
-            _callbacks.Add(callback);
-            return this;
-        }
-
         [ThreadStatic] private static List<Snackbar>? _shown;
 
         /// <summary>Snackbars shown on this thread, oldest first (stand-in record; they stay listed after dismissal).</summary>
@@ -116,8 +67,6 @@ namespace Google.Android.Material.Snackbar
             ((List<Snackbar>)Shown).Add(this);
             if (_view.Parent == null)
                 _parent.AddView(_view);
-            foreach (var c in _callbacks.ToArray())
-                c.OnShown(this);
             _handler.RemoveCallbacksAndMessages(null);
             var millis = Duration switch
             {
@@ -127,42 +76,19 @@ namespace Google.Android.Material.Snackbar
                 _ => Duration,
             };
             if (millis >= 0)
-                _handler.PostDelayed(() => DispatchDismiss(Callback.DismissEventTimeout), millis);
+                _handler.PostDelayed(DispatchDismiss, millis);
         }
 
-        public void Dismiss() => DispatchDismiss(Callback.DismissEventManual);
-
-        private void DispatchDismiss(int @event)
+        private void DispatchDismiss()
         {
             _handler.RemoveCallbacksAndMessages(null);
             if (_view.Parent is ViewGroup parent)
-            {
                 parent.RemoveView(_view);
-                foreach (var c in _callbacks.ToArray())
-                    c.OnDismissed(this, @event);
-            }
         }
 
         public partial class SnackbarLayout : LinearLayout
         {
             public SnackbarLayout(Context context) : base(context)
-            {
-            }
-        }
-
-        public abstract partial class Callback : Java.Lang.Object
-        {
-            public const int DismissEventSwipe = 0;
-            public const int DismissEventAction = 1;
-            public const int DismissEventTimeout = 2;
-            public const int DismissEventManual = 3;
-            public const int DismissEventConsecutive = 4;
-
-            public virtual void OnShown(Snackbar? sb)
-            {
-            }
-
-            public virtual void OnDismissed(Snackbar? transientBottomBar, int @event)
             {
             }
         }

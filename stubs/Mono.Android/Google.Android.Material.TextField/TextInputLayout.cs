@@ -3,10 +3,8 @@
 // text_input_end_icon), and keeps hint, error and a character counter (shown in their own text views). End icon
 // modes behave as Material's: password toggle shows/hides the text, clear text empties it and shows only while
 // the field has focus and text, custom runs its click listener. Enabling/disabling reaches every child.
-using System;
 using Android.Content;
 using Android.Graphics.Drawables;
-using Android.Runtime;
 using Android.Text;
 using Android.Text.Method;
 using Android.Util;
@@ -38,22 +36,6 @@ namespace Google.Android.Material.TextField
         private bool _counterEnabled;
         private int _counterMaxLength = -1;
         private readonly InputWatcher _inputWatcher;
-
-        protected TextInputLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-            _inputFrame = null!;
-            _endIconView = null!;
-            _errorView = _counterView = null!;
-            _inputWatcher = new InputWatcher(this);
-        }
-
-        public TextInputLayout(Context context) : this(context, null)
-        {
-        }
-
-        public TextInputLayout(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
-        {
-        }
 
         public TextInputLayout(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
         {
@@ -331,10 +313,6 @@ namespace Google.Android.Material.TextField
 
     public partial class TextInputEditText : AppCompatEditText
     {
-        protected TextInputEditText(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         public TextInputEditText(Context context) : this(context, null)
         {
         }
@@ -345,18 +323,6 @@ namespace Google.Android.Material.TextField
 
         public TextInputEditText(Context context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
         {
-        }
-
-        /// <summary>The layout this field sits in, if any.</summary>
-        public TextInputLayout? TextInputLayout
-        {
-            get
-            {
-                for (var p = Parent; p != null; p = p.Parent)
-                    if (p is TextInputLayout layout)
-                        return layout;
-                return null;
-            }
         }
     }
 }

@@ -8,10 +8,8 @@ namespace Java.Interop
 {
     public enum JniObjectReferenceType
     {
-        Invalid = 0,
         Local = 1,
         Global = 2,
-        WeakGlobal = 3,
     }
 
     /// <summary>A JNI reference as Java.Interop hands it out: the handle of an object in the in-process table.</summary>
@@ -58,8 +56,6 @@ namespace Java.Interop
         }
 
         internal JvmClass Class { get; }
-
-        public string Name => Class.Name;
 
         public JniObjectReference PeerReference => new(Class.Handle, JniObjectReferenceType.Global);
     }

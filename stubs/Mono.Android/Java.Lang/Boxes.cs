@@ -32,10 +32,6 @@ namespace Java.Lang
             _value = value;
         }
 
-        public static Long ValueOf(long value) => new(value);
-
-        public long LongValue() => _value;
-
         public override int IntValue() => (int)_value;
 
         public override float FloatValue() => _value;
@@ -55,10 +51,6 @@ namespace Java.Lang
         {
             _value = value;
         }
-
-        public static Boolean ValueOf(bool value) => new(value);
-
-        public bool BooleanValue() => _value;
 
         public override string ToString() => _value ? "true" : "false";
 

@@ -20,10 +20,6 @@ namespace Java.Lang
     {
         private readonly string _value;
 
-        public String() : this(string.Empty)
-        {
-        }
-
         public String(string? value)
         {
             _value = value ?? string.Empty;
@@ -40,8 +36,6 @@ namespace Java.Lang
         public override bool Equals(object? obj) => obj is String other && other._value == _value;
 
         public override int GetHashCode() => _value.GetHashCode();
-
-        public static implicit operator String(string value) => new(value);
     }
 
     public sealed partial class StringBuilder : Object, ICharSequence
@@ -52,28 +46,9 @@ namespace Java.Lang
         {
         }
 
-        public StringBuilder(string? value)
-        {
-            _builder.Append(value);
-        }
-
         public StringBuilder Append(string? s)
         {
             _builder.Append(s ?? "null");
-            return this;
-        }
-
-        public StringBuilder Append(ICharSequence? s) => Append(s?.ToString());
-
-        public StringBuilder Append(char c)
-        {
-            _builder.Append(c);
-            return this;
-        }
-
-        public StringBuilder Append(int i)
-        {
-            _builder.Append(i);
             return this;
         }
 

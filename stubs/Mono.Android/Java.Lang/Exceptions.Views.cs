@@ -18,9 +18,6 @@ namespace Java.Lang
 
     public partial class UnsupportedOperationException
     {
-        public UnsupportedOperationException()
-        {
-        }
     }
 
     public partial class IllegalArgumentException : RuntimeException
@@ -36,10 +33,6 @@ namespace Java.Lang
 
     public partial class IllegalStateException : RuntimeException
     {
-        public IllegalStateException()
-        {
-        }
-
         public IllegalStateException(string? message) : base(message)
         {
         }
@@ -47,10 +40,6 @@ namespace Java.Lang
 
     public partial class IndexOutOfBoundsException : RuntimeException
     {
-        public IndexOutOfBoundsException()
-        {
-        }
-
         public IndexOutOfBoundsException(string? message) : base(message)
         {
         }

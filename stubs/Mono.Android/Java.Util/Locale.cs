@@ -21,18 +21,6 @@ namespace Java.Util
 
         public static Locale Default { get; set; } = FromCulture(CultureInfo.CurrentCulture);
 
-        public static Locale GetDefault() => Default;
-
-        public static Locale Us => new("en", "US");
-
-        public static Locale English => new("en");
-
-        public static Locale ForLanguageTag(string tag)
-        {
-            var parts = tag.Split('-', '_');
-            return new Locale(parts[0], parts.Length > 1 ? parts[1] : string.Empty);
-        }
-
         public string ToLanguageTag() => string.IsNullOrEmpty(Country) ? Language! : Language + "-" + Country;
 
         public override string ToString() => string.IsNullOrEmpty(Country) ? Language! : Language + "_" + Country;

@@ -1,7 +1,7 @@
-// Stand-in for Mono.Android's Android.App.Application and the platform's context implementation: every context reads
-// the app's resources (from the designer assembly); each base context (the application's, and one per activity, as on
-// Android) has its own Resources object (configuration, display metrics), theme and system services (layout inflater,
-// input method, accessibility, telephony), so what one activity changes or records stays its own.
+// Stand-in for the platform's context implementation behind Mono.Android's contexts: every context reads the app's
+// resources (from the designer assembly); each base context (one per activity, as on Android) has its own Resources
+// object (configuration, display metrics), theme and system services (layout inflater, input method, accessibility,
+// telephony), so what one activity changes or records stays its own.
 using System.Collections.Generic;
 using Android.Content;
 using Android.Content.Res;
@@ -12,20 +12,6 @@ using Android.Views.InputMethods;
 
 namespace Android.App
 {
-    public partial class Application : ContextWrapper
-    {
-        private static Application? _context;
-
-        public Application() : base(new ContextImpl())
-        {
-        }
-
-        /// <summary>The app's context (made on first use).</summary>
-        public static Context Context => _context ??= new Application();
-
-        public override Context? ApplicationContext => this;
-    }
-
     internal sealed class ContextImpl : Context
     {
         private readonly Dictionary<string, Java.Lang.Object> _services = new();
@@ -37,8 +23,6 @@ namespace Android.App
         public override Resources.Theme? Theme => _theme ??= _resources.NewTheme();
 
         public override string? PackageName => ResourceTable.PackageName;
-
-        public override Context? ApplicationContext => Application.Context;
 
         public override void SetTheme(int resid) => Theme!.ApplyStyle(resid, true);
 
