@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using Android.Content;
-using Android.Runtime;
 using Android.Util;
 using Android.Views;
 using AttrR = Android.Resource.Attribute;
@@ -227,10 +226,6 @@ namespace Android.Widget
 
     public partial class RelativeLayout : ViewGroup
     {
-        protected RelativeLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         public RelativeLayout(Context context) : this(context, null)
         {
         }

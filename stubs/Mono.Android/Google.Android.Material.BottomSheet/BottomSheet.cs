@@ -1,7 +1,6 @@
 // Stand-in for Google.Android.Material.BottomSheet (and AndroidX.AppCompat.App.AppCompatDialogFragment): a dialog whose
 // content sits in a sheet (id design_bottom_sheet) with a BottomSheetBehavior holding its state. The sheet opens
-// collapsed; the user dragging it down (DragDown, stand-in only) collapses it, or hides it when it may skip the
-// collapsed state or already is collapsed, and a hidden sheet cancels its dialog, as swiping a bottom sheet away does.
+// collapsed, and a hidden sheet cancels its dialog, as swiping a bottom sheet away does.
 using System.Collections.Generic;
 using Android.App;
 using Android.Content;
@@ -116,8 +115,6 @@ namespace Google.Android.Material.BottomSheet
             }
         }
 
-        public virtual bool SkipCollapsed { get; set; }
-
         public virtual bool Hideable { get; set; }
 
         internal static void Attach(View sheet, BottomSheetBehavior behavior)
@@ -126,20 +123,6 @@ namespace Google.Android.Material.BottomSheet
         }
 
         public void AddBottomSheetCallback(BottomSheetCallback callback) => _callbacks.Add(callback);
-
-        /// <summary>
-        /// Stand-in only: the user drags the sheet down and lets go. An expanded sheet collapses, or hides when it
-        /// skips the collapsed state; a collapsed sheet hides. A sheet that can't hide stays collapsed.
-        /// </summary>
-        public void DragDown()
-        {
-            var next = _state switch
-            {
-                StateExpanded => SkipCollapsed && Hideable ? StateHidden : StateCollapsed,
-                _ => Hideable ? StateHidden : StateCollapsed,
-            };
-            State = next;
-        }
 
         public abstract partial class BottomSheetCallback : Java.Lang.Object
         {
