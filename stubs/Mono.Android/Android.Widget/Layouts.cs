@@ -1,10 +1,9 @@
 // Stand-in for Mono.Android's Android.Widget layouts: FrameLayout (children stacked at their margins),
 // LinearLayout (children one after another, vertically or horizontally), RelativeLayout (laid out as a frame),
-// ScrollView/HorizontalScrollView (frames; scroll offsets are View's); each with its own LayoutParams.
+// ScrollView/HorizontalScrollView (frames); each with its own LayoutParams.
 using System;
 using System.Collections.Generic;
 using Android.Content;
-using Android.Runtime;
 using Android.Util;
 using Android.Views;
 using AttrR = Android.Resource.Attribute;
@@ -19,10 +18,6 @@ namespace Android.Widget
 
     public partial class FrameLayout : ViewGroup
     {
-        protected FrameLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         public FrameLayout(Context context) : this(context, null)
         {
         }
@@ -90,10 +85,6 @@ namespace Android.Widget
     public partial class LinearLayout : ViewGroup
     {
         private Orientation _orientation;
-
-        protected LinearLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
 
         public LinearLayout(Context context) : this(context, null)
         {
@@ -201,11 +192,6 @@ namespace Android.Widget
             {
             }
 
-            public LayoutParams(int width, int height, float weight) : base(width, height)
-            {
-                Weight = weight;
-            }
-
             public LayoutParams(ViewGroup.LayoutParams source) : base(source)
             {
                 if (source is LayoutParams l)
@@ -240,10 +226,6 @@ namespace Android.Widget
 
     public partial class RelativeLayout : ViewGroup
     {
-        protected RelativeLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         public RelativeLayout(Context context) : this(context, null)
         {
         }
@@ -297,14 +279,6 @@ namespace Android.Widget
 
     public partial class ScrollView : FrameLayout
     {
-        protected ScrollView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        public ScrollView(Context context) : this(context, null)
-        {
-        }
-
         public ScrollView(Context context, IAttributeSet? attrs) : this(context, attrs, 0)
         {
         }
@@ -317,10 +291,6 @@ namespace Android.Widget
 
     public partial class HorizontalScrollView : FrameLayout
     {
-        protected HorizontalScrollView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         public HorizontalScrollView(Context context) : this(context, null)
         {
         }
