@@ -1,14 +1,12 @@
 using Android.Runtime;
-using Com.Caldeza.Sce.Approvals.Shared.Interfaces;
 using Com.Caldeza.Sce.Common.Interfaces;
 using Com.Caldeza.Sce.Common.Repository;
+using Com.Caldeza.Sce.Support.Shared.Interfaces;
 using Com.Caldeza.Sce.Virtualcard.Shared.Interfaces;
 using Com.Caldeza.Sce.Virtualcard.Shared.Mock;
 using Com.Caldeza.Sce.Virtualcard.Shared.Model;
 using Java.Lang;
 using JObject = Java.Lang.Object;
-using JString = Java.Lang.String;
-using Kotlin.Coroutines;
 using Xunit;
 
 namespace Expenses.Tests.Bindings
@@ -49,33 +47,27 @@ namespace Expenses.Tests.Bindings
         }
 
         [Fact]
-        public void JavaCallsACSharpApprovalsApiThroughItsInvokersConnector()
+        public void JavaCallsTheAppsEulaCallbackThroughItsInvokersConnectors()
         {
-            var api = new ToDoCountApi();
-            var continuation = new RecordingContinuation();
-            var apiClass = JNIEnv.FindClass("com/caldeza/sce/approvals/shared/interfaces/ApprovalsApi");
-            Assert.True(JNIEnv.IsInstanceOf(api.Handle, apiClass));
+            var callback = new RecordingEulaCallback();
+            var callbackClass = JNIEnv.FindClass("com/caldeza/sce/support/shared/interfaces/EulaCallback");
+            Assert.True(JNIEnv.IsInstanceOf(callback.Handle, callbackClass));
 
-            var method = JNIEnv.GetMethodID(apiClass, "getApprovalListsToDoCount", "(Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
-            var result = JNIEnv.CallObjectMethod(api.Handle, method, new JValue(continuation));
+            JNIEnv.CallVoidMethod(callback.Handle, JNIEnv.GetMethodID(callbackClass, "declineEula", "()V"));
+            JNIEnv.CallVoidMethod(callback.Handle, JNIEnv.GetMethodID(callbackClass, "acceptEula", "()V"));
 
-            Assert.Same(continuation, api.Continuation);
-            Assert.Equal("2 to do", JNIEnv.GetString(result, JniHandleOwnership.TransferLocalRef));
+            Assert.Equal(new[] { "declined", "accepted" }, callback.Calls);
         }
 
-        private sealed class ToDoCountApi : JObject, IApprovalsApi
+        private sealed class RecordingEulaCallback : JObject, IEulaCallback
         {
-            public IContinuation? Continuation { get; private set; }
+            public List<string> Calls { get; } = new();
 
-            public JObject GetApprovalListsToDoCount(IContinuation p0)
-            {
-                Continuation = p0;
-                return new JString("2 to do");
-            }
-        }
+            public void AcceptEula() => Calls.Add("accepted");
 
-        private sealed class RecordingContinuation : JObject, IContinuation
-        {
+            public void CloseEula() => Calls.Add("closed");
+
+            public void DeclineEula() => Calls.Add("declined");
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Reflection;
 using Android.Runtime;
 using Com.Caldeza.Sce.Approvals.Shared.Interfaces;
 using Com.Caldeza.Sce.Approvals.Shared.Model;
@@ -15,6 +16,35 @@ namespace Expenses.Tests.Bindings
     /// <summary>The rules the binding's Java-to-C# paths rest on: Invoker checks, argument conversion, overrides.</summary>
     public class BindingRuleTests
     {
+        /// <summary>Android registers a listener's native methods through the connectors, and wraps Java objects in the Invokers.</summary>
+        [Theory]
+        [InlineData("AndroidNativeBindingLibrary")]
+        [InlineData("PushProvAndroidBindingLib")]
+        public void EveryConnectorAndInvokerThatARegisterAttributeNamesExists(string assemblyName)
+        {
+            var assembly = Assembly.Load(assemblyName);
+            var missing = new List<string>();
+            foreach (var type in assembly.GetTypes())
+            {
+                var invoker = type.GetCustomAttribute<RegisterAttribute>(false)?.Connector;
+                if (!string.IsNullOrEmpty(invoker) && assembly.GetType(invoker) == null)
+                    missing.Add(invoker);
+                foreach (var member in type.GetMembers(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    var connector = member.GetCustomAttribute<RegisterAttribute>(false)?.Connector;
+                    if (string.IsNullOrEmpty(connector))
+                        continue;
+                    var colon = connector.IndexOf(':');
+                    var owner = colon < 0 ? type : Type.GetType(connector[(colon + 1)..]);
+                    var handler = colon < 0 ? connector : connector[..colon];
+                    if (owner?.GetMethod(handler, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes) == null)
+                        missing.Add(connector);
+                }
+            }
+
+            Assert.Empty(missing);
+        }
+
         [Fact]
         public void AnInvokerRefusesAJavaObjectThatDoesNotImplementItsInterface()
         {

@@ -49,9 +49,11 @@ namespace Expenses.Tests.Bindings009
 
             // The Java library holds each listener by its Java reference and calls back on it.
             var initListener = JObject.GetObject<IVTLInitialisationListener>(init.Handle, JniHandleOwnership.DoNotTransfer)!;
+            var initialised = JNIEnv.GetMethodID(JNIEnv.FindClass("com/caldeza/mobileEnablement/tlcmFeature/VTLInitialisationListener"), "initialisationSuccess",
+                "(Lcom/caldeza/mobileEnablement/tlcmFeature/CaldezaTLCMInterface;Lcom/caldeza/mobileEnablement/tlcmFeature/model/VTLInitResponse;)V");
             var detailsListener = JObject.GetObject<IVTLTokenDetailsListener>(details.Handle, JniHandleOwnership.DoNotTransfer)!;
             var statusListener = JObject.GetObject<IVTLUpdateTokenStatusListener>(status.Handle, JniHandleOwnership.DoNotTransfer)!;
-            initListener.InitialisationSuccess(tlcm, initResponse);
+            JNIEnv.CallVoidMethod(init.Handle, initialised, new JValue(tlcm), new JValue(initResponse));
             initListener.InitialisationFailure(tlcm, error);
             detailsListener.ListTokenDetailsSuccess(tlcm, tokens);
             detailsListener.ListTokenDetailsFailure(tlcm, error);

@@ -9,11 +9,17 @@ namespace Android.Runtime
     {
         [FieldOffset(0)] private readonly bool z;
         [FieldOffset(0)] private readonly int i;
+        [FieldOffset(0)] private readonly long j;
+        [FieldOffset(0)] private readonly float f;
         [FieldOffset(0)] private readonly IntPtr l;
 
         public JValue(bool value) { this = default; z = value; }
 
         public JValue(int value) { this = default; i = value; }
+
+        public JValue(long value) { this = default; j = value; }
+
+        public JValue(float value) { this = default; f = value; }
 
         public JValue(IntPtr value) { this = default; l = value; }
 

@@ -111,6 +111,297 @@ namespace Com.Caldeza.MobileFoundation.DataProvider {
 		}
 
 	}
+
+	/// <summary>
+	/// Invoker that lets a Java object implementing DataProvider be called through the managed
+	/// IDataProvider interface, and whose connectors let Java call a managed implementation.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/caldeza/mobileFoundation/dataProvider/DataProvider", DoNotGenerateAcw=true)]
+	internal class IDataProviderInvoker : global::Java.Lang.Object, IDataProvider {
+
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/caldeza/mobileFoundation/dataProvider/DataProvider", typeof (IDataProviderInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.caldeza.mobileFoundation.dataProvider.DataProvider"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IDataProviderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_delete_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_;
+#pragma warning disable 0169
+		static Delegate GetDelete_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_Handler ()
+		{
+			if (cb_delete_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ is null)
+				cb_delete_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLLL_L) n_Delete_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_);
+			return cb_delete_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_;
+		}
+
+		static IntPtr n_Delete_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_endpoint, IntPtr native_headers, IntPtr native_content, IntPtr native_type, IntPtr native_p4)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.IDataProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint? endpoint = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint> (native_endpoint, JniHandleOwnership.DoNotTransfer);
+			global::Com.Caldeza.MobileFoundation.DataProvider.Headers? headers = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.Headers> (native_headers, JniHandleOwnership.DoNotTransfer);
+			global::Com.Caldeza.MobileFoundation.DataProvider.Content? content = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.Content> (native_content, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Reflect.IType? type = global::Java.Lang.Object.GetObject<global::Java.Lang.Reflect.IType> (native_type, JniHandleOwnership.DoNotTransfer);
+			global::Kotlin.Coroutines.IContinuation? p4 = global::Java.Lang.Object.GetObject<global::Kotlin.Coroutines.IContinuation> (native_p4, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Delete (endpoint, headers, content, type, p4));
+		}
+#pragma warning restore 0169
+
+		IntPtr id_delete_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_;
+		public unsafe global::Java.Lang.Object? Delete (global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint? endpoint, global::Com.Caldeza.MobileFoundation.DataProvider.Headers? headers, global::Com.Caldeza.MobileFoundation.DataProvider.Content? content, global::Java.Lang.Reflect.IType? type, global::Kotlin.Coroutines.IContinuation? p4)
+		{
+			if (id_delete_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
+				id_delete_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "delete", "(Lcom/caldeza/mobileFoundation/dataProvider/Endpoint;Lcom/caldeza/mobileFoundation/dataProvider/Headers;Lcom/caldeza/mobileFoundation/dataProvider/Content;Ljava/lang/reflect/Type;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
+			JValue* __args = stackalloc JValue [5];
+			__args [0] = new JValue (endpoint == null ? IntPtr.Zero : ((global::Java.Lang.Object) endpoint).Handle);
+			__args [1] = new JValue (headers == null ? IntPtr.Zero : ((global::Java.Lang.Object) headers).Handle);
+			__args [2] = new JValue (content == null ? IntPtr.Zero : ((global::Java.Lang.Object) content).Handle);
+			__args [3] = new JValue (type == null ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
+			__args [4] = new JValue (p4 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_delete_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate? cb_get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_;
+#pragma warning disable 0169
+		static Delegate GetGet_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_Handler ()
+		{
+			if (cb_get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ is null)
+				cb_get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_Get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_);
+			return cb_get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_;
+		}
+
+		static IntPtr n_Get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_endpoint, IntPtr native_headers, IntPtr native_type, IntPtr native_p3)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.IDataProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint? endpoint = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint> (native_endpoint, JniHandleOwnership.DoNotTransfer);
+			global::Com.Caldeza.MobileFoundation.DataProvider.Headers? headers = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.Headers> (native_headers, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Reflect.IType? type = global::Java.Lang.Object.GetObject<global::Java.Lang.Reflect.IType> (native_type, JniHandleOwnership.DoNotTransfer);
+			global::Kotlin.Coroutines.IContinuation? p3 = global::Java.Lang.Object.GetObject<global::Kotlin.Coroutines.IContinuation> (native_p3, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Get (endpoint, headers, type, p3));
+		}
+#pragma warning restore 0169
+
+		IntPtr id_get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_;
+		public unsafe global::Java.Lang.Object? Get (global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint? endpoint, global::Com.Caldeza.MobileFoundation.DataProvider.Headers? headers, global::Java.Lang.Reflect.IType? type, global::Kotlin.Coroutines.IContinuation? p3)
+		{
+			if (id_get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
+				id_get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "get", "(Lcom/caldeza/mobileFoundation/dataProvider/Endpoint;Lcom/caldeza/mobileFoundation/dataProvider/Headers;Ljava/lang/reflect/Type;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (endpoint == null ? IntPtr.Zero : ((global::Java.Lang.Object) endpoint).Handle);
+			__args [1] = new JValue (headers == null ? IntPtr.Zero : ((global::Java.Lang.Object) headers).Handle);
+			__args [2] = new JValue (type == null ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
+			__args [3] = new JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate? cb_get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_util_Map_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_;
+#pragma warning disable 0169
+		static Delegate GetGet_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_util_Map_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_Handler ()
+		{
+			if (cb_get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_util_Map_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ is null)
+				cb_get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_util_Map_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLLL_L) n_Get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_util_Map_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_);
+			return cb_get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_util_Map_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_;
+		}
+
+		static IntPtr n_Get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_util_Map_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_endpoint, IntPtr native_headers, IntPtr native_queries, IntPtr native_type, IntPtr native_p4)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.IDataProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint? endpoint = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint> (native_endpoint, JniHandleOwnership.DoNotTransfer);
+			global::Com.Caldeza.MobileFoundation.DataProvider.Headers? headers = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.Headers> (native_headers, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object?>? queries = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (native_queries, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Reflect.IType? type = global::Java.Lang.Object.GetObject<global::Java.Lang.Reflect.IType> (native_type, JniHandleOwnership.DoNotTransfer);
+			global::Kotlin.Coroutines.IContinuation? p4 = global::Java.Lang.Object.GetObject<global::Kotlin.Coroutines.IContinuation> (native_p4, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Get (endpoint, headers, queries, type, p4));
+		}
+#pragma warning restore 0169
+
+		IntPtr id_get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_util_Map_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_;
+		public unsafe global::Java.Lang.Object? Get (global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint? endpoint, global::Com.Caldeza.MobileFoundation.DataProvider.Headers? headers, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object?>? queries, global::Java.Lang.Reflect.IType? type, global::Kotlin.Coroutines.IContinuation? p4)
+		{
+			if (id_get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_util_Map_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
+				id_get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_util_Map_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "get", "(Lcom/caldeza/mobileFoundation/dataProvider/Endpoint;Lcom/caldeza/mobileFoundation/dataProvider/Headers;Ljava/util/Map;Ljava/lang/reflect/Type;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
+			IntPtr native_queries = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (queries);
+			JValue* __args = stackalloc JValue [5];
+			__args [0] = new JValue (endpoint == null ? IntPtr.Zero : ((global::Java.Lang.Object) endpoint).Handle);
+			__args [1] = new JValue (headers == null ? IntPtr.Zero : ((global::Java.Lang.Object) headers).Handle);
+			__args [2] = new JValue (native_queries);
+			__args [3] = new JValue (type == null ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
+			__args [4] = new JValue (p4 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
+			global::Java.Lang.Object? __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_get_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Ljava_util_Map_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.DeleteLocalRef (native_queries);
+			return __ret;
+		}
+
+		static Delegate? cb_getContentType_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lkotlin_coroutines_Continuation_;
+#pragma warning disable 0169
+		static Delegate GetGetContentType_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lkotlin_coroutines_Continuation_Handler ()
+		{
+			if (cb_getContentType_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lkotlin_coroutines_Continuation_ is null)
+				cb_getContentType_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lkotlin_coroutines_Continuation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_GetContentType_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lkotlin_coroutines_Continuation_);
+			return cb_getContentType_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lkotlin_coroutines_Continuation_;
+		}
+
+		static IntPtr n_GetContentType_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lkotlin_coroutines_Continuation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_endpoint, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.IDataProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint? endpoint = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint> (native_endpoint, JniHandleOwnership.DoNotTransfer);
+			global::Kotlin.Coroutines.IContinuation? p1 = global::Java.Lang.Object.GetObject<global::Kotlin.Coroutines.IContinuation> (native_p1, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.GetContentType (endpoint, p1));
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getContentType_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lkotlin_coroutines_Continuation_;
+		public unsafe global::Java.Lang.Object? GetContentType (global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint? endpoint, global::Kotlin.Coroutines.IContinuation? p1)
+		{
+			if (id_getContentType_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
+				id_getContentType_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "getContentType", "(Lcom/caldeza/mobileFoundation/dataProvider/Endpoint;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (endpoint == null ? IntPtr.Zero : ((global::Java.Lang.Object) endpoint).Handle);
+			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getContentType_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate? cb_patch_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_;
+#pragma warning disable 0169
+		static Delegate GetPatch_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_Handler ()
+		{
+			if (cb_patch_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ is null)
+				cb_patch_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLLL_L) n_Patch_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_);
+			return cb_patch_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_;
+		}
+
+		static IntPtr n_Patch_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_endpoint, IntPtr native_headers, IntPtr native_content, IntPtr native_type, IntPtr native_p4)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.IDataProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint? endpoint = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint> (native_endpoint, JniHandleOwnership.DoNotTransfer);
+			global::Com.Caldeza.MobileFoundation.DataProvider.Headers? headers = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.Headers> (native_headers, JniHandleOwnership.DoNotTransfer);
+			global::Com.Caldeza.MobileFoundation.DataProvider.Content? content = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.Content> (native_content, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Reflect.IType? type = global::Java.Lang.Object.GetObject<global::Java.Lang.Reflect.IType> (native_type, JniHandleOwnership.DoNotTransfer);
+			global::Kotlin.Coroutines.IContinuation? p4 = global::Java.Lang.Object.GetObject<global::Kotlin.Coroutines.IContinuation> (native_p4, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Patch (endpoint, headers, content, type, p4));
+		}
+#pragma warning restore 0169
+
+		IntPtr id_patch_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_;
+		public unsafe global::Java.Lang.Object? Patch (global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint? endpoint, global::Com.Caldeza.MobileFoundation.DataProvider.Headers? headers, global::Com.Caldeza.MobileFoundation.DataProvider.Content? content, global::Java.Lang.Reflect.IType? type, global::Kotlin.Coroutines.IContinuation? p4)
+		{
+			if (id_patch_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
+				id_patch_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "patch", "(Lcom/caldeza/mobileFoundation/dataProvider/Endpoint;Lcom/caldeza/mobileFoundation/dataProvider/Headers;Lcom/caldeza/mobileFoundation/dataProvider/Content;Ljava/lang/reflect/Type;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
+			JValue* __args = stackalloc JValue [5];
+			__args [0] = new JValue (endpoint == null ? IntPtr.Zero : ((global::Java.Lang.Object) endpoint).Handle);
+			__args [1] = new JValue (headers == null ? IntPtr.Zero : ((global::Java.Lang.Object) headers).Handle);
+			__args [2] = new JValue (content == null ? IntPtr.Zero : ((global::Java.Lang.Object) content).Handle);
+			__args [3] = new JValue (type == null ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
+			__args [4] = new JValue (p4 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_patch_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate? cb_post_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_;
+#pragma warning disable 0169
+		static Delegate GetPost_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_Handler ()
+		{
+			if (cb_post_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ is null)
+				cb_post_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLLL_L) n_Post_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_);
+			return cb_post_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_;
+		}
+
+		static IntPtr n_Post_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_endpoint, IntPtr native_headers, IntPtr native_content, IntPtr native_type, IntPtr native_p4)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.IDataProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint? endpoint = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint> (native_endpoint, JniHandleOwnership.DoNotTransfer);
+			global::Com.Caldeza.MobileFoundation.DataProvider.Headers? headers = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.Headers> (native_headers, JniHandleOwnership.DoNotTransfer);
+			global::Com.Caldeza.MobileFoundation.DataProvider.Content? content = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.Content> (native_content, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Reflect.IType? type = global::Java.Lang.Object.GetObject<global::Java.Lang.Reflect.IType> (native_type, JniHandleOwnership.DoNotTransfer);
+			global::Kotlin.Coroutines.IContinuation? p4 = global::Java.Lang.Object.GetObject<global::Kotlin.Coroutines.IContinuation> (native_p4, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Post (endpoint, headers, content, type, p4));
+		}
+#pragma warning restore 0169
+
+		IntPtr id_post_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_;
+		public unsafe global::Java.Lang.Object? Post (global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint? endpoint, global::Com.Caldeza.MobileFoundation.DataProvider.Headers? headers, global::Com.Caldeza.MobileFoundation.DataProvider.Content? content, global::Java.Lang.Reflect.IType? type, global::Kotlin.Coroutines.IContinuation? p4)
+		{
+			if (id_post_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
+				id_post_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "post", "(Lcom/caldeza/mobileFoundation/dataProvider/Endpoint;Lcom/caldeza/mobileFoundation/dataProvider/Headers;Lcom/caldeza/mobileFoundation/dataProvider/Content;Ljava/lang/reflect/Type;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
+			JValue* __args = stackalloc JValue [5];
+			__args [0] = new JValue (endpoint == null ? IntPtr.Zero : ((global::Java.Lang.Object) endpoint).Handle);
+			__args [1] = new JValue (headers == null ? IntPtr.Zero : ((global::Java.Lang.Object) headers).Handle);
+			__args [2] = new JValue (content == null ? IntPtr.Zero : ((global::Java.Lang.Object) content).Handle);
+			__args [3] = new JValue (type == null ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
+			__args [4] = new JValue (p4 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_post_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate? cb_put_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_;
+#pragma warning disable 0169
+		static Delegate GetPut_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_Handler ()
+		{
+			if (cb_put_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ is null)
+				cb_put_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLLL_L) n_Put_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_);
+			return cb_put_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_;
+		}
+
+		static IntPtr n_Put_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_endpoint, IntPtr native_headers, IntPtr native_content, IntPtr native_type, IntPtr native_p4)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.IDataProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint? endpoint = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint> (native_endpoint, JniHandleOwnership.DoNotTransfer);
+			global::Com.Caldeza.MobileFoundation.DataProvider.Headers? headers = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.Headers> (native_headers, JniHandleOwnership.DoNotTransfer);
+			global::Com.Caldeza.MobileFoundation.DataProvider.Content? content = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.Content> (native_content, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Reflect.IType? type = global::Java.Lang.Object.GetObject<global::Java.Lang.Reflect.IType> (native_type, JniHandleOwnership.DoNotTransfer);
+			global::Kotlin.Coroutines.IContinuation? p4 = global::Java.Lang.Object.GetObject<global::Kotlin.Coroutines.IContinuation> (native_p4, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Put (endpoint, headers, content, type, p4));
+		}
+#pragma warning restore 0169
+
+		IntPtr id_put_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_;
+		public unsafe global::Java.Lang.Object? Put (global::Com.Caldeza.MobileFoundation.DataProvider.Endpoint? endpoint, global::Com.Caldeza.MobileFoundation.DataProvider.Headers? headers, global::Com.Caldeza.MobileFoundation.DataProvider.Content? content, global::Java.Lang.Reflect.IType? type, global::Kotlin.Coroutines.IContinuation? p4)
+		{
+			if (id_put_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
+				id_put_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "put", "(Lcom/caldeza/mobileFoundation/dataProvider/Endpoint;Lcom/caldeza/mobileFoundation/dataProvider/Headers;Lcom/caldeza/mobileFoundation/dataProvider/Content;Ljava/lang/reflect/Type;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
+			JValue* __args = stackalloc JValue [5];
+			__args [0] = new JValue (endpoint == null ? IntPtr.Zero : ((global::Java.Lang.Object) endpoint).Handle);
+			__args [1] = new JValue (headers == null ? IntPtr.Zero : ((global::Java.Lang.Object) headers).Handle);
+			__args [2] = new JValue (content == null ? IntPtr.Zero : ((global::Java.Lang.Object) content).Handle);
+			__args [3] = new JValue (type == null ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
+			__args [4] = new JValue (p4 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_put_Lcom_caldeza_mobileFoundation_dataProvider_Endpoint_Lcom_caldeza_mobileFoundation_dataProvider_Headers_Lcom_caldeza_mobileFoundation_dataProvider_Content_Ljava_lang_reflect_Type_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+		}
+	}
 }
 
 namespace Com.Caldeza.MobileEnablement.ValidatePayloadService.Orchestrator {
@@ -188,6 +479,91 @@ namespace Com.Caldeza.MobileEnablement.ValidatePayloadService.Orchestrator {
 			static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/caldeza/mobileEnablement/validatePayloadService/orchestrator/ValidatePayloadOrchestrator$DefaultImpls", typeof (DefaultImpls));
 		}
 
+	}
+
+	/// <summary>
+	/// Invoker that lets a Java object implementing ValidatePayloadOrchestrator be called through the managed
+	/// IValidatePayloadOrchestrator interface, and whose connectors let Java call a managed implementation.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/caldeza/mobileEnablement/validatePayloadService/orchestrator/ValidatePayloadOrchestrator", DoNotGenerateAcw=true)]
+	internal class IValidatePayloadOrchestratorInvoker : global::Java.Lang.Object, IValidatePayloadOrchestrator {
+
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/caldeza/mobileEnablement/validatePayloadService/orchestrator/ValidatePayloadOrchestrator", typeof (IValidatePayloadOrchestratorInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.caldeza.mobileEnablement.validatePayloadService.orchestrator.ValidatePayloadOrchestrator"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IValidatePayloadOrchestratorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_validatePayload_Lcom_caldeza_mobileEnablement_validatePayloadService_model_ValidatePayloadRequest_Ljava_lang_String_Lkotlin_coroutines_Continuation_;
+#pragma warning disable 0169
+		static Delegate GetValidatePayload_Lcom_caldeza_mobileEnablement_validatePayloadService_model_ValidatePayloadRequest_Ljava_lang_String_Lkotlin_coroutines_Continuation_Handler ()
+		{
+			if (cb_validatePayload_Lcom_caldeza_mobileEnablement_validatePayloadService_model_ValidatePayloadRequest_Ljava_lang_String_Lkotlin_coroutines_Continuation_ is null)
+				cb_validatePayload_Lcom_caldeza_mobileEnablement_validatePayloadService_model_ValidatePayloadRequest_Ljava_lang_String_Lkotlin_coroutines_Continuation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_ValidatePayload_Lcom_caldeza_mobileEnablement_validatePayloadService_model_ValidatePayloadRequest_Ljava_lang_String_Lkotlin_coroutines_Continuation_);
+			return cb_validatePayload_Lcom_caldeza_mobileEnablement_validatePayloadService_model_ValidatePayloadRequest_Ljava_lang_String_Lkotlin_coroutines_Continuation_;
+		}
+
+		static IntPtr n_ValidatePayload_Lcom_caldeza_mobileEnablement_validatePayloadService_model_ValidatePayloadRequest_Ljava_lang_String_Lkotlin_coroutines_Continuation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_request, IntPtr native_locale, IntPtr native_p2)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileEnablement.ValidatePayloadService.Orchestrator.IValidatePayloadOrchestrator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Caldeza.MobileEnablement.ValidatePayloadService.Model.ValidatePayloadRequest? request = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileEnablement.ValidatePayloadService.Model.ValidatePayloadRequest> (native_request, JniHandleOwnership.DoNotTransfer);
+			string? locale = JNIEnv.GetString (native_locale, JniHandleOwnership.DoNotTransfer);
+			global::Kotlin.Coroutines.IContinuation? p2 = global::Java.Lang.Object.GetObject<global::Kotlin.Coroutines.IContinuation> (native_p2, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.ValidatePayload (request, locale, p2));
+		}
+#pragma warning restore 0169
+
+		IntPtr id_validatePayload_Lcom_caldeza_mobileEnablement_validatePayloadService_model_ValidatePayloadRequest_Ljava_lang_String_Lkotlin_coroutines_Continuation_;
+		public unsafe global::Java.Lang.Object? ValidatePayload (global::Com.Caldeza.MobileEnablement.ValidatePayloadService.Model.ValidatePayloadRequest? request, string? locale, global::Kotlin.Coroutines.IContinuation? p2)
+		{
+			if (id_validatePayload_Lcom_caldeza_mobileEnablement_validatePayloadService_model_ValidatePayloadRequest_Ljava_lang_String_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
+				id_validatePayload_Lcom_caldeza_mobileEnablement_validatePayloadService_model_ValidatePayloadRequest_Ljava_lang_String_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "validatePayload", "(Lcom/caldeza/mobileEnablement/validatePayloadService/model/ValidatePayloadRequest;Ljava/lang/String;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
+			IntPtr native_locale = JNIEnv.NewString (locale);
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (request == null ? IntPtr.Zero : ((global::Java.Lang.Object) request).Handle);
+			__args [1] = new JValue (native_locale);
+			__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+			global::Java.Lang.Object? __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_validatePayload_Lcom_caldeza_mobileEnablement_validatePayloadService_model_ValidatePayloadRequest_Ljava_lang_String_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.DeleteLocalRef (native_locale);
+			return __ret;
+		}
 	}
 }
 
@@ -303,5 +679,255 @@ namespace Com.Caldeza.MobileEnablement.InAppCore {
 			static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/caldeza/mobileEnablement/inAppCore/CaldezaInAppConfigInterface$DefaultImpls", typeof (DefaultImpls));
 		}
 
+	}
+
+	/// <summary>
+	/// Invoker that lets a Java object implementing CaldezaInAppConfigInterface be called through the managed
+	/// ICaldezaInAppConfigInterface interface, and whose connectors let Java call a managed implementation.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/caldeza/mobileEnablement/inAppCore/CaldezaInAppConfigInterface", DoNotGenerateAcw=true)]
+	internal class ICaldezaInAppConfigInterfaceInvoker : global::Java.Lang.Object, ICaldezaInAppConfigInterface {
+
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/caldeza/mobileEnablement/inAppCore/CaldezaInAppConfigInterface", typeof (ICaldezaInAppConfigInterfaceInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.caldeza.mobileEnablement.inAppCore.CaldezaInAppConfigInterface"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ICaldezaInAppConfigInterfaceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_clearAppConfig;
+#pragma warning disable 0169
+		static Delegate GetClearAppConfigHandler ()
+		{
+			if (cb_clearAppConfig is null)
+				cb_clearAppConfig = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_ClearAppConfig);
+			return cb_clearAppConfig;
+		}
+
+		static void n_ClearAppConfig (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileEnablement.InAppCore.ICaldezaInAppConfigInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ClearAppConfig ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_clearAppConfig;
+		public unsafe void ClearAppConfig ()
+		{
+			if (id_clearAppConfig == IntPtr.Zero)
+				id_clearAppConfig = JNIEnv.GetMethodID (class_ref, "clearAppConfig", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_clearAppConfig);
+		}
+
+		static Delegate? cb_clearSessionData;
+#pragma warning disable 0169
+		static Delegate GetClearSessionDataHandler ()
+		{
+			if (cb_clearSessionData is null)
+				cb_clearSessionData = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_ClearSessionData);
+			return cb_clearSessionData;
+		}
+
+		static void n_ClearSessionData (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileEnablement.InAppCore.ICaldezaInAppConfigInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ClearSessionData ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_clearSessionData;
+		public unsafe void ClearSessionData ()
+		{
+			if (id_clearSessionData == IntPtr.Zero)
+				id_clearSessionData = JNIEnv.GetMethodID (class_ref, "clearSessionData", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_clearSessionData);
+		}
+
+		static Delegate? cb_getEnvironmentConfiguration_Z;
+#pragma warning disable 0169
+		static Delegate GetGetEnvironmentConfiguration_ZHandler ()
+		{
+			if (cb_getEnvironmentConfiguration_Z is null)
+				cb_getEnvironmentConfiguration_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_L) n_GetEnvironmentConfiguration_Z);
+			return cb_getEnvironmentConfiguration_Z;
+		}
+
+		static IntPtr n_GetEnvironmentConfiguration_Z (IntPtr jnienv, IntPtr native__this, bool needVdcaEnvConfig)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileEnablement.InAppCore.ICaldezaInAppConfigInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.GetEnvironmentConfiguration (needVdcaEnvConfig));
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getEnvironmentConfiguration_Z;
+		public unsafe global::Com.Caldeza.MobileEnablement.Service.EnvironmentConfiguration? GetEnvironmentConfiguration (bool needVdcaEnvConfig)
+		{
+			if (id_getEnvironmentConfiguration_Z == IntPtr.Zero)
+				id_getEnvironmentConfiguration_Z = JNIEnv.GetMethodID (class_ref, "getEnvironmentConfiguration", "(Z)Lcom/caldeza/mobileEnablement/service/EnvironmentConfiguration;");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (needVdcaEnvConfig);
+			return global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileEnablement.Service.EnvironmentConfiguration> (JNIEnv.CallObjectMethod (Handle, id_getEnvironmentConfiguration_Z, __args), JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate? cb_getApplicationContext;
+#pragma warning disable 0169
+		static Delegate GetGetApplicationContextHandler ()
+		{
+			if (cb_getApplicationContext is null)
+				cb_getApplicationContext = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetApplicationContext);
+			return cb_getApplicationContext;
+		}
+
+		static IntPtr n_GetApplicationContext (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileEnablement.InAppCore.ICaldezaInAppConfigInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.ApplicationContext);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getApplicationContext;
+		public unsafe global::Android.Content.Context? ApplicationContext {
+			get {
+				if (id_getApplicationContext == IntPtr.Zero)
+					id_getApplicationContext = JNIEnv.GetMethodID (class_ref, "getApplicationContext", "()Landroid/content/Context;");
+				return global::Java.Lang.Object.GetObject<global::Android.Content.Context> (JNIEnv.CallObjectMethod (Handle, id_getApplicationContext), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate? cb_getCorrelationId;
+#pragma warning disable 0169
+		static Delegate GetGetCorrelationIdHandler ()
+		{
+			if (cb_getCorrelationId is null)
+				cb_getCorrelationId = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetCorrelationId);
+			return cb_getCorrelationId;
+		}
+
+		static IntPtr n_GetCorrelationId (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileEnablement.InAppCore.ICaldezaInAppConfigInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.CorrelationId);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getCorrelationId;
+		public unsafe string? CorrelationId {
+			get {
+				if (id_getCorrelationId == IntPtr.Zero)
+					id_getCorrelationId = JNIEnv.GetMethodID (class_ref, "getCorrelationId", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getCorrelationId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate? cb_getDeviceId;
+#pragma warning disable 0169
+		static Delegate GetGetDeviceIdHandler ()
+		{
+			if (cb_getDeviceId is null)
+				cb_getDeviceId = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetDeviceId);
+			return cb_getDeviceId;
+		}
+
+		static IntPtr n_GetDeviceId (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileEnablement.InAppCore.ICaldezaInAppConfigInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.DeviceId);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getDeviceId;
+		public unsafe string? DeviceId {
+			get {
+				if (id_getDeviceId == IntPtr.Zero)
+					id_getDeviceId = JNIEnv.GetMethodID (class_ref, "getDeviceId", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getDeviceId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate? cb_getEnvironment;
+#pragma warning disable 0169
+		static Delegate GetGetEnvironmentHandler ()
+		{
+			if (cb_getEnvironment is null)
+				cb_getEnvironment = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetEnvironment);
+			return cb_getEnvironment;
+		}
+
+		static IntPtr n_GetEnvironment (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileEnablement.InAppCore.ICaldezaInAppConfigInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.Environment);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getEnvironment;
+		public unsafe string? Environment {
+			get {
+				if (id_getEnvironment == IntPtr.Zero)
+					id_getEnvironment = JNIEnv.GetMethodID (class_ref, "getEnvironment", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getEnvironment), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate? cb_getHttpConfiguration;
+#pragma warning disable 0169
+		static Delegate GetGetHttpConfigurationHandler ()
+		{
+			if (cb_getHttpConfiguration is null)
+				cb_getHttpConfiguration = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetHttpConfiguration);
+			return cb_getHttpConfiguration;
+		}
+
+		static IntPtr n_GetHttpConfiguration (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileEnablement.InAppCore.ICaldezaInAppConfigInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.HttpConfiguration);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getHttpConfiguration;
+		public unsafe global::Com.Caldeza.MobileFoundation.DataProvider.HttpConfiguration? HttpConfiguration {
+			get {
+				if (id_getHttpConfiguration == IntPtr.Zero)
+					id_getHttpConfiguration = JNIEnv.GetMethodID (class_ref, "getHttpConfiguration", "()Lcom/caldeza/mobileFoundation/dataProvider/HttpConfiguration;");
+				return global::Java.Lang.Object.GetObject<global::Com.Caldeza.MobileFoundation.DataProvider.HttpConfiguration> (JNIEnv.CallObjectMethod (Handle, id_getHttpConfiguration), JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

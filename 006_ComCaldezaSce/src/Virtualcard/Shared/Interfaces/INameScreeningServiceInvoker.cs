@@ -1,0 +1,128 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Caldeza.Sce.Virtualcard.Shared.Interfaces;
+
+/// <summary>
+/// Invoker that lets a Java object implementing NameScreeningService be called through the managed
+/// INameScreeningService interface, and whose connectors let Java call a managed implementation.
+/// </summary>
+[global::Android.Runtime.Register ("com/caldeza/sce/virtualcard/shared/interfaces/NameScreeningService", DoNotGenerateAcw=true)]
+internal class INameScreeningServiceInvoker : global::Java.Lang.Object, INameScreeningService {
+
+	static readonly JniPeerMembers _members = new XAPeerMembers ("com/caldeza/sce/virtualcard/shared/interfaces/NameScreeningService", typeof (INameScreeningServiceInvoker));
+
+	static IntPtr java_class_ref {
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	IntPtr class_ref;
+
+	static IntPtr Validate (IntPtr handle)
+	{
+		if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+			throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+					JNIEnv.GetClassNameFromInstance (handle), "com.caldeza.sce.virtualcard.shared.interfaces.NameScreeningService"));
+		return handle;
+	}
+
+	protected override void Dispose (bool disposing)
+	{
+		if (this.class_ref != IntPtr.Zero)
+			JNIEnv.DeleteGlobalRef (this.class_ref);
+		this.class_ref = IntPtr.Zero;
+		base.Dispose (disposing);
+	}
+
+	public INameScreeningServiceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+	{
+		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+		JNIEnv.DeleteLocalRef (local_ref);
+	}
+
+	static Delegate? cb_getNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Lkotlin_coroutines_Continuation_;
+#pragma warning disable 0169
+	static Delegate GetGetNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Lkotlin_coroutines_Continuation_Handler ()
+	{
+		if (cb_getNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Lkotlin_coroutines_Continuation_ is null)
+			cb_getNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Lkotlin_coroutines_Continuation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_GetNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Lkotlin_coroutines_Continuation_);
+		return cb_getNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Lkotlin_coroutines_Continuation_;
+	}
+
+	static IntPtr n_GetNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Lkotlin_coroutines_Continuation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_id, IntPtr native_requestSource, IntPtr native_p2)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Caldeza.Sce.Virtualcard.Shared.Interfaces.INameScreeningService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		string id = JNIEnv.GetString (native_id, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Caldeza.Sce.Virtualcard.Shared.Model.RequestSource requestSource = global::Java.Lang.Object.GetObject<global::Com.Caldeza.Sce.Virtualcard.Shared.Model.RequestSource> (native_requestSource, JniHandleOwnership.DoNotTransfer)!;
+		global::Kotlin.Coroutines.IContinuation p2 = global::Java.Lang.Object.GetObject<global::Kotlin.Coroutines.IContinuation> (native_p2, JniHandleOwnership.DoNotTransfer)!;
+		return JNIEnv.ToLocalJniHandle (__this.GetNameScreeningDetails (id, requestSource, p2));
+	}
+#pragma warning restore 0169
+
+	IntPtr id_getNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Lkotlin_coroutines_Continuation_;
+	public unsafe global::Java.Lang.Object GetNameScreeningDetails (string id, global::Com.Caldeza.Sce.Virtualcard.Shared.Model.RequestSource requestSource, global::Kotlin.Coroutines.IContinuation p2)
+	{
+		if (id_getNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
+			id_getNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "getNameScreeningDetails", "(Ljava/lang/String;Lcom/caldeza/sce/virtualcard/shared/model/RequestSource;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
+		IntPtr native_id = JNIEnv.NewString (id);
+		JValue* __args = stackalloc JValue [3];
+		__args [0] = new JValue (native_id);
+		__args [1] = new JValue (requestSource == null ? IntPtr.Zero : ((global::Java.Lang.Object) requestSource).Handle);
+		__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+		global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef)!;
+		JNIEnv.DeleteLocalRef (native_id);
+		return __ret;
+	}
+
+	static Delegate? cb_saveNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Ljava_lang_String_Lkotlin_coroutines_Continuation_;
+#pragma warning disable 0169
+	static Delegate GetSaveNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Ljava_lang_String_Lkotlin_coroutines_Continuation_Handler ()
+	{
+		if (cb_saveNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Ljava_lang_String_Lkotlin_coroutines_Continuation_ is null)
+			cb_saveNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Ljava_lang_String_Lkotlin_coroutines_Continuation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_SaveNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Ljava_lang_String_Lkotlin_coroutines_Continuation_);
+		return cb_saveNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Ljava_lang_String_Lkotlin_coroutines_Continuation_;
+	}
+
+	static IntPtr n_SaveNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Ljava_lang_String_Lkotlin_coroutines_Continuation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_id, IntPtr native_requestSource, IntPtr native_dateOfBirth, IntPtr native_p3)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Caldeza.Sce.Virtualcard.Shared.Interfaces.INameScreeningService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		string id = JNIEnv.GetString (native_id, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Caldeza.Sce.Virtualcard.Shared.Model.RequestSource requestSource = global::Java.Lang.Object.GetObject<global::Com.Caldeza.Sce.Virtualcard.Shared.Model.RequestSource> (native_requestSource, JniHandleOwnership.DoNotTransfer)!;
+		string dateOfBirth = JNIEnv.GetString (native_dateOfBirth, JniHandleOwnership.DoNotTransfer)!;
+		global::Kotlin.Coroutines.IContinuation p3 = global::Java.Lang.Object.GetObject<global::Kotlin.Coroutines.IContinuation> (native_p3, JniHandleOwnership.DoNotTransfer)!;
+		return JNIEnv.ToLocalJniHandle (__this.SaveNameScreeningDetails (id, requestSource, dateOfBirth, p3));
+	}
+#pragma warning restore 0169
+
+	IntPtr id_saveNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Ljava_lang_String_Lkotlin_coroutines_Continuation_;
+	public unsafe global::Java.Lang.Object SaveNameScreeningDetails (string id, global::Com.Caldeza.Sce.Virtualcard.Shared.Model.RequestSource requestSource, string dateOfBirth, global::Kotlin.Coroutines.IContinuation p3)
+	{
+		if (id_saveNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Ljava_lang_String_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
+			id_saveNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Ljava_lang_String_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "saveNameScreeningDetails", "(Ljava/lang/String;Lcom/caldeza/sce/virtualcard/shared/model/RequestSource;Ljava/lang/String;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
+		IntPtr native_id = JNIEnv.NewString (id);
+		IntPtr native_dateOfBirth = JNIEnv.NewString (dateOfBirth);
+		JValue* __args = stackalloc JValue [4];
+		__args [0] = new JValue (native_id);
+		__args [1] = new JValue (requestSource == null ? IntPtr.Zero : ((global::Java.Lang.Object) requestSource).Handle);
+		__args [2] = new JValue (native_dateOfBirth);
+		__args [3] = new JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
+		global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_saveNameScreeningDetails_Ljava_lang_String_Lcom_caldeza_sce_virtualcard_shared_model_RequestSource_Ljava_lang_String_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef)!;
+		JNIEnv.DeleteLocalRef (native_id);
+		JNIEnv.DeleteLocalRef (native_dateOfBirth);
+		return __ret;
+	}
+}
