@@ -46,6 +46,18 @@ namespace Expenses.Tests.DesignSystem
         }
 
         [Fact]
+        public void AZeroLengthFromXmlKeepsTheDefaultFade()
+        {
+            var host = TestHost.Start();
+            var zero = host.Show<MdsLoading>(Layout("app:animationLength='0'"));
+            var absent = host.Show<MdsLoading>(Layout(""));
+
+            Looper.MainLooper.Idle(1000);
+
+            Assert.Equal(Dots(absent).Select(dot => dot.Alpha), Dots(zero).Select(dot => dot.Alpha));
+        }
+
+        [Fact]
         public void HiddenWhenBuiltItDoesNotAnimate()
         {
             var loading = TestHost.Start().Show<MdsLoading>(Layout("android:visibility='gone'"));

@@ -63,6 +63,7 @@ public class MdsLoading: ConstraintLayout
 		var animationLength = typedArray.GetInt(MdsLoading_animationLength, Resources.GetInteger(Resource.Integer._mds_loading_animation_length));
 		
 		_style = style;
+		_animationLength = Resources.GetInteger(Resource.Integer._mds_loading_animation_length);
 		
 		if (animationLength > 0)
 		{

@@ -526,6 +526,9 @@ namespace AndroidX.ConstraintLayout.Widget
             For(startID).Connections[startSide] = (endID, endSide, margin);
         }
 
+        /// <summary>Sets the visibility ApplyTo gives the view (otherwise the one it had when cloned).</summary>
+        public void SetVisibility(int viewId, int visibility) => For(viewId).Visibility = visibility;
+
         /// <summary>Writes the set into the layout params of the children it knows; visibility too.</summary>
         public void ApplyTo(AndroidX.ConstraintLayout.Widget.ConstraintLayout? constraintLayout)
         {

@@ -69,7 +69,8 @@ namespace Expenses.Tests.ComponentsDroid.ApprovalRules
                 .Select(a => (a.FindViewById<MdsLabel>(Resource.Id.approver)!.Text, a.FindViewById(Resource.Id.icon)!.ContentDescription));
             Assert.Equal(new[] { ("Ann Lee", "Waiting"), ("Bo Yang", "Waiting") }, approvers);
             Assert.Equal("Receipt missing", first.FindViewById<MdsLabel>(Resource.Id.comment_label)!.Text);
-            Assert.Equal(ViewStates.Visible, first.FindViewById(Resource.Id.show_comments_button)!.Visibility);
+            var showComments = first.FindViewById<MdsButton>(Resource.Id.show_comments_button)!;
+            Assert.Equal(("Show all comments", ViewStates.Visible), (showComments.Text, showComments.Visibility));
             Assert.Equal(ViewStates.Gone, first.FindViewById(Resource.Id.reset_button)!.Visibility);
 
             var options = first.FindViewById<MdsButton>(Resource.Id.option_button)!;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Views;
+using AndroidX.ConstraintLayout.Widget;
 using Common.Core.Exceptions;
 using Components.Core.Features.Wallet.PropsObjects;
 using Components.Droid.Features.Wallet;
@@ -38,14 +39,18 @@ namespace Expenses.Tests.ComponentsDroid.Wallet
         [Theory]
         [InlineData(null)]
         [InlineData("")]
-        public void OpenItemHidesAnAbsentDisplayedAs(string? displayedAs)
+        public void OpenItemHidesAnAbsentDisplayedAsAndConnectsTheGroupToTheDivider(string? displayedAs)
         {
             var linking = TestHost.Start().Show<WalletLinkingComponent>(Xml);
             linking.SetProps(Visible(Open("Added to this phone", "Shown as Visa 4444")));
 
             linking.SetProps(Visible(Open("Added to this phone", displayedAs)));
 
-            Assert.Equal(ViewStates.Gone, Rows(linking)[0].FindViewById<MdsLabel>(Resource.Id.wallet_displayed_as)!.Visibility);
+            var row = Rows(linking)[0];
+            Assert.Equal(ViewStates.Gone, row.FindViewById<MdsLabel>(Resource.Id.wallet_displayed_as)!.Visibility);
+            ConstraintLayout.LayoutParams Constraints(int id) => (ConstraintLayout.LayoutParams)row.FindViewById<View>(id)!.LayoutParameters!;
+            Assert.Equal((Resource.Id.divider_bottom, Resource.Id.accessibility_group),
+                (Constraints(Resource.Id.accessibility_group).BottomToTop, Constraints(Resource.Id.divider_bottom).TopToBottom));
         }
 
         public static TheoryData<WalletLinkingProps.Wallet, Type> RefusedWallets => new()

@@ -68,17 +68,18 @@ namespace Components.Droid.Features.Wallet
             // straight to the bottom divider, so no gap is left for the missing label.
             if (newProps.DisplayedAsText == null || StringHelper.IsEmpty(newProps.DisplayedAsText))
             {
-                _displayedAs.Visibility = ViewStates.Gone;
+                constraints.SetVisibility(Resource.Id.wallet_displayed_as, ConstraintSet.Gone);
                 constraints.Connect(Resource.Id.accessibility_group, ConstraintSet.Bottom, Resource.Id.divider_bottom, ConstraintSet.Top, 0);
                 constraints.Connect(Resource.Id.divider_bottom, ConstraintSet.Top, Resource.Id.accessibility_group, ConstraintSet.Bottom, 0);
             }
             else
             {
-                _displayedAs.Visibility = ViewStates.Visible;
+                constraints.SetVisibility(Resource.Id.wallet_displayed_as, ConstraintSet.Visible);
                 _displayedAs.Text = newProps.DisplayedAsText;
                 constraints.Connect(Resource.Id.accessibility_group, ConstraintSet.Bottom, Resource.Id.wallet_displayed_as, ConstraintSet.Top, 0);
                 constraints.Connect(Resource.Id.divider_bottom, ConstraintSet.Top, Resource.Id.wallet_displayed_as, ConstraintSet.Bottom, 0);
             }
+            constraints.ApplyTo(constraintLayout);
             // Title, button text and narration phrase are required; a null or empty value fails
             // through Argv instead of showing a blank.
             _accessibilityGroup.ContentDescription = Argv.NotNullOrEmpty(newProps.GroupNarrationPhrase, nameof(newProps.GroupNarrationPhrase));
