@@ -14,11 +14,11 @@ public record WalletWarningProps : WalletLinkingProps.Wallet {
 	}
 
 	/// <summary>
-	/// Both text arguments go through NotNull; type is a value and needs no check.
+	/// The narration phrase goes through NotNull; message may be null; type is a value and needs no check.
 	/// </summary>
 	public WalletWarningProps(string? message, string narrationPhrase, WarningType type) {
 		NarrationPhrase = narrationPhrase.NotNull(nameof(narrationPhrase));
-		Message         = message.NotNull(nameof(message)); // do not default to empty string
+		Message         = message; // do not default to empty string
 		Type            = type;
 	}
 
