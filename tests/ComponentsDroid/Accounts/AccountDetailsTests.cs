@@ -95,10 +95,11 @@ namespace Expenses.Tests.ComponentsDroid.Accounts
 
             var (list, adapter) = TransactionList();
             var nextPage = new TaskCompletionSource();
-            adapter.SetProps(ImmutableArray.Create<TransactionListHeaderProps>(
+            var firstPage = ImmutableArray.Create<TransactionListHeaderProps>(
                 Period("March 2026", Transaction("Hotel Lisboa", "EUR 1 = USD 1.08"), Transaction("Taxi", disputed: true)),
                 Period("February 2026", new AccountTransactionListItemProps.EmptyPeriod("No transactions")),
-                new TransactionListHeaderProps.Loading(() => nextPage.TrySetResult())));
+                new TransactionListHeaderProps.Loading(() => nextPage.TrySetResult()));
+            adapter.SetProps(firstPage);
             var rows = Children(list).ToArray();
 
             Assert.Equal(new[]
@@ -110,7 +111,23 @@ namespace Expenses.Tests.ComponentsDroid.Accounts
             Assert.Equal("Hotel Lisboa, 42.50 euro", rows[1].ContentDescription);
             await nextPage.Task.WaitAsync(TimeSpan.FromSeconds(5));
 
+            // The next page replaces the loading row (row 5) with its own three rows.
+            var notifications = new Notifications();
+            adapter.RegisterAdapterDataObserver(notifications);
+            adapter.SetProps(firstPage.Add(Period("January 2026", Transaction("Train"))));
+            Assert.Equal(new[] { "removed 1 at 5", "inserted 3 at 5" }, notifications.Log);
+            Assert.Equal(8, adapter.ItemCount);
+
             Assert.Equal(new[] { "fetch balance", "tab details", "retry" }, log);
+        }
+
+        private sealed class Notifications : RecyclerView.AdapterDataObserver
+        {
+            public readonly List<string> Log = new();
+
+            public override void OnItemRangeRemoved(int positionStart, int itemCount) => Log.Add($"removed {itemCount} at {positionStart}");
+
+            public override void OnItemRangeInserted(int positionStart, int itemCount) => Log.Add($"inserted {itemCount} at {positionStart}");
         }
     }
 }

@@ -71,11 +71,11 @@ namespace Components.Droid.Features.Accounts
             // the tail is animated.
             if (IsNextPage(newProps: newProps, oldProps: oldProps))
             {
-                // Example: old has 5 sections (index 4 is Loading), new has 8 → remove row 4,
-                // insert 3 rows at 4. These positions count sections, not flattened rows.
-                var lastItemIndex = oldProps.Length - 1;
-                var additionalItemsCount = newProps.Length - oldProps.Length;
+                // Example: old has 12 rows (row 11 is Loading), new has 20 → remove row 11,
+                // insert 9 rows at 11. These positions count flattened rows, not sections.
+                var lastItemIndex = ItemCount - 1;
                 Props = newProps;
+                var additionalItemsCount = ItemCount - lastItemIndex;
                 NotifyItemRemoved(lastItemIndex);
                 NotifyItemRangeInserted(lastItemIndex, additionalItemsCount);
             }
