@@ -105,9 +105,9 @@ namespace Components.Droid.Features.Approvals.ApprovalRules
                     if (!optionsEmpty)
                     {
                         _optionsDrawer.SetProps(optionsDrawerProps);
-                        // A new handler is attached on every props update with options and none is
-                        // removed, so after three updates one click runs three handlers.
-                        _optionButton.Click += (o, e) => _optionsDrawer.ShowOptions(Context);
+                        // The handler is detached before being attached, so one click runs it once.
+                        _optionButton.Click -= OnOptionButtonClick;
+                        _optionButton.Click += OnOptionButtonClick;
                   
                     }
                     break;
@@ -138,6 +138,8 @@ namespace Components.Droid.Features.Approvals.ApprovalRules
 
             base.Dispose(disposing);
         }
+
+        private void OnOptionButtonClick(object sender, EventArgs e) => _optionsDrawer.ShowOptions(Context);
 
         private void Initialize()
         {
