@@ -28,7 +28,9 @@ public abstract class Component<TProps> : ConstraintLayout, ISetProps<TProps> wh
 
     protected Component(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
     {
-        Initialise();
+        // The native view already holds its inflated content; only bind the managed side to it.
+        _propsHelper = new SetPropsHelper<TProps>(SetPropsImpl);
+        OnContentViewInflated();
     }
 
     protected Component(Context context) : base(context)
