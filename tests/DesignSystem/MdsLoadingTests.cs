@@ -49,8 +49,14 @@ namespace Expenses.Tests.DesignSystem
         public void AZeroLengthFromXmlKeepsTheDefaultFade()
         {
             var host = TestHost.Start();
-            var zero = host.Show<MdsLoading>(Layout("app:animationLength='0'"));
-            var absent = host.Show<MdsLoading>(Layout(""));
+            var both = host.Show<ViewGroup>($@"
+<LinearLayout xmlns:android='http://schemas.android.com/apk/res/android' android:orientation='vertical'
+              android:layout_width='match_parent' android:layout_height='match_parent'>
+  {Layout("app:animationLength='0'")}
+  {Layout("")}
+</LinearLayout>");
+            var zero = (MdsLoading)both.GetChildAt(0)!;
+            var absent = (MdsLoading)both.GetChildAt(1)!;
 
             Looper.MainLooper.Idle(1000);
 

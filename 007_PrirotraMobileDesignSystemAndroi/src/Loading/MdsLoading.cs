@@ -197,6 +197,18 @@ public class MdsLoading: ConstraintLayout
 		return animation;
 	}
 
+	protected override void OnAttachedToWindow()
+	{
+		base.OnAttachedToWindow();
+		if (_loading && !_animations[0].IsStarted) UpdateLoading(true);
+	}
+
+	protected override void OnDetachedFromWindow()
+	{
+		if (_loading) UpdateLoading(false);
+		base.OnDetachedFromWindow();
+	}
+
 	protected override void OnVisibilityChanged(View changedView, ViewStates visibility)
 	{
 		base.OnVisibilityChanged(changedView, visibility);

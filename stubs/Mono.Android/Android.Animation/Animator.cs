@@ -34,6 +34,8 @@ namespace Android.Animation
 
         public virtual ITimeInterpolator? Interpolator { get; set; }
 
+        public virtual bool IsStarted => false;
+
         public virtual void SetTarget(Object? target)
         {
         }
@@ -142,6 +144,8 @@ namespace Android.Animation
         }
 
         public override long Duration => _duration;
+
+        public override bool IsStarted => _started;
 
         public override ValueAnimator SetDuration(long duration)
         {
