@@ -106,10 +106,17 @@ namespace Prirotra.MobileDesignSystem.Android
             }
         }
 
-        private void UpdateEndIconVisibility() =>
+        private void UpdateEndIconVisibility()
+        {
+            if (this.EndIconView is null)
+            {
+                return;
+            }
+
             this.EndIconView.Visibility = this.Enabled && this.EndIconMode != EndIconNone
                 ? ViewStates.Visible
                 : ViewStates.Gone;
+        }
 
         public ImeAction ImeOptions
         {
@@ -362,9 +369,13 @@ namespace Prirotra.MobileDesignSystem.Android
             string formattedAmount = string.Empty;
 
             // Caches the resolved locale, then changes its NumberFormat below, so later uses of
-            // _cultureInfo share those settings. This fails if the resolved culture is read-only,
-            // as CurrentCulture can be.
+            // _cultureInfo share those settings. A read-only resolved culture, as CurrentCulture
+            // can be, is cloned first.
             this._cultureInfo = this.GetLocale();
+            if (this._cultureInfo.NumberFormat.IsReadOnly)
+            {
+                this._cultureInfo = (CultureInfo)this._cultureInfo.Clone();
+            }
             string sepDecimal = this._cultureInfo.NumberFormat.NumberDecimalSeparator;
 
             // Counts decimal separators; two or more leads to trimming trailing separators before
@@ -395,7 +406,7 @@ namespace Prirotra.MobileDesignSystem.Android
             if (decimal.TryParse(inputString, styles, this._cultureInfo, out decimal amount) == false &&
                 !string.IsNullOrEmpty(inputString) && !checkRegex.Success)
             {
-                formattedAmount = string.Format(inputString, "N");
+                formattedAmount = inputString;
             }
             else
             {
@@ -464,7 +475,7 @@ namespace Prirotra.MobileDesignSystem.Android
                     {
                         foreach (var cultureInfo in CultureInfo.GetCultures(CultureTypes.AllCultures))
                         {
-                            if (cultureInfo.Name.EndsWith(country!))
+                            if (!string.IsNullOrEmpty(country) && cultureInfo.Name.EndsWith(country))
                             {
                                 locale = cultureInfo;
                                 break;

@@ -107,6 +107,7 @@ namespace Expenses.Tests.DesignSystem
         [InlineData(MdsInputField.NumberType.Negative, "-1234.5", "-1,234.50")]
         [InlineData(MdsInputField.NumberType.Positive, "1234.5", "1,234.50")]
         [InlineData(MdsInputField.NumberType.Positive, "", "0.00")]
+        [InlineData(MdsInputField.NumberType.Positive, "about {20}", "about {20}")]
         public void EnhancedFieldFormatsTheAmountWhenEditingEnds(MdsInputField.NumberType type, string typed, string ended)
         {
             var host = TestHost.Start();
