@@ -48,9 +48,9 @@ namespace Prirotra
                 get
                 {
                     // A hit whose target was collected falls through and is rebuilt like a miss.
-                    if (_cache.TryGetValue(index, out var key))
+                    if (_cache.TryGetValue(index, out var weakReference))
                     {
-                        if (key.TryGetTarget(out var value))
+                        if (weakReference.TryGetTarget(out var value))
                             return value;
                     }
 
