@@ -18,7 +18,7 @@ namespace Expenses.Mobile.Api.Models.TransactionApprovals
         /// </summary>
         public string Surname { get; set; }
         /// <summary>
-        ///     [CT-681] getting the full status as well to know if it is delegated or not
+        ///     Getting the full status as well to know if it is delegated or not
         /// </summary>
         public WorkflowStatus WorkflowRoleStatus { get; set; }
     }
