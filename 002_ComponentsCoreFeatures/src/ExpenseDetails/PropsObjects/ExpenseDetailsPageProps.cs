@@ -5,7 +5,7 @@ using Components.Core.Features.Shared.BottomActionBar;
 using Components.Core.Features.Shared.OptionsDrawer.PropsObjects;
 using Prirotra;
 using JetBrains.Annotations;
-using PropsProps = Components.Core.Features.Shared.BottomActionBar.BottomActionBarProps.Props;
+using BottomActionBarPropsBase = Components.Core.Features.Shared.BottomActionBar.BottomActionBarProps.Props;
 
 namespace Components.Core.Features.ExpenseDetails.PropsObjects
 {
@@ -52,7 +52,7 @@ namespace Components.Core.Features.ExpenseDetails.PropsObjects
                 CodingSectionProps coding,
                 DescriptionProps descriptionProps,
                 ApprovalRulesSectionProps approvalRuleSection,
-                PropsProps bottomActionBar,
+                BottomActionBarPropsBase bottomActionBar,
                 OptionsDrawerProps optionsDrawerProps,
                 LoadingProps.Props loadingProps)
                 : base(new BaseArgs(displaySpinner: false))
@@ -85,7 +85,7 @@ namespace Components.Core.Features.ExpenseDetails.PropsObjects
             public InfoRequiredProps InfoRequiredProps { get; }
 
             public InfoAttributesProps InfoAttributesProps { get; }
-            public PropsProps BottomActionBar { get; }
+            public BottomActionBarPropsBase BottomActionBar { get; }
             public OptionsDrawerProps OptionsDrawerProps { get; }
             public LoadingProps.Props LoadingProps { get; }
         }
