@@ -77,11 +77,11 @@ namespace Components.Droid.Features.VirtualCards
             _flipView = RequireViewById<FlipViewControl>(Resource.Id.flip_view);
             _pager = RequireViewById<PagerControl>(Resource.Id.pager);
 
-            var blueLayoutInflater = LayoutInflater.FromContext(Context);
+            var layoutInflater = LayoutInflater.FromContext(Context);
             // Pages are inflated without attaching so they can be added explicitly to each flip
             // page below.
-            View frontVirtualCardView = blueLayoutInflater.Inflate(Resource.Layout.virtual_card_card_front, _flipView.Page1, false);
-            View backVirtualCardView = blueLayoutInflater.Inflate(Resource.Layout.virtual_card_card_back, _flipView.Page2, false);
+            View frontVirtualCardView = layoutInflater.Inflate(Resource.Layout.virtual_card_card_front, _flipView.Page1, false);
+            View backVirtualCardView = layoutInflater.Inflate(Resource.Layout.virtual_card_card_back, _flipView.Page2, false);
             _flipView.Page1.AddView(frontVirtualCardView);
             _flipView.Page2.AddView(backVirtualCardView);
             _digitGroupOne = frontVirtualCardView.RequireViewById<AppCompatTextView>(Resource.Id.digit_group_one);
