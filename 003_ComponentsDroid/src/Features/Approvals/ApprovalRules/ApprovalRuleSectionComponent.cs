@@ -184,10 +184,10 @@ namespace Components.Droid.Features.Approvals.ApprovalRules
                     Id = Resource.Id.approval_rule_loading,
                     LayoutParameters = new ConstraintLayout.LayoutParams(0, ViewGroup.LayoutParams.WrapContent)
                     {
-                        StartToStart = 0,
-                        EndToEnd = 0,
-                        TopToTop = 0,
-                        BottomToBottom = 0
+                        StartToStart = ConstraintLayout.LayoutParams.ParentId,
+                        EndToEnd = ConstraintLayout.LayoutParams.ParentId,
+                        TopToTop = ConstraintLayout.LayoutParams.ParentId,
+                        BottomToBottom = ConstraintLayout.LayoutParams.ParentId
                     }
                 };
                 container.AddView(_mdsLoading);
@@ -205,8 +205,8 @@ namespace Components.Droid.Features.Approvals.ApprovalRules
                     Content = MdsLabelContent.Unset,
                     LayoutParameters = new ConstraintLayout.LayoutParams(0, ViewGroup.LayoutParams.WrapContent)
                     {
-                        StartToStart = 0,
-                        EndToEnd = 0,
+                        StartToStart = ConstraintLayout.LayoutParams.ParentId,
+                        EndToEnd = ConstraintLayout.LayoutParams.ParentId,
                         TopToTop = this.Id
                     }
                 };
@@ -231,8 +231,8 @@ namespace Components.Droid.Features.Approvals.ApprovalRules
                     Id = View.GenerateViewId(),
                     LayoutParameters = new ConstraintLayout.LayoutParams(0, ViewGroup.LayoutParams.WrapContent)
                     {
-                        StartToStart = 0,
-                        EndToEnd = 0,
+                        StartToStart = ConstraintLayout.LayoutParams.ParentId,
+                        EndToEnd = ConstraintLayout.LayoutParams.ParentId,
                         TopToBottom = belowId,
                         TopMargin = GapSize
                     }
