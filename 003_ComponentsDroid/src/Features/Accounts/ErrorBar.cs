@@ -19,7 +19,7 @@ namespace Components.Droid.Features.Accounts
     {
         public ErrorBar(Context context, IAttributeSet attrs) : base(context: context, attrs: attrs)
         {
-            Argv.NotNull((object) context, nameof(context));
+            Argv.NotNull(context, nameof(context));
 
             // Inflating into this view itself, so the FindViewById lookups below only resolve
             // after this call.

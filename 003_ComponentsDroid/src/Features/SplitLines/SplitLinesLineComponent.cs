@@ -149,7 +149,7 @@ namespace Components.Droid.Features.SplitLines
             }
 
             // Samsung devices on Android 7.0 (N) and later use the platform digits key listener.
-            if ((int) Build.VERSION.SdkInt >= (int) BuildVersionCodes.N && _isSamsungDevice)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.N && _isSamsungDevice)
             {
                 // This branch runs after the decimal-separator listener above, so on matching
                 // devices it replaces that listener rather than adding to it.

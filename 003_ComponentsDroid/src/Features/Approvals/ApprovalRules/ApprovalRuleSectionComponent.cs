@@ -220,7 +220,7 @@ namespace Components.Droid.Features.Approvals.ApprovalRules
                 // A card is detached from both this layout and the parent container before
                 // disposal; otherwise a disposed view would stay in the parent.
                 RemoveView(card);
-                ((ConstraintLayout)Parent).RemoveView(card);
+                Parent.RemoveView(card);
                 DisposableExtensions.CleanlyDispose(ref card, null);
             }
 
