@@ -64,7 +64,7 @@ namespace Components.Droid.Features.SplitLines
         {
             Props?.Action(_switch!.Checked);
             var input = _context.GetSystemService(Context.InputMethodService) as InputMethodManager;
-            input?.HideSoftInputFromWindow(_switch!.WindowToken, 0);
+            input?.HideSoftInputFromWindow(_switch!.WindowToken, HideSoftInputFlags.None);
         }
 
         protected override void Dispose(bool disposing)

@@ -69,7 +69,7 @@ namespace Components.Droid.Features.SplitLines
             _amountField.EndIconCheckable = false;
             // The end icon is configured by hand and starts hidden. Only the amount field gets the
             // clear listener.
-            _amountField.EndIconMode = -1;
+            _amountField.EndIconMode = MdsInputField.EndIconCustom;
             _amountField.EndIconVisible = false;
             _amountField.SetEndIconOnClickListener(new OnEndIconClick(_amountField));
 

@@ -60,9 +60,9 @@ namespace Components.Droid.Features.Shared.BottomActionBar
         private static MdsButtonKind GetSecondaryButtonKind(Context context, IAttributeSet attrs)
         {
             var attributes = context.ObtainStyledAttributes(attrs, Resource.Styleable.BottomActionBarComponent);
-            // Falls back to 2 when the attribute is absent; the cast below turns this raw int into
-            // a button kind with no range check.
-            var kind = attributes.GetInt(Resource.Styleable.BottomActionBarComponent_secondaryButtonKind, 2);
+            // Falls back to Flat when the attribute is absent; the cast below turns this raw int
+            // into a button kind with no range check.
+            var kind = attributes.GetInt(Resource.Styleable.BottomActionBarComponent_secondaryButtonKind, (int)MdsButtonKind.Flat);
             // Recycle only after the value has been read; the typed array can't be used
             // afterwards.
             attributes.Recycle();
