@@ -242,9 +242,9 @@ namespace Components.Droid.Features.Shared.Attachments
         /// Fills the {X} and {Max} placeholders. The narration text must be set before this is
         /// called, or it fails on null.
         /// </summary>
-        private string ItemNarration(int x, int max) => _itemNarrationText.Replace("{X}", x.ToString()).Replace("{Max}", max.ToString());
+        private string ItemNarration(int x, int max) => _itemNarrationText.Replace(AttachmentsImageProps.XPattern, x.ToString()).Replace(AttachmentsImageProps.MaxPattern, max.ToString());
 
-        private string MaskingNarration(int count) => _maskingNarrationFormat.Replace("{Count}", count.ToString());
+        private string MaskingNarration(int count) => _maskingNarrationFormat.Replace(AttachmentsImageProps.CountPattern, count.ToString());
 
         /// <summary>
         /// Each child is detached before its listener is cleared and it is disposed, so no disposed
