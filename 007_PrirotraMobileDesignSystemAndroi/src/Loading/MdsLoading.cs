@@ -186,7 +186,7 @@ public class MdsLoading: ConstraintLayout
 		var animation = OfFloat(view, string.Empty, from, to);
 		// Alpha is set from the animated value in the listener because the animator has no
 		// property name.
-		animation.Update += (_, args) => view.Alpha = (float)(float)args.Animation.AnimatedValue!;
+		animation.Update += (_, args) => view.Alpha = (float)args.Animation.AnimatedValue!;
 		
 		animation.SetDuration(_animationLength);
 		// A very large repeat count with reverse mode makes the fade run in and out until it is
