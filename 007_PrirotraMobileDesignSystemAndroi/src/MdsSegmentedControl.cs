@@ -85,7 +85,7 @@ namespace Prirotra.MobileDesignSystem.Android
             }
 
             // The tag holds the segment index, set when the buttons are created.
-            var index = (int)((Integer)view.Tag).IntValue();
+            var index = ((Integer)view.Tag).IntValue();
             var value = _items[index].Value;
             SetSelectedItem(value, true);
             ItemSelected?.Invoke(value);
