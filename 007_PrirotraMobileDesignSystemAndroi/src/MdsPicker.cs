@@ -96,7 +96,7 @@ namespace Prirotra.MobileDesignSystem.Android
 			this.Clickable = true;
 
 			// The custom chevron drawable is set with the end icon mode at -1.
-			this.EndIconMode = -1;
+			this.EndIconMode = EndIconCustom;
 			this.SetEndIconDrawable(_mds_picker_chevron_down);
 			// Looked up after the drawable is set so its alpha can follow Enabled; if not found,
 			// the alpha update does nothing.
