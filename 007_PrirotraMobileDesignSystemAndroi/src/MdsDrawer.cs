@@ -71,14 +71,14 @@ namespace Prirotra.MobileDesignSystem.Android
 
             // The content needs an id, because ConstraintSet connects views by id.
             _contentView = OnCreateContentView(inflater, _drawerRootLayout, savedInstanceState);
-            if (_contentView.Id == -1) //NO_ID
+            if (_contentView.Id == View.NoId) //NO_ID
             {
                 _contentView.Id = View.GenerateViewId();
             }
 
             // A width of 0 means match constraints, so the content stretches between start and
             // end; -2 is wrap content.
-            _contentView.LayoutParameters = new ConstraintLayout.LayoutParams(0, -2);
+            _contentView.LayoutParameters = new ConstraintLayout.LayoutParams(ConstraintLayout.LayoutParams.MatchConstraint, WrapContent);
             using (var constraints = new ConstraintSet())
             {
                 // The view must be added before Clone, so the cloned set contains it.
