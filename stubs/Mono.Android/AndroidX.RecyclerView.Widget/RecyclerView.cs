@@ -203,8 +203,8 @@ namespace AndroidX.RecyclerView.Widget
                 }
             }
 
-            int w = vertical ? cross : used, hh = vertical ? used : cross;
-            SetMeasuredDimension(ResolveSize(w + PaddingLeft + PaddingRight, widthMeasureSpec), ResolveSize(hh + PaddingTop + PaddingBottom, heightMeasureSpec));
+            int w = vertical ? cross : used, h = vertical ? used : cross;
+            SetMeasuredDimension(ResolveSize(w + PaddingLeft + PaddingRight, widthMeasureSpec), ResolveSize(h + PaddingTop + PaddingBottom, heightMeasureSpec));
         }
 
         protected override void OnLayout(bool changed, int l, int t, int r, int b)
