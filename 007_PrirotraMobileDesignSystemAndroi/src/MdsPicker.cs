@@ -15,7 +15,7 @@ using static Prirotra.MobileDesignSystem.Android.Resource.Attribute;
 using static Prirotra.MobileDesignSystem.Android.Resource.Drawable;
 using static Prirotra.MobileDesignSystem.Android.Resource.Id;
 using static Prirotra.MobileDesignSystem.Android.Resource.Dimension;
-using ApxViews = AndroidX.Core.View;
+using AndroidXView = AndroidX.Core.View;
 
 // ReSharper disable once CheckNamespace
 namespace Prirotra.MobileDesignSystem.Android
@@ -30,7 +30,7 @@ namespace Prirotra.MobileDesignSystem.Android
 		private const float EndIconDisabledAlpha = 0.5f;
 		
 		protected MdsPickerEditText EditText;
-		private ApxViews.AccessibilityDelegateCompat _accessibilityDelegate;
+		private AndroidXView.AccessibilityDelegateCompat _accessibilityDelegate;
 		private View _endIconView;
 
 		public MdsPicker(Context context) 
@@ -108,7 +108,7 @@ namespace Prirotra.MobileDesignSystem.Android
 			this.ImportantForAccessibility = ImportantForAccessibility.Yes;
 
 			this._accessibilityDelegate = new MdsPickerAccessibilityDelegate();
-			ApxViews.ViewCompat.SetAccessibilityDelegate(this, this._accessibilityDelegate);
+			AndroidXView.ViewCompat.SetAccessibilityDelegate(this, this._accessibilityDelegate);
 		}
 
 		private void UpdateEndIconVisibility()
@@ -141,7 +141,7 @@ namespace Prirotra.MobileDesignSystem.Android
 				// object that is already disposed.
 				this.SetOnClickListener(null);
 				this.SafeDispose(ref this.EditText);
-				ApxViews.ViewCompat.SetAccessibilityDelegate(this, null);
+				AndroidXView.ViewCompat.SetAccessibilityDelegate(this, null);
 				this.SafeDispose(ref this._accessibilityDelegate);
 				this.SafeDispose(ref this._endIconView);
 			}
@@ -208,7 +208,7 @@ namespace Prirotra.MobileDesignSystem.Android
 			}
 		}
 		
-		private class MdsPickerAccessibilityDelegate : ApxViews.AccessibilityDelegateCompat
+		private class MdsPickerAccessibilityDelegate : AndroidXView.AccessibilityDelegateCompat
 		{
 			public override void OnInitializeAccessibilityNodeInfo(
 				View host, AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat info)
