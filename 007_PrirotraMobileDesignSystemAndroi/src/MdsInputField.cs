@@ -273,7 +273,7 @@ namespace Prirotra.MobileDesignSystem.Android
             {
                 if (this.CapabilityType == EnhanceType.Enhanced)
                 {
-                    this.EditEnded?.Invoke(this.HasAmountParsedAndFormatted(this, value));
+                    this.EditEnded?.Invoke(this.ParseAndFormatAmount(this, value));
                 }
                 else
                 {
@@ -364,7 +364,7 @@ namespace Prirotra.MobileDesignSystem.Android
             }
         }
 
-        private string HasAmountParsedAndFormatted(MdsInputField field, string inputString)
+        private string ParseAndFormatAmount(MdsInputField field, string inputString)
         {
             string formattedAmount = string.Empty;
 
