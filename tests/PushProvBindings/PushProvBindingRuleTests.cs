@@ -8,12 +8,12 @@ using Com.Caldeza.MobileEnablement.TlcmFeature.Model;
 using Java.Lang;
 using JObject = Java.Lang.Object;
 using Xunit;
-using static Expenses.Tests.Bindings009.Binding009JobTests;
+using static Expenses.Tests.PushProvBindings.PushProvBindingJobTests;
 
-namespace Expenses.Tests.Bindings009
+namespace Expenses.Tests.PushProvBindings
 {
     /// <summary>The rules and error paths the 009 jobs rest on.</summary>
-    public class Binding009RuleTests
+    public class PushProvBindingRuleTests
     {
         [Fact]
         public void ListenerCallbacksWithNoHandlerAttachedAreDropped()

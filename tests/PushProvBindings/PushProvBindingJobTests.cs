@@ -7,10 +7,10 @@ using Java.Lang;
 using JObject = Java.Lang.Object;
 using Xunit;
 
-namespace Expenses.Tests.Bindings009
+namespace Expenses.Tests.PushProvBindings
 {
     /// <summary>The binding library 009 joined to the stand-in JNI layer.</summary>
-    public class Binding009JobTests
+    public class PushProvBindingJobTests
     {
         /// <summary>A Java object of a bound class, as the Java library hands one over.</summary>
         internal static T FromJava<T>(string javaClass) where T : class, IJavaObject
